@@ -12,6 +12,8 @@ using System.Runtime.ExceptionServices;
 
 namespace hunt.DeviceTreeNode
 {
+    using Module1 = SetupAP.Module1;
+
     internal class DeviceFLTKNode : IDeviceNode
     {
         static DeviceFLTKNode()

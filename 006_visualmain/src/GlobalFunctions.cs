@@ -11,6 +11,13 @@ namespace SetupAP
 {
     static partial class Module1
     {
+        #region StaticFields
+        // 輸入框的預設字型大小
+        internal static float DefaultFont18Size = 18f;
+        // SetTableLayoutPanel 的預設位置與大小 (面板隨後 Dock 填滿)
+        internal static Point frs = new Point(0, 0);
+        internal static Size fkn = new Size(0, 0);
+        #endregion
         #region StaticMethods
         #region SetTableLayoutPanel - To make the format of the TableLayoutPanel
         /*============================================================

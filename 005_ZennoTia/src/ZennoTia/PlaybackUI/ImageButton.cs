@@ -110,7 +110,7 @@ namespace hunt.NetControl
 
             Invalidate();
             
-            base.OnMouseUp(e);
+            base.OnMouseMove(e);
         }
 
 

@@ -90,7 +90,7 @@ namespace hunt.NetControl
 
             Invalidate();
 
-            base.OnMouseUp(e);
+            base.OnMouseMove(e);
         }
     }
 }

@@ -5,6 +5,8 @@ using hunt.UserCtrl;
 
 namespace hunt.NetControl
 {
+    using Module1 = SetupAP.Module1;
+
     class PasswordInputDialogForm : System.Windows.Forms.Form
     {
         private int DEFAULT_FORM_WIDTH = 350;

@@ -1,0 +1,5 @@
+// Namespaces that files only import (using) and whose types are not part of this build.
+namespace hunt.UserCtrl { }
+namespace Hunt.Device { }
+namespace Hunt.UI { }
+namespace EmapDLL { }

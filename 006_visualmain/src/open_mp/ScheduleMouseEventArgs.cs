@@ -1,0 +1,8 @@
+using System;
+
+namespace hunt.NetControl
+{
+    internal class ScheduleMouseEventArgs : EventArgs
+    {
+    }
+}

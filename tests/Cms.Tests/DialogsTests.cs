@@ -1,0 +1,70 @@
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using hunt.NetControl;
+using Xunit;
+
+namespace Cms.Tests
+{
+    public class DialogsTests
+    {
+        private static void TypePasswords(PasswordInputDialogForm dialog, string password, string confirm)
+        {
+            UiHelpers.Field<TextBox>(dialog, "TextInput").Text = password;
+            UiHelpers.Field<TextBox>(dialog, "TextConfirm").Text = confirm;
+        }
+
+        private static Button OkButton(Form dialog)
+        {
+            return dialog.Controls.OfType<Button>().Single(b => b.Name == "BtnOK");
+        }
+
+        [Fact]
+        public void PasswordInputDialog_RefusesShortOrUnconfirmedPasswords()
+        {
+            using (var dialog = new PasswordInputDialogForm(4))
+            {
+                TypePasswords(dialog, "abc", "abc");
+                var said = UiHelpers.CloseMessageBoxes(() => UiHelpers.Call(OkButton(dialog), "OnClick", System.EventArgs.Empty));
+                Assert.Equal(new[] { "Length of password cannot be less than 4" }, said);
+                Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
+
+                TypePasswords(dialog, "abcd", "abce");
+                said = UiHelpers.CloseMessageBoxes(() => UiHelpers.Call(OkButton(dialog), "OnClick", System.EventArgs.Empty));
+                Assert.Equal(new[] { "Passwords do not match." }, said);
+                Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
+
+                TypePasswords(dialog, "abcd", "abcd");
+                said = UiHelpers.CloseMessageBoxes(() => UiHelpers.Call(OkButton(dialog), "OnClick", System.EventArgs.Empty));
+                Assert.Empty(said);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                Assert.Equal("abcd", dialog.GetInputText());
+            }
+        }
+
+        [Fact]
+        public void FormWaitForProcessing_ShowsUntilEveryJobIsDone()
+        {
+            using (var wait = new FormWaitForProcessing("Loading", "Caption", "Cancel?"))
+            {
+                // Nothing to do: the form is not shown at all.
+                wait.ShowDialogEx();
+                Assert.False(wait.Visible);
+
+                wait.AddJobToDo();
+                wait.AddJobThreadToDo(new Thread(() => { }));
+                bool shown = false;
+                using (var worker = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    worker.Tick += (s, e) => { shown |= wait.Visible; wait.FinishOneJob(); };
+                    worker.Start();
+                    wait.ShowDialogEx();
+                }
+                Assert.True(shown);
+                Assert.Equal(DialogResult.OK, wait.DialogResult);
+                Assert.False(wait.FinishOneJob());
+                Assert.False(wait.IsCanceled());
+            }
+        }
+    }
+}

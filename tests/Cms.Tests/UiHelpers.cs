@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Cms.Tests
+{
+    // Drives WinForms controls the way the window system would: protected On* methods and modal message boxes.
+    internal static class UiHelpers
+    {
+        public static object Call(object target, string method, params object[] args)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                    .FirstOrDefault(x => x.Name == method && x.GetParameters().Length == args.Length
+                        && x.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(b => b));
+                if (m != null)
+                {
+                    try { return m.Invoke(m.IsStatic ? null : target, args); }
+                    catch (TargetInvocationException e) { throw e.InnerException; }
+                }
+            }
+            throw new MissingMethodException(target.GetType().Name, method);
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (f != null)
+                    return (T)f.GetValue(target);
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        // Runs action; every message box it opens is closed at once and its text is returned.
+        public static List<string> CloseMessageBoxes(Action action)
+        {
+            var texts = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f.GetType().Name.Contains("MessageBox"))
+                        {
+                            texts.Add(MessageText(f));
+                            f.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        private static string MessageText(Form box)
+        {
+            FieldInfo f = box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .FirstOrDefault(x => x.FieldType == typeof(string) && x.Name.Contains("text"));
+            return f != null ? (string)f.GetValue(box) : box.Text;
+        }
+    }
+}
