@@ -1,0 +1,544 @@
+// Native functions of the program's own image that the 003 Module1 slices call.
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using hunt.play;
+using Tim_APStatus;
+using IVA = hunt.IVA;
+
+internal partial class Module1
+{
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void CopySharedPointer(std.PipeSharedPtrBase* self, std.PipeSharedPtrBase* _Other);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ReleaseReference(uint _Rep);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ReleaseLinkNodes(std.LinkHead* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ReleaseFormLiveHandle(FormHandle.FormLiveHandle* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void PopFrontPopUpInfo(std.PopUpInfoDeque* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void TidyWideStringVector(std.WideStringVector* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern std.WideStringVector* InitVector(std.WideStringVector* self, std.WideStringVector* _Right);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ReleasePopupInfoProcess(hunt.@event.PopupInfoProcess* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void TidyWideString(std.WideString* self, [MarshalAs(UnmanagedType.U1)] bool _Built, uint _Newsize);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ReleaseLogWriter(hunt.debug.log_writer* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void DestroyBufferHolder(std.BufferHolder* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ClipDestroy(std.Clip* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void CopySplitInfo(PlayChannelManager.SplitInfo* self, PlayChannelManager.SplitInfo* _Right);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern uint FindInString(std.DeviceGuid* self, sbyte* _Ptr, uint _Off, uint _Count);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ReserveRecords(std.SplitRecordVector* self, uint _Count);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void delete(void* _Ptr, void* _Where);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void TidyRecordVector(std.SplitRecordVector* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ContainerBaseDestroy(std._Container_base0* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void DestroyRecordRange(std.SplitRecordVector* self, std.SplitRecord* _First, std.SplitRecord* _Last);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ReserveUints(std.UintVector* self, uint _Count);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void TidyUintVector(std.UintVector* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void InitPopUpInfoDeque(std.PopUpInfoDeque* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void PushBackPopUpInfo(std.PopUpInfoDeque* self, hunt.@event.PopUpInfo_for_pipe* _Val);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern sbyte* AllocateBuffer(uint _size);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ReleaseBlock(void* _Ptr);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void* AllocateSplitMapHead(std.SplitMapAllocator* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void AssignSplitMap(std.SplitMapTree* self, std.SplitMapTree* _Right);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void* AllocateAuxiliaryMapHead(std.AuxiliaryMapAllocator* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void StepTreeIterator(std.TreeIteratorBase* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void* AllocateRelayMapHead(std.RelayMapAllocator* self);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void AssignNativeVector(std.NativeVectorBase* self, std.NativeVectorBase* _Other);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void LookupIntKey(std.IntKeyMap* self, std.IntKeyMapIterator* result, int* _Keyval);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void* Allocate(uint _Count);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void gli();
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void dmi(PlayChannelManager.SplitInfo* self, PlayChannelManager.SplitInfo* _Right);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern IVA.IVA_RECT* dmy(IVA.IVA_RECT* _First, IVA.IVA_RECT* _Last, IVA.IVA_RECT* _Dest, std.ny* _Al, std._Nonscalar_ptr_iterator_tag _Cat);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern IVA.SIVA* dmz(IVA.SIVA* _First, IVA.SIVA* _Last, IVA.SIVA* _Dest, std.oc* _Al, std._Nonscalar_ptr_iterator_tag _Cat);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern IVA.IVA_LINE* dna(IVA.IVA_LINE* _First, IVA.IVA_LINE* _Last, IVA.IVA_LINE* _Dest, std.og* _Al, std._Nonscalar_ptr_iterator_tag _Cat);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern IVA.IVA_INFO* djs(IVA.IVA_INFO* self, IVA.IVA_INFO* _Right);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_change_split_page(uint handle, std.WideString* In_wsSplitPageGUID);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_get_launch_channel(uint handle, std.UintVector* Out_vecLaunchChannel);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_AudioIn(uint handle, bool* In_bAudioInState);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern int live_get_loop_sec_per_split_page(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_get_schedule_info(uint handle, uint* Out_uiScheduleGroupIndex, uint* Out_uiScheduleTimerMillisecond);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_get_next_schedule_info(uint handle, uint* Out_uiScheduleGroupIndex, uint* Out_uiScheduleTimerMillisecond);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern bool live_get_audio_out_wait_stop(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_set_audio_out_wait_stop(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_set_mouse_mode(uint handle, PlayChannelManager.MouseMode In_enMouseMode);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_focus_channel_set_fisheye_mode(uint handle, hunt.play.display_mode In_enDisplayMode);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_set_align_window(uint handle, void* In_hWnd);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_cancel_align_window(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_focus_channel_set_align_play_one(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_focus_channel_set_align_grow(uint handle, [MarshalAs(UnmanagedType.U1)] bool bGrow);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_focus_channel_set_align_fat(uint handle, [MarshalAs(UnmanagedType.U1)] bool bFat);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_focus_channel_move_align(uint handle, float In_fMoveX, float In_fMoveY);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_get_device_channel_num(uint handle, std.WideString* In_wsSplitPageGUID, int* Out_DeviceChannelNum);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern bool live_get_device_list_group_status(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern CoreDefine.err live_init();
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_deinit();
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_reset_windows_size(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_switch_split(uint handle, hunt.ui.split_mode In_enSplitMode, std.md* In_vecSwitchSplitCh);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_set_minize_false(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_display_alone_split_ch(uint handle, uint In_uiSplitChIndex);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern bool live_is_display_alone(uint handle, int* Out_ChIndex);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_cancel_display_alone(uint handle);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern bool live_get_focus_ch_device_guid(uint handle, std.bu* Out_wsFocusChDeviceGUID, uint* Out_uiFocusCh_DeviceChIndex);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_flip(uint handle, tagPOINT* In_pos, [MarshalAs(UnmanagedType.U1)] bool In_bEnable);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_mirror(uint handle, tagPOINT* In_pos, [MarshalAs(UnmanagedType.U1)] bool In_bEnable);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_rotate(uint handle, tagPOINT* In_pos, rotation In_enRotation);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_stretch(uint handle, tagPOINT* In_pos, stretch_mode In_enStretch);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern CoreDefine.err live_get_transform_info(uint handle, tagPOINT* In_pos, transform_info* Out_rTransform);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern CoreDefine.err live_get_resolution(uint handle, tagPOINT* In_pos, int* Out_iResolution);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_focus_channel_eptz_resize(uint handle, [MarshalAs(UnmanagedType.U1)] bool In_bGrow);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_focus_channel_eptz_move(uint handle, int In_iMoveX, int In_iMoveY);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_mouse_down(uint handle, tagPOINT* In_pos, [MarshalAs(UnmanagedType.U1)] bool In_bLeft);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_mouse_move(uint handle, tagPOINT* In_pos);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_mouse_up(uint handle, tagPOINT* In_pos);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_mouse_wheel(uint handle, tagPOINT* In_pos, [MarshalAs(UnmanagedType.U1)] bool In_bWheelUp);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_mouse_double_click(uint handle, tagPOINT* In_pos);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_mouse_double_click_by_treeview(uint handle, int* In_ch);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern bool live_save_image_to_file(uint handle, tagPOINT* In_pos, std.bu* In_FilePath);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern bool live_save_image_to_file_osd(uint handle, tagPOINT* In_pos, std.bu* In_FilePath);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern bool live_change_resolution(uint handle, tagPOINT* In_pos, std.bu* In_wsResolution);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern int live_save_live_status(uint handle, LiveAPStatus* In_Status);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern int live_get_last_live_status(uint handle, LiveAPStatus* Out_Status);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern int live_create_relay_form(uint handle, RelayMap* Out_mapRelay, std.bu* Out_wsDeviceGUID);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_get_all_device_guid(uint handle, std.mb* Out_vecDeviceName);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_set_show_all_ch_osd(uint handle, [MarshalAs(UnmanagedType.U1)] bool In_bShowAllChOSD);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_set_show_flashbox_osd(uint handle, [MarshalAs(UnmanagedType.U1)] bool In_bShowFlashboxOSD);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_enable_etpz_on_screen(uint handle, [MarshalAs(UnmanagedType.U1)] bool In_bEnable);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern CoreDefine.err live_is_enable_etpz_on_screen(uint handle, bool* Out_bEnable);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_loop(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_form_minimize(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_form_maximize(uint handle);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern bool live_if_user_defined_split(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_EmRecord(uint handle, [MarshalAs(UnmanagedType.U1)] bool In_bEmRecordEnable);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_AudioOut(uint handle, bool* In_bIsEnable);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_SetAudioOutVol(uint handle, float* In_fAudioVol);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_ChangeAudioOutCh(uint handle);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_get_split_group_info(uint handle, std.pr* Out_pmapSplitGroupInfo);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_get_split_group_treeview(uint handle, std.ps* Out_mapSplitGroupTreeview);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_get_split_page_info(uint handle, std.bu* In_wsSplitGroupGUID, std.pr* Out_pmapSplitPageInfo);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_get_curr_split_group_guid(uint handle, std.bu* Out_wsSplitGroupGUID);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_get_curr_split_page_guid(uint handle, std.bu* Out_wsSplitPageGUID);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void live_change_split_group(uint handle, std.bu* In_wsSplitGroupGUID);
+}
