@@ -302,7 +302,7 @@ namespace SaveJPGTool
 				string path = this.m_sQuickSavePath;
 				if (Directory.Exists(path))
 				{
-					path = path + "\\" + this.textBoxFileName.Text + this.labelJPG.Text;
+					path = Path.Combine(path, this.textBoxFileName.Text + this.labelJPG.Text);
 					if (this.SaveImageToTargetPath(this.m_sImagePath, path))
 					{
 						MessageBox.Show("Save image success.", "Save image result");
@@ -325,7 +325,7 @@ namespace SaveJPGTool
 				this.m_sCachePath = directoryName;
 				if (Directory.Exists(directoryName))
 				{
-					string sCachePath = this.m_sCachePath + "\\cache.jpg";
+					string sCachePath = Path.Combine(this.m_sCachePath, "cache.jpg");
 					this.m_sCachePath = sCachePath;
 					if (this.SaveImageToTargetPath(this.m_sImagePath, sCachePath))
 					{
