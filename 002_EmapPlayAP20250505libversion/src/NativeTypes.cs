@@ -1,6 +1,12 @@
 // Native C++ types of the program, opaque to the IL: Module1 works on them through pointers.
 
-internal struct PtzSupportParam { }
+internal struct PtzSupportParam
+{
+    internal int m_iPtzSupport1;
+    internal int m_iSpeedMax;
+    internal int m_iSpeedMin;
+    internal int m_iDefaultSpeed;
+}
 
 namespace EventProcess
 {
@@ -65,7 +71,13 @@ namespace hunt.play
     internal enum display_mode { }
     internal enum rotation { }
     internal enum stretch_mode { }
-    internal struct transform_info { }
+    internal struct transform_info
+    {
+        internal bool m_bFlip;
+        internal bool m_bMirror;
+        internal rotation m_enRotation;
+        internal stretch_mode m_enStretch;
+    }
 }
 
 namespace hunt.ui

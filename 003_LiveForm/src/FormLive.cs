@@ -255,8 +255,8 @@ namespace Live
             this.tableLayoutPanelMainForm.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanelMainForm.Name = "tableLayoutPanelMainForm";
             this.tableLayoutPanelMainForm.RowCount = 2;
-            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 930F));
-            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 150F));
+            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 930F));
+            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 150F));
             this.tableLayoutPanelMainForm.Size = new System.Drawing.Size(1920, 1080);
             this.tableLayoutPanelMainForm.TabIndex = 9;
             this.tableLayoutPanelDisplayBackground.BackColor = System.Drawing.Color.Transparent;

@@ -1,9 +1,15 @@
 // Native C++ types of the program, opaque to the IL: Module1 works on them through pointers.
 
 using System;
+using System.Runtime.InteropServices;
 
 internal struct RelayMap { }
-internal struct tagPOINT { }
+internal struct tagPOINT
+{
+    internal int x;
+    internal int y;
+}
+internal struct _RTL_CONDITION_VARIABLE { }
 
 namespace Database
 {
@@ -13,12 +19,19 @@ namespace Database
 namespace FormHandle
 {
     internal struct FormLiveHandle { }
+    internal struct FormHandleInterface { }
 }
 
 namespace hunt.@event
 {
     internal struct PopUpInfo_for_pipe { }
-    internal struct PopupInfoProcess { }
+    [StructLayout(LayoutKind.Explicit, Size = 56)]
+    internal struct PopupInfoProcess
+    {
+        [FieldOffset(20)] internal _RTL_CRITICAL_SECTION stInfoListCriticalSection;
+        [FieldOffset(44)] internal int Terminate;
+        [FieldOffset(48)] internal _RTL_CONDITION_VARIABLE PopupInfoProcessConditionVariable;
+    }
 }
 
 namespace hunt.IVA
@@ -28,7 +41,15 @@ namespace hunt.IVA
 
 namespace IPCamSocket
 {
-    internal struct device_info { }
+    internal struct device_info
+    {
+        internal int wifi;
+        internal int connect_4g;
+        internal int battery;
+        internal int sd_status;
+        internal int TotalSize;
+        internal int gps;
+    }
 }
 
 namespace msclr.interop.details
@@ -139,5 +160,11 @@ namespace std
 namespace Tim_APStatus
 {
     internal struct EventForm { }
-    internal struct LiveAPStatus { }
+    internal struct LiveAPStatus
+    {
+        internal int m_iRememberStatus;
+        internal int m_iSplitGroupIndex;
+        internal int m_iSplitPageIndex;
+        internal int m_iSplitMode;
+    }
 }

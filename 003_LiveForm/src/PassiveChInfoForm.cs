@@ -84,26 +84,26 @@ namespace PassiveChInfoForm
 
         public void UpdateWifi(int i_Wifi)
         {
-            m_tlbWifiBG.BackgroundImage = Image.FromFile("Resource\\Form\\LiveAP\\" + "wifi_all_a_46x26.png");
+            m_tlbWifiBG.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "wifi_all_a_46x26.png");
             if (i_Wifi == 0)
             {
                 m_picbSignalStrength.Image = null;
             }
             else if (i_Wifi == 1)
             {
-                m_picbSignalStrength.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "wifi_1_46x26.png");
+                m_picbSignalStrength.Image = Image.FromFile("Resource/Form/LiveAP/" + "wifi_1_46x26.png");
             }
             else if (i_Wifi == 2)
             {
-                m_picbSignalStrength.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "wifi_2_46x26.png");
+                m_picbSignalStrength.Image = Image.FromFile("Resource/Form/LiveAP/" + "wifi_2_46x26.png");
             }
             else if (i_Wifi == 3)
             {
-                m_picbSignalStrength.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "wifi_3_46x26.png");
+                m_picbSignalStrength.Image = Image.FromFile("Resource/Form/LiveAP/" + "wifi_3_46x26.png");
             }
             else if (i_Wifi == 4)
             {
-                m_picbSignalStrength.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "wifi_all_46x26.png");
+                m_picbSignalStrength.Image = Image.FromFile("Resource/Form/LiveAP/" + "wifi_all_46x26.png");
             }
             else
             {
@@ -114,30 +114,30 @@ namespace PassiveChInfoForm
 
         public void Update4G(int i_4G)
         {
-            m_tlbNet.BackgroundImage = Image.FromFile("Resource\\Form\\LiveAP\\" + "4G_all_a_46x26.png");
+            m_tlbNet.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "4G_all_a_46x26.png");
             if (i_4G == 0)
             {
                 m_picbNetType.Image = null;
             }
             else if (i_4G == 1)
             {
-                m_picbNetType.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "4G_1_46x26.png");
+                m_picbNetType.Image = Image.FromFile("Resource/Form/LiveAP/" + "4G_1_46x26.png");
             }
             else if (i_4G == 2)
             {
-                m_picbNetType.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "4G_2_46x26.png");
+                m_picbNetType.Image = Image.FromFile("Resource/Form/LiveAP/" + "4G_2_46x26.png");
             }
             else if (i_4G == 3)
             {
-                m_picbNetType.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "4G_3_46x26.png");
+                m_picbNetType.Image = Image.FromFile("Resource/Form/LiveAP/" + "4G_3_46x26.png");
             }
             else if (i_4G == 4)
             {
-                m_picbNetType.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "4G_4_46x26.png");
+                m_picbNetType.Image = Image.FromFile("Resource/Form/LiveAP/" + "4G_4_46x26.png");
             }
             else if (i_4G == 5)
             {
-                m_picbNetType.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "4G_all_46x26.png");
+                m_picbNetType.Image = Image.FromFile("Resource/Form/LiveAP/" + "4G_all_46x26.png");
             }
             else
             {
@@ -148,30 +148,30 @@ namespace PassiveChInfoForm
 
         public void UpdateBattery(int i_Battery)
         {
-            m_tlbBattery.BackgroundImage = Image.FromFile("Resource\\Form\\LiveAP\\" + "battery_all_a_46x26.png");
+            m_tlbBattery.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "battery_all_a_46x26.png");
             if (i_Battery == 0)
             {
-                m_picbBattery.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "battery_s_46x26.png");
+                m_picbBattery.Image = Image.FromFile("Resource/Form/LiveAP/" + "battery_s_46x26.png");
             }
             else if (i_Battery == 1)
             {
-                m_picbBattery.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "battery_0_46x26.png");
+                m_picbBattery.Image = Image.FromFile("Resource/Form/LiveAP/" + "battery_0_46x26.png");
             }
             else if (i_Battery == 2)
             {
-                m_picbBattery.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "battery_1_46x26.png");
+                m_picbBattery.Image = Image.FromFile("Resource/Form/LiveAP/" + "battery_1_46x26.png");
             }
             else if (i_Battery == 3)
             {
-                m_picbBattery.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "battery_2_46x26.png");
+                m_picbBattery.Image = Image.FromFile("Resource/Form/LiveAP/" + "battery_2_46x26.png");
             }
             else if (i_Battery == 4)
             {
-                m_picbBattery.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "battery_3_46x26.png");
+                m_picbBattery.Image = Image.FromFile("Resource/Form/LiveAP/" + "battery_3_46x26.png");
             }
             else if (i_Battery == 5)
             {
-                m_picbBattery.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "battery_all_46x26.png");
+                m_picbBattery.Image = Image.FromFile("Resource/Form/LiveAP/" + "battery_all_46x26.png");
             }
             else
             {
@@ -184,16 +184,16 @@ namespace PassiveChInfoForm
         {
             if (i_GPS == 0)
             {
-                m_tlbGPSBG.BackgroundImage = Image.FromFile("Resource\\Form\\LiveAP\\" + "map_a_18x26.png");
-                m_picbGpsStauts.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "map_18x26.png");
+                m_tlbGPSBG.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "map_a_18x26.png");
+                m_picbGpsStauts.Image = Image.FromFile("Resource/Form/LiveAP/" + "map_18x26.png");
                 m_picbGpsStauts.Visible = true;
                 m_timer.Enabled = true;
                 m_timer.Start();
             }
             else if (i_GPS == 1)
             {
-                m_tlbGPSBG.BackgroundImage = Image.FromFile("Resource\\Form\\LiveAP\\" + "map_a_18x26.png");
-                m_picbGpsStauts.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "map_18x26.png");
+                m_tlbGPSBG.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "map_a_18x26.png");
+                m_picbGpsStauts.Image = Image.FromFile("Resource/Form/LiveAP/" + "map_18x26.png");
                 m_timer.Enabled = false;
                 m_timer.Stop();
                 m_picbGpsStauts.Visible = true;
@@ -205,6 +205,10 @@ namespace PassiveChInfoForm
                 m_timer.Enabled = false;
                 m_timer.Stop();
             }
+        }
+        // issue 6
+        public void UpdateSDCard(int i_SDStatus, int i_TotalSize)
+        {
         }
         public void timer_Tick(object sender, EventArgs e)
         {
@@ -274,7 +278,7 @@ namespace PassiveChInfoForm
             m_tlbNet.Dock = DockStyle.Fill;
             m_tlbNet.Margin = new Padding(0);
 
-            m_tlbNet.BackgroundImage = Image.FromFile("Resource\\Form\\LiveAP\\" + "4G_all_a_46x26.png");
+            m_tlbNet.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "4G_all_a_46x26.png");
             m_tlbNet.BackgroundImageLayout = ImageLayout.Center;
             m_tlbNet.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             m_tlbNet.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
@@ -285,7 +289,7 @@ namespace PassiveChInfoForm
             m_picbNetType.BackColor = Color.Transparent;
             m_picbNetType.SizeMode = PictureBoxSizeMode.CenterImage;
 
-            m_picbNetType.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "4G_3_46x26.png");
+            m_picbNetType.Image = Image.FromFile("Resource/Form/LiveAP/" + "4G_3_46x26.png");
             m_tlbNet.Controls.Add(m_picbNetType, 0, 0);
 
             m_tlbWifiBG = new DBLayoutPanel();
@@ -293,7 +297,7 @@ namespace PassiveChInfoForm
             m_tlbWifiBG.RowCount = 1;
             m_tlbWifiBG.Dock = DockStyle.Fill;
 
-            m_tlbWifiBG.BackgroundImage = Image.FromFile("Resource\\Form\\LiveAP\\" + "wifi_all_a_46x26.png");
+            m_tlbWifiBG.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "wifi_all_a_46x26.png");
             m_tlbWifiBG.BackgroundImageLayout = ImageLayout.Center;
             m_tlbWifiBG.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             m_tlbWifiBG.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
@@ -304,13 +308,13 @@ namespace PassiveChInfoForm
             m_picbSignalStrength.BackColor = Color.Transparent;
             m_picbSignalStrength.SizeMode = PictureBoxSizeMode.CenterImage;
 
-            m_picbSignalStrength.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "wifi_3_46x26.png");
+            m_picbSignalStrength.Image = Image.FromFile("Resource/Form/LiveAP/" + "wifi_3_46x26.png");
             m_tlbWifiBG.Controls.Add(m_picbSignalStrength, 0, 0);
 
             m_tlbGPSBG = new DBLayoutPanel();
             m_tlbGPSBG.ColumnCount = 1;
             m_tlbGPSBG.RowCount = 1;
-            m_tlbGPSBG.BackgroundImage = Image.FromFile("Resource\\Form\\LiveAP\\" + "map_a_18x26.png");
+            m_tlbGPSBG.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "map_a_18x26.png");
             m_tlbGPSBG.BackgroundImageLayout = ImageLayout.Center;
             m_tlbGPSBG.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             m_tlbGPSBG.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
@@ -321,14 +325,14 @@ namespace PassiveChInfoForm
             m_picbGpsStauts.BackColor = Color.Transparent;
             m_picbGpsStauts.SizeMode = PictureBoxSizeMode.CenterImage;
 
-            m_picbGpsStauts.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "map_18x26.png");
+            m_picbGpsStauts.Image = Image.FromFile("Resource/Form/LiveAP/" + "map_18x26.png");
             m_tlbGPSBG.Controls.Add(m_picbGpsStauts, 0, 0);
 
 
             m_tlbBattery = new DBLayoutPanel();
             m_tlbBattery.ColumnCount = 1;
             m_tlbBattery.RowCount = 1;
-            m_tlbBattery.BackgroundImage = Image.FromFile("Resource\\Form\\LiveAP\\" + "battery_all_a_46x26.png");
+            m_tlbBattery.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "battery_all_a_46x26.png");
             m_tlbBattery.BackgroundImageLayout = ImageLayout.Center;
             m_tlbBattery.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             m_tlbBattery.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
@@ -339,7 +343,7 @@ namespace PassiveChInfoForm
             m_picbBattery.BackColor = Color.Transparent;
             m_picbBattery.SizeMode = PictureBoxSizeMode.CenterImage;
 
-            m_picbBattery.Image = Image.FromFile("Resource\\Form\\LiveAP\\" + "battery_all_46x26.png");
+            m_picbBattery.Image = Image.FromFile("Resource/Form/LiveAP/" + "battery_all_46x26.png");
             m_tlbBattery.Controls.Add(m_picbBattery, 0, 0);
 
 
@@ -350,7 +354,7 @@ namespace PassiveChInfoForm
             m_tlbSDCard.Margin = new Padding(0);
 
 
-            m_tlbSDCard.BackgroundImage = Image.FromFile("Resource\\Form\\LiveAP\\" + "microSD_21x26.png");
+            m_tlbSDCard.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "microSD_21x26.png");
             m_tlbSDCard.BackgroundImageLayout = ImageLayout.Center;
             m_tlbSDCard.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             m_tlbSDCard.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));

@@ -23,6 +23,8 @@ using Database;
 using hunt.CommandQueue;
 using hunt.net;
 using hunt.debug;
+using hunt.play;
+using Tim_APStatus;
 
 namespace Live
 {
@@ -327,6 +329,586 @@ namespace Live
             }
             Module1.SetMinimizeFalse(m_hLiveHandle);
         }
+
+        public unsafe FormLive(int In_iLiveAPNum)
+        {
+            m_mapToolContainerSize = new Dictionary<SplitContainer, Size>();
+            m_mapSwitchButtonEnable = new Dictionary<Button, bool>();
+            m_iLiveAPNum = In_iLiveAPNum;
+
+            InitializeComponent();
+            SetButtonImage();
+            SetPTZDirectImage();
+            InitContextMenu();
+            m_contextMenu.MenuItems.Add(new MenuItem(m_sTEXT_CONTEXT_MENU_PASSIVE_RESOLUTION, CreateResolutionMenuItem()));
+            SetNetControlEvent();
+            InitEventList();
+            ResetToolContainerSize();
+
+            comboBoxMouseMode.Items.AddRange(new object[] { "Normal", "Digital Zoom", "PTZ" });
+            comboBoxRememberStatus.Items.AddRange(new object[] { "Not Remember", "Remember" });
+            comboBoxSplitGroup.DisplayMember = "Value";
+            comboBoxSplitPage.DisplayMember = "Value";
+            groupBoxDisplay.MouseDown += new MouseEventHandler(groupBoxDisplay_MouseDown);
+            groupBoxDisplay.MouseMove += new MouseEventHandler(groupBoxDisplay_MouseMove);
+            groupBoxDisplay.MouseUp += new MouseEventHandler(groupBoxDisplay_MouseUp);
+            groupBoxDisplay.MouseWheel += new MouseEventHandler(groupBoxDisplay_MouseWheel);
+            groupBoxDisplay.MouseDoubleClick += new MouseEventHandler(groupBoxDisplay_MouseDoubleClick);
+            Load += new EventHandler(FormLive_Load);
+
+            m_pPopupInfoProcess = (PopupInfoProcess*)Module1.@new((uint)sizeof(PopupInfoProcess));
+            m_pPopupInfoProcess->Terminate = 0;
+            m_pmapSplitGroupInfo = (pr*)Module1.@new(8U);
+            m_pmapSplitPageInfo = (pr*)Module1.@new(8U);
+            m_pSplitGroup_Treeview = (ps*)Module1.@new(8U);
+            *(int*)m_pmapSplitGroupInfo = 0;
+            *(int*)m_pmapSplitPageInfo = 0;
+            *(int*)m_pSplitGroup_Treeview = 0;
+
+            Module1.InitLive();
+            m_hLiveHandle = (FormLiveHandle*)Module1.@new(8U);
+            *(int*)((byte*)m_hLiveHandle + 4) = m_iLiveAPNum;
+
+            InitSplitGroup();
+            RecoverToLastSplitStatus();
+        }
+
+        private unsafe void gra()
+        {
+            if (m_hLiveHandle == null)
+            {
+                return;
+            }
+            LiveAPStatus cStatus;
+            cStatus.m_iRememberStatus = comboBoxRememberStatus.SelectedIndex;
+            cStatus.m_iSplitGroupIndex = comboBoxSplitGroup.SelectedIndex;
+            cStatus.m_iSplitPageIndex = comboBoxSplitPage.SelectedIndex;
+            cStatus.m_iSplitMode = 0;
+            Module1.SaveLiveStatus(m_hLiveHandle, &cStatus);
+            Module1.DeinitLive();
+            Module1.delete((void*)m_hLiveHandle);
+            m_hLiveHandle = null;
+            notifyIcon.Visible = false;
+            if (m_formFullScreen != null)
+            {
+                m_formFullScreen.Dispose();
+            }
+            if (components != null)
+            {
+                components.Dispose();
+            }
+        }
+
+        #region SplitGroup & SplitPage
+        private unsafe void InitSplitGroup()
+        {
+            pr* pmapSplitGroupInfo = m_pmapSplitGroupInfo;
+            Module1.GetSplitGroupInfo(m_hLiveHandle, &pmapSplitGroupInfo);
+            FillComboBox(comboBoxSplitGroup, m_pmapSplitGroupInfo);
+
+            byte* wsSplitGroupGUID = stackalloc byte[24];
+            Module1.AssignWideString((bu*)wsSplitGroupGUID, "");
+            Module1.GetCurrSplitGroupGuid(m_hLiveHandle, (bu*)wsSplitGroupGUID);
+            comboBoxSplitGroup.SelectedIndex = FindComboBoxItem(comboBoxSplitGroup, Module1.ToManagedString((bu*)wsSplitGroupGUID));
+            Module1.FreeWideString((bu*)wsSplitGroupGUID);
+        }
+
+        private unsafe void FillComboBox(ComboBox In_comboBox, pr* In_pmapInfo)
+        {
+            In_comboBox.Items.Clear();
+            for (byte* pNode = Module1.GetMapFirstNode(In_pmapInfo); !Module1.IsMapEnd(pNode); pNode = Module1.GetMapNextNode(pNode))
+            {
+                In_comboBox.Items.Add(new KeyValuePair<string, string>(Module1.ToManagedString((bu*)(pNode + 16)), Module1.ToManagedString((bu*)(pNode + 40))));
+            }
+        }
+
+        private int FindComboBoxItem(ComboBox In_comboBox, string In_sGUID)
+        {
+            for (int i = 0; i < In_comboBox.Items.Count; i++)
+            {
+                if (((KeyValuePair<string, string>)In_comboBox.Items[i]).Key == In_sGUID)
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        private unsafe void comboBoxSplitGroup_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            byte* wsSplitGroupGUID = stackalloc byte[24];
+            Module1.AssignWideString((bu*)wsSplitGroupGUID, ((KeyValuePair<string, string>)comboBoxSplitGroup.SelectedItem).Key);
+            Module1.ChangeSplitGroup(m_hLiveHandle, (bu*)wsSplitGroupGUID);
+            pr* pmapSplitPageInfo = m_pmapSplitPageInfo;
+            Module1.GetSplitPageInfo(m_hLiveHandle, (bu*)wsSplitGroupGUID, &pmapSplitPageInfo);
+            Module1.FreeWideString((bu*)wsSplitGroupGUID);
+            FillComboBox(comboBoxSplitPage, m_pmapSplitPageInfo);
+
+            ps* pSplitGroup_Treeview = m_pSplitGroup_Treeview;
+            Module1.GetSplitGroupTreeview(m_hLiveHandle, &pSplitGroup_Treeview);
+            treeViewSplitPage.Nodes.Clear();
+            foreach (KeyValuePair<string, string> page in comboBoxSplitPage.Items)
+            {
+                treeViewSplitPage.Nodes.Add(page.Key, page.Value);
+            }
+            for (byte* pNode = Module1.GetMapFirstNode(m_pSplitGroup_Treeview); !Module1.IsMapEnd(pNode); pNode = Module1.GetMapNextNode(pNode))
+            {
+                TreeNode nodePage = treeViewSplitPage.Nodes[Module1.ToManagedString((bu*)(pNode + 16))];
+                for (byte* pChNode = Module1.GetMapFirstNode(pNode + 40); !Module1.IsMapEnd(pChNode); pChNode = Module1.GetMapNextNode(pChNode))
+                {
+                    nodePage.Nodes.Add(Module1.ToManagedString((bu*)(pChNode + 40))).Tag = int.Parse(Module1.ToManagedString((bu*)(pChNode + 16)));
+                }
+            }
+
+            byte* wsSplitPageGUID = stackalloc byte[24];
+            Module1.AssignWideString((bu*)wsSplitPageGUID, "");
+            Module1.GetCurrSplitPageGuid(m_hLiveHandle, (bu*)wsSplitPageGUID);
+            treeViewSplitPage.SelectedNode = treeViewSplitPage.Nodes[Module1.ToManagedString((bu*)wsSplitPageGUID)];
+            Module1.FreeWideString((bu*)wsSplitPageGUID);
+        }
+
+        private unsafe void comboBoxSplitPage_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            byte* wsSplitPageGUID = stackalloc byte[24];
+            Module1.AssignWideString((bu*)wsSplitPageGUID, ((KeyValuePair<string, string>)comboBoxSplitPage.SelectedItem).Key);
+            Module1.ChangeSplitPage(m_hLiveHandle, (WideString*)wsSplitPageGUID);
+            int iDeviceChannelNum = 0;
+            Module1.GetDeviceChannelNum(m_hLiveHandle, (WideString*)wsSplitPageGUID, &iDeviceChannelNum);
+            Module1.FreeWideString((bu*)wsSplitPageGUID);
+            ResetSplitButtonVisible(iDeviceChannelNum);
+        }
+
+        private void treeViewSplitPage_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            comboBoxSplitPage.SelectedIndex = ((e.Node.Level == 0) ? e.Node : e.Node.Parent).Index;
+        }
+
+        private unsafe void treeViewSplitPage_DoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            if (e.Node.Tag != null)
+            {
+                int iCh = (int)e.Node.Tag;
+                Module1.MouseDoubleClickByTreeview(m_hLiveHandle, &iCh);
+            }
+        }
+        #endregion
+
+        #region Split
+        private unsafe void SwitchSplit(int In_iSplitNum)
+        {
+            // no channels given: the page's channels in their order
+            int* vecSwitchSplitCh = stackalloc int[3];
+            vecSwitchSplitCh[0] = 0;
+            vecSwitchSplitCh[1] = 0;
+            vecSwitchSplitCh[2] = 0;
+            Module1.SwitchSplit(m_hLiveHandle, (hunt.ui.split_mode)In_iSplitNum, (md*)vecSwitchSplitCh);
+        }
+
+        private void button1x1_Click(object sender, EventArgs e)
+        {
+            SwitchSplit(1);
+        }
+
+        private void button2x2_Click(object sender, EventArgs e)
+        {
+            SwitchSplit(4);
+        }
+
+        private void button3x3_Click(object sender, EventArgs e)
+        {
+            SwitchSplit(9);
+        }
+
+        private void button4x4_Click(object sender, EventArgs e)
+        {
+            SwitchSplit(16);
+        }
+
+        private void button5x5_Click(object sender, EventArgs e)
+        {
+            SwitchSplit(25);
+        }
+
+        private void button6x6_Click(object sender, EventArgs e)
+        {
+            SwitchSplit(36);
+        }
+
+        private void button7x7_Click(object sender, EventArgs e)
+        {
+            SwitchSplit(49);
+        }
+
+        private void button8x8_Click(object sender, EventArgs e)
+        {
+            SwitchSplit(64);
+        }
+
+        private unsafe void buttonUserDefine_Click(object sender, EventArgs e)
+        {
+            Module1.IfUserDefinedSplit(m_hLiveHandle);
+        }
+        #endregion
+
+        #region Remember Status
+        private unsafe void RecoverToLastSplitStatus()
+        {
+            LiveAPStatus cStatus;
+            if (Module1.GetLastLiveStatus(m_hLiveHandle, &cStatus) != 0)
+            {
+                comboBoxRememberStatus.SelectedIndex = 0;
+                return;
+            }
+            comboBoxRememberStatus.SelectedIndex = cStatus.m_iRememberStatus;
+            if (cStatus.m_iRememberStatus == 1)
+            {
+                comboBoxSplitGroup.SelectedIndex = cStatus.m_iSplitGroupIndex;
+                comboBoxSplitPage.SelectedIndex = cStatus.m_iSplitPageIndex;
+                treeViewSplitPage.SelectedNode = treeViewSplitPage.Nodes[cStatus.m_iSplitPageIndex];
+                SwitchSplit(cStatus.m_iSplitMode);
+            }
+        }
+        #endregion
+
+        #region Form Buttons
+        private void buttonFullScreen_Click(object sender, EventArgs e)
+        {
+            if (!m_bIsFullScreen)
+            {
+                m_formFullScreen = new Form();
+                m_formFullScreen.FormBorderStyle = FormBorderStyle.None;
+                m_formFullScreen.WindowState = FormWindowState.Maximized;
+                m_formFullScreen.KeyPreview = true;
+                m_formFullScreen.KeyDown += new KeyEventHandler(formFullScreen_KeyDown);
+                m_formFullScreen.Controls.Add(groupBoxDisplay);
+                m_formFullScreen.Show(this);
+                m_bIsFullScreen = true;
+            }
+            else
+            {
+                tableLayoutPanelDisplayBackground.Controls.Add(groupBoxDisplay, 0, 0);
+                m_formFullScreen.Dispose();
+                m_formFullScreen = null;
+                m_bIsFullScreen = false;
+            }
+            unsafe
+            {
+                Module1.ResetWindowsSize(m_hLiveHandle);
+            }
+        }
+
+        private void formFullScreen_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                buttonFullScreen_Click(sender, e);
+            }
+        }
+
+        private unsafe void buttonMin_Click(object sender, EventArgs e)
+        {
+            Module1.FormMinimize(m_hLiveHandle);
+            notifyIcon.Icon = Icon;
+            notifyIcon.Visible = true;
+            Hide();
+        }
+
+        private unsafe void notifyIcon_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            notifyIcon.Visible = false;
+            Show();
+            Module1.FormMaximize(m_hLiveHandle);
+            SetMinizeFalse();
+        }
+
+        private void buttonExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private unsafe void buttonSaveJPG_Click(object sender, EventArgs e)
+        {
+            tagPOINT pos;
+            pos.x = m_CMousePosition.X;
+            pos.y = m_CMousePosition.Y;
+            SaveSnapshot(&pos);
+        }
+
+        private unsafe void SaveSnapshot(tagPOINT* In_pos)
+        {
+            string sImageName = DateTime.Now.ToString("yyyyMMdd_HHmmss");
+            string sImagePath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), sImageName + ".jpg");
+            byte* wsFilePath = stackalloc byte[24];
+            Module1.AssignWideString((bu*)wsFilePath, sImagePath);
+            bool bSaved = Module1.SaveImageToFile(m_hLiveHandle, In_pos, (bu*)wsFilePath);
+            Module1.FreeWideString((bu*)wsFilePath);
+            if (bSaved)
+            {
+                using (SaveJPGTool.FormSaveJPGTool formSaveJPGTool = new SaveJPGTool.FormSaveJPGTool(sImagePath, sImageName, m_pMultiLanguage))
+                {
+                    formSaveJPGTool.ShowDialog(this);
+                }
+                System.IO.File.Delete(sImagePath);
+            }
+        }
+        #endregion
+
+        #region Display Mouse & ContextMenu
+        private unsafe void groupBoxDisplay_MouseDown(object sender, MouseEventArgs e)
+        {
+            tagPOINT pos;
+            pos.x = e.X;
+            pos.y = e.Y;
+            m_CMousePosition = e.Location;
+            Module1.MouseDown(m_hLiveHandle, &pos, e.Button == MouseButtons.Left);
+        }
+
+        private unsafe void groupBoxDisplay_MouseMove(object sender, MouseEventArgs e)
+        {
+            tagPOINT pos;
+            pos.x = e.X;
+            pos.y = e.Y;
+            Module1.MouseMove(m_hLiveHandle, &pos);
+        }
+
+        private unsafe void groupBoxDisplay_MouseUp(object sender, MouseEventArgs e)
+        {
+            tagPOINT pos;
+            pos.x = e.X;
+            pos.y = e.Y;
+            Module1.MouseUp(m_hLiveHandle, &pos);
+            if (e.Button == MouseButtons.Right)
+            {
+                transform_info rTransform;
+                if (Module1.GetTransformInfo(m_hLiveHandle, &pos, &rTransform))
+                {
+                    m_bFlipEnable = rTransform.m_bFlip;
+                    m_bMirrorEnable = rTransform.m_bMirror;
+                }
+                m_contextMenu.Show(groupBoxDisplay, e.Location);
+            }
+        }
+
+        private unsafe void groupBoxDisplay_MouseWheel(object sender, MouseEventArgs e)
+        {
+            tagPOINT pos;
+            pos.x = e.X;
+            pos.y = e.Y;
+            Module1.MouseWheel(m_hLiveHandle, &pos, e.Delta > 0);
+        }
+
+        private unsafe void groupBoxDisplay_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            tagPOINT pos;
+            pos.x = e.X;
+            pos.y = e.Y;
+            Module1.MouseDoubleClick(m_hLiveHandle, &pos);
+        }
+
+        private void SetContextMenuString()
+        {
+            m_sTEXT_CONTEXT_MENU_FLIP = "Flip";
+            m_sTEXT_CONTEXT_MENU_MIRROR = "Mirror";
+            m_sTEXT_CONTEXT_MENU_ROTATE_0 = "Rotate 0";
+            m_sTEXT_CONTEXT_MENU_ROTATE_90 = "Rotate 90";
+            m_sTEXT_CONTEXT_MENU_ROTATE_180 = "Rotate 180";
+            m_sTEXT_CONTEXT_MENU_ROTATE_270 = "Rotate 270";
+            m_sTEXT_CONTEXT_MENU_STRETCH_EXPAND = "Stretch Expand";
+            m_sTEXT_CONTEXT_MENU_STRETCH_FIT = "Stretch Fit";
+            m_sTEXT_CONTEXT_MENU_STRETCH_BEYOND = "Stretch Beyond";
+            m_sTEXT_CONTEXT_MENU_SNAPSHOT = "Snapshot";
+            m_sTEXT_CONTEXT_MENU_FISHEYE_ALIGNMENT = "Alignment";
+            m_sTEXT_CONTEXT_MENU_FISHEYE_MODE = "Fisheye Mode";
+            m_sTEXT_CONTEXT_MENU_FISHEYE_MODE_PANO180 = "Panorama 180";
+            m_sTEXT_CONTEXT_MENU_FISHEYE_MODE_PANO360 = "Panorama 360";
+            m_sTEXT_CONTEXT_MENU_CH_OSD = "Channel OSD";
+            m_sTEXT_CONTEXT_MENU_FLASHBOX_OSD = "Flashbox OSD";
+            m_sTEXT_CONTEXT_MENU_PASSIVE_RESOLUTION = "Resolution";
+            m_sTEXT_CONTEXT_MENU_720P = "720P";
+            m_sTEXT_CONTEXT_MENU_480P = "480P";
+        }
+
+        private unsafe void context_menu_on_click(object sender, EventArgs e)
+        {
+            string sText = ((MenuItem)sender).Text;
+            tagPOINT pos;
+            pos.x = m_CMousePosition.X;
+            pos.y = m_CMousePosition.Y;
+            if (sText == m_sTEXT_CONTEXT_MENU_FLIP)
+            {
+                m_bFlipEnable = !m_bFlipEnable;
+                Module1.Flip(m_hLiveHandle, &pos, m_bFlipEnable);
+            }
+            else if (sText == m_sTEXT_CONTEXT_MENU_MIRROR)
+            {
+                m_bMirrorEnable = !m_bMirrorEnable;
+                Module1.Mirror(m_hLiveHandle, &pos, m_bMirrorEnable);
+            }
+            else if (sText == m_sTEXT_CONTEXT_MENU_ROTATE_0 || sText == m_sTEXT_CONTEXT_MENU_ROTATE_90 || sText == m_sTEXT_CONTEXT_MENU_ROTATE_180 || sText == m_sTEXT_CONTEXT_MENU_ROTATE_270)
+            {
+                Module1.Rotate(m_hLiveHandle, &pos, (rotation)Array.IndexOf(new string[] { m_sTEXT_CONTEXT_MENU_ROTATE_0, m_sTEXT_CONTEXT_MENU_ROTATE_90, m_sTEXT_CONTEXT_MENU_ROTATE_180, m_sTEXT_CONTEXT_MENU_ROTATE_270 }, sText));
+            }
+            else if (sText == m_sTEXT_CONTEXT_MENU_STRETCH_EXPAND || sText == m_sTEXT_CONTEXT_MENU_STRETCH_FIT || sText == m_sTEXT_CONTEXT_MENU_STRETCH_BEYOND)
+            {
+                Module1.Stretch(m_hLiveHandle, &pos, (stretch_mode)Array.IndexOf(new string[] { m_sTEXT_CONTEXT_MENU_STRETCH_EXPAND, m_sTEXT_CONTEXT_MENU_STRETCH_FIT, m_sTEXT_CONTEXT_MENU_STRETCH_BEYOND }, sText));
+            }
+            else if (sText == m_sTEXT_CONTEXT_MENU_CH_OSD)
+            {
+                m_bShowAllChOSD = !m_bShowAllChOSD;
+                Module1.SetShowAllChOsd(m_hLiveHandle, m_bShowAllChOSD);
+            }
+            else if (sText == m_sTEXT_CONTEXT_MENU_FLASHBOX_OSD)
+            {
+                m_bShowFlashboxOSD = !m_bShowFlashboxOSD;
+                Module1.SetShowFlashboxOsd(m_hLiveHandle, m_bShowFlashboxOSD);
+            }
+            else if (sText == m_sTEXT_CONTEXT_MENU_SNAPSHOT)
+            {
+                SaveSnapshot(&pos);
+            }
+            else if (sText != m_sTEXT_CONTEXT_MENU_FISHEYE_ALIGNMENT)
+            {
+                byte* wsResolution = stackalloc byte[24];
+                Module1.AssignWideString((bu*)wsResolution, sText);
+                change_resolution(&pos, (bu*)wsResolution);
+                Module1.FreeWideString((bu*)wsResolution);
+            }
+        }
+        #endregion
+
+        #region Issue 6
+        private void PopupInfoProcess()
+        {
+        }
+
+        private void PopupTrigger(int In_iAddress)
+        {
+        }
+
+        private void UpdateGMap()
+        {
+        }
+
+        private void loopTimerforSchedule_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonLoop_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonAudioIn_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonAudioOut_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void VolumnBar_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonRelay_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonEmap_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonRealEmap_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonEptz_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonEmRecord_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void context_menu_fisheye_180_on_click(object sender, EventArgs e)
+        {
+        }
+
+        private void context_menu_fisheye_360_on_click(object sender, EventArgs e)
+        {
+        }
+
+        private void button_PtzDirection_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void button_PtzDirection_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void buttonPTZ_PresetGo_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_PresetSave_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_PresetDelete_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_home_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_up_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_right_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_down_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_left_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_UpRight_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_DownRight_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_DownLeft_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_UpLeft_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_FocusIn_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_FocusOut_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_zoomIn_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonPTZ_zoomOut_Click(object sender, EventArgs e)
+        {
+        }
+        #endregion
 
     }
 }

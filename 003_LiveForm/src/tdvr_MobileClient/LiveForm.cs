@@ -74,20 +74,20 @@ namespace Live
             if (In_buttonCaption != buttonSplitCaption)
             {
                 //* normal
-                imageList.Images.Add(Image.FromFile("Resource\\Form\\LiveAP\\" + "button02_normal250x35.png"));
+                imageList.Images.Add(Image.FromFile("Resource/Form/LiveAP/" + "button02_normal250x35.png"));
                 //* slip
-                imageList.Images.Add(Image.FromFile("Resource\\Form\\LiveAP\\" + "button02_slip250x35.png"));
+                imageList.Images.Add(Image.FromFile("Resource/Form/LiveAP/" + "button02_slip250x35.png"));
             }
             else
             {
                 //* normal
-                imageList.Images.Add(Image.FromFile("Resource\\Form\\LiveAP\\" + "button01_normal250x35.png"));
+                imageList.Images.Add(Image.FromFile("Resource/Form/LiveAP/" + "button01_normal250x35.png"));
                 //* slip
-                imageList.Images.Add(Image.FromFile("Resource\\Form\\LiveAP\\" + "button01_slip250x35.png"));
+                imageList.Images.Add(Image.FromFile("Resource/Form/LiveAP/" + "button01_slip250x35.png"));
             }
 
             //* press
-            imageList.Images.Add(Image.FromFile("Resource\\Form\\LiveAP\\" + "button01_press250x35.png"));
+            imageList.Images.Add(Image.FromFile("Resource/Form/LiveAP/" + "button01_press250x35.png"));
 
             return imageList;
         }
@@ -326,17 +326,17 @@ namespace Live
         {
             Size size = In_splitContainer.Size;
             size = new Size(In_splitContainer.Size.Width - 1, size.Height - 1);
-            In_splitContainer.BackgroundImage = new Bitmap(Image.FromFile("Resource\\Form\\LiveAP\\" + "calendarBK250x268.png"), size);
+            In_splitContainer.BackgroundImage = new Bitmap(Image.FromFile("Resource/Form/LiveAP/" + "calendarBK250x268.png"), size);
 
             size = In_splitContainer.Panel1.Size;
             size = new Size(In_splitContainer.Panel1.Size.Width - 1, size.Height);
             if (In_splitContainer != splitContainerSplitGroup)
             {
-                In_splitContainer.Panel1.BackgroundImage = new Bitmap(Image.FromFile("Resource\\Form\\LiveAP\\" + "button02_normal250x35_a.png"), size);
+                In_splitContainer.Panel1.BackgroundImage = new Bitmap(Image.FromFile("Resource/Form/LiveAP/" + "button02_normal250x35_a.png"), size);
             }
             else
             {
-                In_splitContainer.Panel1.BackgroundImage = new Bitmap(Image.FromFile("Resource\\Form\\LiveAP\\" + "button01_normal250x35_a.png"), size);
+                In_splitContainer.Panel1.BackgroundImage = new Bitmap(Image.FromFile("Resource/Form/LiveAP/" + "button01_normal250x35_a.png"), size);
             }
         }
         #endregion
@@ -478,55 +478,55 @@ namespace Live
 
             if (buttonPtzDirection == buttonPTZ_up)
             {
-                iImageIndex = (int)PtzDirectionType.UP;
+                iImageIndex = (int)PtzDirectionType.UP_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_UpRight)
             {
-                iImageIndex = (int)PtzDirectionType.UPRIGHT;
+                iImageIndex = (int)PtzDirectionType.UPRIGHT_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_right)
             {
-                iImageIndex = (int)PtzDirectionType.RIGHT;
+                iImageIndex = (int)PtzDirectionType.RIGHT_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_DownRight)
             {
-                iImageIndex = (int)PtzDirectionType.DOWNRIGHT;
+                iImageIndex = (int)PtzDirectionType.DOWNRIGHT_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_down)
             {
-                iImageIndex = (int)PtzDirectionType.DOWN;
+                iImageIndex = (int)PtzDirectionType.DOWN_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_DownLeft)
             {
-                iImageIndex = (int)PtzDirectionType.DOWNLEFT;
+                iImageIndex = (int)PtzDirectionType.DOWNLEFT_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_left)
             {
-                iImageIndex = (int)PtzDirectionType.LEFT;
+                iImageIndex = (int)PtzDirectionType.LEFT_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_UpLeft)
             {
-                iImageIndex = (int)PtzDirectionType.UPLEFT;
+                iImageIndex = (int)PtzDirectionType.UPLEFT_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_home)
             {
-                iImageIndex = (int)PtzDirectionType.HOME;
+                iImageIndex = (int)PtzDirectionType.HOME_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_zoomIn)
             {
-                iImageIndex = (int)PtzDirectionType.ZOOMIN;
+                iImageIndex = (int)PtzDirectionType.ZOOM_IN_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_zoomOut)
             {
-                iImageIndex = (int)PtzDirectionType.ZOOMOUT;
+                iImageIndex = (int)PtzDirectionType.ZOOM_OUT_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_FocusIn)
             {
-                iImageIndex = (int)PtzDirectionType.FOCUSIN;
+                iImageIndex = (int)PtzDirectionType.FOCUS_IN_SLIP;
             }
             else if (buttonPtzDirection == buttonPTZ_FocusOut)
             {
-                iImageIndex = (int)PtzDirectionType.FOCUSOUT;
+                iImageIndex = (int)PtzDirectionType.FOCUS_OUT_SLIP;
             }
 
             return iImageIndex;

@@ -1,0 +1,442 @@
+// Stand-in for the live video engine (the live_* exports of the native live library): it decodes and renders
+// the cameras of the recorders in the real program. Here it keeps what the live window hands it - split mode,
+// split group and page, focused and single-shown channel, transform and resolution per channel, mouse mode,
+// OSD switches, minimized state and the saved live status - answers the getters from that, and writes a
+// blank frame for a snapshot. Its split groups, pages and channels are a fixed small set.
+
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using hunt.play;
+using Tim_APStatus;
+
+internal partial class Module1
+{
+    private sealed class LiveEngineState
+    {
+        internal int SplitMode;
+        internal int Page = -1;
+        internal int FocusCh;
+        internal int AloneCh = -1;
+        internal PlayChannelManager.MouseMode MouseMode;
+        internal bool Minimized;
+        internal bool ShowAllChOsd;
+        internal bool ShowFlashboxOsd;
+        internal bool AudioOutWaitStop;
+        internal readonly Dictionary<int, transform_info> Transform = new Dictionary<int, transform_info>();
+        internal readonly Dictionary<int, string> Resolution = new Dictionary<int, string>();
+    }
+
+    // the display area the engine renders into (FormLive's groupBoxDisplay)
+    private const int s_iLIVE_DISPLAY_WIDTH = 1660;
+    private const int s_iLIVE_DISPLAY_HEIGHT = 930;
+
+    private static readonly string[,] s_arrLiveSplitGroup =
+    {
+        { "{5E1B0000-0000-0000-0000-000000000001}", "Lobby" },
+        { "{5E1B0000-0000-0000-0000-000000000002}", "Parking" }
+    };
+
+    private static readonly (int Group, string GUID, string Name, int ChannelNum, bool UserDefined)[] s_arrLiveSplitPage =
+    {
+        (0, "{5E1B0001-0000-0000-0000-000000000001}", "Entrance", 4, false),
+        (0, "{5E1B0001-0000-0000-0000-000000000002}", "Hall", 6, true),
+        (1, "{5E1B0001-0000-0000-0000-000000000003}", "Level 1", 16, false),
+        (1, "{5E1B0001-0000-0000-0000-000000000004}", "Level 2", 2, false)
+    };
+
+    private static readonly Dictionary<uint, LiveEngineState> s_mapLiveState = new Dictionary<uint, LiveEngineState>();
+    private static readonly Dictionary<uint, LiveAPStatus> s_mapLiveSavedStatus = new Dictionary<uint, LiveAPStatus>();
+    private static int s_iLiveInitCount;
+
+    private static LiveEngineState LiveGetState(uint handle)
+    {
+        if (!s_mapLiveState.TryGetValue(handle, out LiveEngineState state))
+        {
+            state = new LiveEngineState();
+            s_mapLiveState.Add(handle, state);
+            LiveSetPage(state, 0);
+        }
+        return state;
+    }
+
+    private static void LiveSetPage(LiveEngineState state, int iPage)
+    {
+        int num = 1;
+        while (num * num < s_arrLiveSplitPage[iPage].ChannelNum)
+        {
+            num++;
+        }
+        state.Page = iPage;
+        state.SplitMode = num * num;
+        state.FocusCh = 0;
+        state.AloneCh = -1;
+    }
+
+    private static unsafe int LiveChannelAt(LiveEngineState state, tagPOINT* In_pos)
+    {
+        if (state.AloneCh >= 0)
+        {
+            return state.AloneCh;
+        }
+        int num = 1;
+        while (num * num < state.SplitMode)
+        {
+            num++;
+        }
+        return In_pos->y * num / s_iLIVE_DISPLAY_HEIGHT * num + In_pos->x * num / s_iLIVE_DISPLAY_WIDTH;
+    }
+
+    // a std::map built as a chain of nodes in key order: every node is the right child of the one before
+    private static unsafe void LiveAssignMap(void* In_pMap, List<int> In_listNode, bool In_bNested)
+    {
+        LiveFreeMap(In_pMap, In_bNested);
+        byte* head = (byte*)@new(16U);
+        int num = In_listNode.Count;
+        *(int*)head = (num > 0) ? In_listNode[0] : (int)head;
+        *(int*)(head + 4) = (num > 0) ? In_listNode[0] : (int)head;
+        *(int*)(head + 8) = (num > 0) ? In_listNode[num - 1] : (int)head;
+        head[12] = 1;
+        head[13] = 1;
+        for (int i = 0; i < num; i++)
+        {
+            byte* node = (byte*)In_listNode[i];
+            *(int*)node = (int)head;
+            *(int*)(node + 4) = (i > 0) ? In_listNode[i - 1] : (int)head;
+            *(int*)(node + 8) = (i < num - 1) ? In_listNode[i + 1] : (int)head;
+            node[12] = 1;
+            node[13] = 0;
+        }
+        *(int*)In_pMap = (int)head;
+        *(int*)((byte*)In_pMap + 4) = num;
+    }
+
+    private static unsafe void LiveFreeMap(void* In_pMap, bool In_bNested)
+    {
+        byte* head = (byte*)(*(int*)In_pMap);
+        if (head == null)
+        {
+            return;
+        }
+        byte* node = (byte*)(*(int*)head);
+        while (node[13] == 0)
+        {
+            byte* next = (byte*)(*(int*)(node + 8));
+            FreeWideString((std.bu*)(node + 16));
+            if (In_bNested)
+            {
+                LiveFreeMap(node + 40, false);
+            }
+            else
+            {
+                FreeWideString((std.bu*)(node + 40));
+            }
+            delete(node);
+            node = next;
+        }
+        delete(head);
+        *(int*)In_pMap = 0;
+    }
+
+    private static unsafe int LiveNewStringNode(string In_sKey, string In_sValue)
+    {
+        byte* node = (byte*)@new(64U);
+        AssignWideString((std.bu*)(node + 16), In_sKey);
+        AssignWideString((std.bu*)(node + 40), In_sValue);
+        return (int)node;
+    }
+
+    internal static CoreDefine.err live_init()
+    {
+        s_iLiveInitCount++;
+        return CoreDefine.err.succeed;
+    }
+
+    internal static void live_deinit()
+    {
+        if (--s_iLiveInitCount == 0)
+        {
+            s_mapLiveState.Clear();
+        }
+    }
+
+    internal static void live_reset_windows_size(uint handle)
+    {
+    }
+
+    internal static unsafe void live_switch_split(uint handle, hunt.ui.split_mode In_enSplitMode, std.md* In_vecSwitchSplitCh)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.SplitMode = (int)In_enSplitMode;
+        state.AloneCh = -1;
+    }
+
+    internal static bool live_if_user_defined_split(uint handle)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        if (!s_arrLiveSplitPage[state.Page].UserDefined)
+        {
+            return false;
+        }
+        state.SplitMode = 0;
+        state.AloneCh = -1;
+        return true;
+    }
+
+    internal static unsafe void live_get_split_group_info(uint handle, std.pr* Out_pmapSplitGroupInfo)
+    {
+        List<int> listNode = new List<int>();
+        for (int i = 0; i < s_arrLiveSplitGroup.GetLength(0); i++)
+        {
+            listNode.Add(LiveNewStringNode(s_arrLiveSplitGroup[i, 0], s_arrLiveSplitGroup[i, 1]));
+        }
+        LiveAssignMap(Out_pmapSplitGroupInfo, listNode, false);
+    }
+
+    internal static unsafe void live_get_split_page_info(uint handle, std.bu* In_wsSplitGroupGUID, std.pr* Out_pmapSplitPageInfo)
+    {
+        string sGroupGUID = ToManagedString(In_wsSplitGroupGUID);
+        List<int> listNode = new List<int>();
+        foreach (var page in s_arrLiveSplitPage)
+        {
+            if (s_arrLiveSplitGroup[page.Group, 0] == sGroupGUID)
+            {
+                listNode.Add(LiveNewStringNode(page.GUID, page.Name));
+            }
+        }
+        LiveAssignMap(Out_pmapSplitPageInfo, listNode, false);
+    }
+
+    // the current group's pages, each with its channels (key: channel index, value: channel name)
+    internal static unsafe void live_get_split_group_treeview(uint handle, std.ps* Out_mapSplitGroupTreeview)
+    {
+        int iGroup = s_arrLiveSplitPage[LiveGetState(handle).Page].Group;
+        List<int> listNode = new List<int>();
+        foreach (var page in s_arrLiveSplitPage)
+        {
+            if (page.Group == iGroup)
+            {
+                byte* node = (byte*)@new(48U);
+                AssignWideString((std.bu*)(node + 16), page.GUID);
+                *(int*)(node + 40) = 0;
+                List<int> listChNode = new List<int>();
+                for (int ch = 0; ch < page.ChannelNum; ch++)
+                {
+                    listChNode.Add(LiveNewStringNode(ch.ToString("00"), page.Name + " CH" + (ch + 1)));
+                }
+                LiveAssignMap(node + 40, listChNode, false);
+                listNode.Add((int)node);
+            }
+        }
+        LiveAssignMap(Out_mapSplitGroupTreeview, listNode, true);
+    }
+
+    internal static unsafe void live_get_curr_split_group_guid(uint handle, std.bu* Out_wsSplitGroupGUID)
+    {
+        AssignWideString(Out_wsSplitGroupGUID, s_arrLiveSplitGroup[s_arrLiveSplitPage[LiveGetState(handle).Page].Group, 0]);
+    }
+
+    internal static unsafe void live_get_curr_split_page_guid(uint handle, std.bu* Out_wsSplitPageGUID)
+    {
+        AssignWideString(Out_wsSplitPageGUID, s_arrLiveSplitPage[LiveGetState(handle).Page].GUID);
+    }
+
+    internal static unsafe void live_change_split_group(uint handle, std.bu* In_wsSplitGroupGUID)
+    {
+        string sGroupGUID = ToManagedString(In_wsSplitGroupGUID);
+        LiveEngineState state = LiveGetState(handle);
+        if (s_arrLiveSplitGroup[s_arrLiveSplitPage[state.Page].Group, 0] != sGroupGUID)
+        {
+            LiveSetPage(state, Array.FindIndex(s_arrLiveSplitPage, page => s_arrLiveSplitGroup[page.Group, 0] == sGroupGUID));
+        }
+    }
+
+    internal static unsafe void live_change_split_page(uint handle, std.WideString* In_wsSplitPageGUID)
+    {
+        string sPageGUID = ToManagedString((std.bu*)In_wsSplitPageGUID);
+        LiveEngineState state = LiveGetState(handle);
+        if (s_arrLiveSplitPage[state.Page].GUID != sPageGUID)
+        {
+            LiveSetPage(state, Array.FindIndex(s_arrLiveSplitPage, page => page.GUID == sPageGUID));
+        }
+    }
+
+    internal static unsafe void live_get_device_channel_num(uint handle, std.WideString* In_wsSplitPageGUID, int* Out_DeviceChannelNum)
+    {
+        string sPageGUID = ToManagedString((std.bu*)In_wsSplitPageGUID);
+        *Out_DeviceChannelNum = Array.Find(s_arrLiveSplitPage, page => page.GUID == sPageGUID).ChannelNum;
+    }
+
+    internal static void live_form_minimize(uint handle)
+    {
+        LiveGetState(handle).Minimized = true;
+    }
+
+    internal static void live_form_maximize(uint handle)
+    {
+        LiveGetState(handle).Minimized = false;
+    }
+
+    internal static void live_set_minize_false(uint handle)
+    {
+        LiveGetState(handle).Minimized = false;
+    }
+
+    internal static void live_set_mouse_mode(uint handle, PlayChannelManager.MouseMode In_enMouseMode)
+    {
+        LiveGetState(handle).MouseMode = In_enMouseMode;
+    }
+
+    internal static unsafe void live_mouse_down(uint handle, tagPOINT* In_pos, bool In_bLeft)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.FocusCh = LiveChannelAt(state, In_pos);
+    }
+
+    internal static unsafe void live_mouse_move(uint handle, tagPOINT* In_pos)
+    {
+    }
+
+    internal static unsafe void live_mouse_up(uint handle, tagPOINT* In_pos)
+    {
+    }
+
+    internal static unsafe void live_mouse_wheel(uint handle, tagPOINT* In_pos, bool In_bWheelUp)
+    {
+    }
+
+    internal static unsafe void live_mouse_double_click(uint handle, tagPOINT* In_pos)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.AloneCh = (state.AloneCh >= 0) ? -1 : LiveChannelAt(state, In_pos);
+    }
+
+    internal static unsafe void live_mouse_double_click_by_treeview(uint handle, int* In_ch)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.FocusCh = *In_ch;
+        state.AloneCh = *In_ch;
+    }
+
+    internal static unsafe bool live_is_display_alone(uint handle, int* Out_ChIndex)
+    {
+        *Out_ChIndex = LiveGetState(handle).AloneCh;
+        return *Out_ChIndex >= 0;
+    }
+
+    private static unsafe transform_info* LiveTransformAt(uint handle, tagPOINT* In_pos, transform_info* Out_rTransform)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.Transform.TryGetValue(LiveChannelAt(state, In_pos), out *Out_rTransform);
+        return Out_rTransform;
+    }
+
+    private static unsafe void LiveSetTransform(uint handle, tagPOINT* In_pos, transform_info* In_rTransform)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.Transform[LiveChannelAt(state, In_pos)] = *In_rTransform;
+    }
+
+    internal static unsafe void live_flip(uint handle, tagPOINT* In_pos, bool In_bEnable)
+    {
+        transform_info rTransform;
+        LiveTransformAt(handle, In_pos, &rTransform)->m_bFlip = In_bEnable;
+        LiveSetTransform(handle, In_pos, &rTransform);
+    }
+
+    internal static unsafe void live_mirror(uint handle, tagPOINT* In_pos, bool In_bEnable)
+    {
+        transform_info rTransform;
+        LiveTransformAt(handle, In_pos, &rTransform)->m_bMirror = In_bEnable;
+        LiveSetTransform(handle, In_pos, &rTransform);
+    }
+
+    internal static unsafe void live_rotate(uint handle, tagPOINT* In_pos, rotation In_enRotation)
+    {
+        transform_info rTransform;
+        LiveTransformAt(handle, In_pos, &rTransform)->m_enRotation = In_enRotation;
+        LiveSetTransform(handle, In_pos, &rTransform);
+    }
+
+    internal static unsafe void live_stretch(uint handle, tagPOINT* In_pos, stretch_mode In_enStretch)
+    {
+        transform_info rTransform;
+        LiveTransformAt(handle, In_pos, &rTransform)->m_enStretch = In_enStretch;
+        LiveSetTransform(handle, In_pos, &rTransform);
+    }
+
+    internal static unsafe CoreDefine.err live_get_transform_info(uint handle, tagPOINT* In_pos, transform_info* Out_rTransform)
+    {
+        LiveTransformAt(handle, In_pos, Out_rTransform);
+        return CoreDefine.err.succeed;
+    }
+
+    internal static unsafe bool live_change_resolution(uint handle, tagPOINT* In_pos, std.bu* In_wsResolution)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.Resolution[LiveChannelAt(state, In_pos)] = ToManagedString(In_wsResolution);
+        return true;
+    }
+
+    // the frame height of the channel's stream: VGA 640x480 (the default), SIF 352x240
+    internal static unsafe CoreDefine.err live_get_resolution(uint handle, tagPOINT* In_pos, int* Out_iResolution)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.Resolution.TryGetValue(LiveChannelAt(state, In_pos), out string sResolution);
+        *Out_iResolution = (sResolution == "SIF") ? 240 : 480;
+        return CoreDefine.err.succeed;
+    }
+
+    internal static void live_set_show_all_ch_osd(uint handle, bool In_bShowAllChOSD)
+    {
+        LiveGetState(handle).ShowAllChOsd = In_bShowAllChOSD;
+    }
+
+    internal static void live_set_show_flashbox_osd(uint handle, bool In_bShowFlashboxOSD)
+    {
+        LiveGetState(handle).ShowFlashboxOsd = In_bShowFlashboxOSD;
+    }
+
+    internal static bool live_get_audio_out_wait_stop(uint handle)
+    {
+        return LiveGetState(handle).AudioOutWaitStop;
+    }
+
+    internal static void live_set_audio_out_wait_stop(uint handle)
+    {
+        LiveGetState(handle).AudioOutWaitStop = true;
+    }
+
+    internal static unsafe bool live_save_image_to_file(uint handle, tagPOINT* In_pos, std.bu* In_FilePath)
+    {
+        int iHeight;
+        live_get_resolution(handle, In_pos, &iHeight);
+        using (Bitmap bitmap = new Bitmap((iHeight == 240) ? 352 : 640, iHeight))
+        {
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.Clear(Color.Black);
+            }
+            bitmap.Save(ToManagedString(In_FilePath), ImageFormat.Jpeg);
+        }
+        return true;
+    }
+
+    internal static unsafe int live_save_live_status(uint handle, LiveAPStatus* In_Status)
+    {
+        LiveAPStatus cStatus = *In_Status;
+        cStatus.m_iSplitMode = LiveGetState(handle).SplitMode;
+        s_mapLiveSavedStatus[handle] = cStatus;
+        return 0;
+    }
+
+    internal static unsafe int live_get_last_live_status(uint handle, LiveAPStatus* Out_Status)
+    {
+        if (!s_mapLiveSavedStatus.TryGetValue(handle, out *Out_Status))
+        {
+            return -1;
+        }
+        return 0;
+    }
+}
