@@ -533,7 +533,7 @@ internal partial class Module1
         bww(c, false, 0U);
         std.forward_iterator_tag forward_iterator_tag = new std.forward_iterator_tag();
         std.random_access_iterator_tag random_access_iterator_tag = new std.random_access_iterator_tag();
-        forward_iterator_tag = random_access_iterator_tag;
+        forward_iterator_tag = *(std.forward_iterator_tag*)&random_access_iterator_tag;
         cxw(c, _First, _Last, forward_iterator_tag);
         return c;
     }
@@ -869,7 +869,7 @@ internal partial class Module1
 
     internal unsafe static FrameInfo.frame_type dad(Frame* c)
     {
-        return (FrameInfo.frame_type)*(int *)((byte *)c + 4);
+        return (FrameInfo.frame_type)(*(int *)((byte *)c + 4));
     }
 
     internal unsafe static uint dae(Frame* c)
@@ -933,7 +933,7 @@ internal partial class Module1
             }
             while ((short)(*(short *)e) != 0);
         }
-        int byteSize = WideCharToMultiByte(0, 0, wp, (int)(e - wp), 0, 0, null, null);
+        int byteSize = WideCharToMultiByte(0, 0, wp, (int)(e - wp), null, 0, null, null);
         sbyte* result = (sbyte*)duh((uint)byteSize + 1);
         c = wp;
         if ((short)(*(short *)wp) != 0)
