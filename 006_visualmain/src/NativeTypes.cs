@@ -282,6 +282,7 @@ namespace std
     internal struct _Bitmap { }
     internal struct _Container_base0 { }
     internal struct _Dynamic_tag { }
+    internal struct _Nil { }
     internal struct aam { }
     internal struct aes { }
     internal struct ahp { }

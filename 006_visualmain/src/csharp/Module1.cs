@@ -314,7 +314,7 @@ internal partial class Module1
 		std.apn* _This2 = (std.apn*)_This;
 		std.apm* _Val2 = _0;
 		std.eu* _Val3 = _Val;
-		sos(_This2, _Val2, false, _Val3, epf);
+		sos(_This2, _Val2, false, _Val3, default(std._Nil));
 		return _0;
 	}
 	
@@ -642,7 +642,7 @@ internal partial class Module1
 	internal unsafe static std.apm* sda(std.apn* _This, std.apm* _0, std.eu* _Val)
 	{
 		std.apm* sohuArg0 = _0;
-		sos(_This, sohuArg0, false, _Val, epf);
+		sos(_This, sohuArg0, false, _Val, default(std._Nil));
 		return _0;
 	}
 	

@@ -553,7 +553,7 @@ internal partial class Module1
 
 	internal static unsafe void nhe(std.xe* a)
 	{
-		delete(*(int*)a);
+		delete((void*)(*(int*)a));
 	}
 
 	internal static unsafe std.vw* nhg(std.vw* a)
@@ -571,12 +571,12 @@ internal partial class Module1
 
 	internal static unsafe void nhi(std.xf* a)
 	{
-		delete(*(int*)a);
+		delete((void*)(*(int*)a));
 	}
 
 	internal static unsafe void nhj(std.xg* a)
 	{
-		delete(*(int*)a);
+		delete((void*)(*(int*)a));
 	}
 
 	internal static unsafe void nhk(std.xh* a)
@@ -586,7 +586,7 @@ internal partial class Module1
 
 	internal static unsafe void nhl(std.xi* a)
 	{
-		delete(*(int*)a);
+		delete((void*)(*(int*)a));
 	}
 
 	internal static unsafe std.ek* kqa(std.ek* a, uint _Count, sbyte _Ch)
@@ -765,7 +765,7 @@ internal partial class Module1
 		{
 			yxb((std._Container_base0*)a);
 			nhy(a, (std.eu*)*(int*)a, (std.eu*)*(int*)((nint)a + 4));
-			delete(*(int*)a);
+			delete((void*)(*(int*)a));
 			*(int*)a = 0;
 			*(int*)((nint)a + 4) = 0;
 			*(int*)((nint)a + 8) = 0;
@@ -833,7 +833,7 @@ internal partial class Module1
 		if (*(int*)a != 0)
 		{
 			yxb((std._Container_base0*)a);
-			delete(*(int*)a);
+			delete((void*)(*(int*)a));
 			*(int*)a = 0;
 			*(int*)((nint)a + 4) = 0;
 			*(int*)((nint)a + 8) = 0;
@@ -896,7 +896,7 @@ internal partial class Module1
 		if (*(int*)a != 0)
 		{
 			yxb((std._Container_base0*)a);
-			delete(*(int*)a);
+			delete((void*)(*(int*)a));
 			*(int*)a = 0;
 			*(int*)((nint)a + 4) = 0;
 			*(int*)((nint)a + 8) = 0;
@@ -965,7 +965,7 @@ internal partial class Module1
 		if (*(int*)a != 0)
 		{
 			yxb((std._Container_base0*)a);
-			delete(*(int*)a);
+			delete((void*)(*(int*)a));
 			*(int*)a = 0;
 			*(int*)((nint)a + 4) = 0;
 			*(int*)((nint)a + 8) = 0;
@@ -1032,7 +1032,7 @@ internal partial class Module1
 		if (*(int*)a != 0)
 		{
 			yxb((std._Container_base0*)a);
-			delete(*(int*)a);
+			delete((void*)(*(int*)a));
 			*(int*)a = 0;
 			*(int*)((nint)a + 4) = 0;
 			*(int*)((nint)a + 8) = 0;
@@ -1095,7 +1095,7 @@ internal partial class Module1
 		if (*(int*)a != 0)
 		{
 			yxb((std._Container_base0*)a);
-			delete(*(int*)a);
+			delete((void*)(*(int*)a));
 			*(int*)a = 0;
 			*(int*)((nint)a + 4) = 0;
 			*(int*)((nint)a + 8) = 0;

@@ -245,7 +245,7 @@ internal partial class Module1
 
 	internal static unsafe void RegisterExitHandler()
 		{
-		_atexit_m (mzr);
+		_atexit_m ((delegate*<void>)&mzr);
 		}
 
 	internal static unsafe void* DeleteCmdLineParam(CLP.CmdLineParam* _This, uint _Flags)
