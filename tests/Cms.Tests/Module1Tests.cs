@@ -1,0 +1,51 @@
+using System.Drawing;
+using Xunit;
+
+namespace Cms.Tests
+{
+    public unsafe class Module1Tests
+    {
+        [Fact]
+        public void HexToColor_ReadsAlphaWhenGivenAndOpaqueOtherwise()
+        {
+            Assert.Equal(Color.FromArgb(0x80, 0x10, 0x20, 0x30), Module1.HexToColor("#80102030"));
+            Assert.Equal(Color.FromArgb(0xFF, 0xA0, 0xB0, 0xC0), Module1.HexToColor("#A0B0C0"));
+        }
+
+        [Fact]
+        public void SetEmapNodeSize_RefusesSizesNotAboveZero()
+        {
+            int* node = stackalloc int[16];
+            var emapNode = (hunt.CmsEmap.EmapDataNode*)node;
+            Assert.Equal(1, Module1.SetEmapNodeSize(emapNode, 640, 480));
+            Assert.Equal(-10, Module1.SetEmapNodeSize(emapNode, 0, 200));
+            Assert.Equal(-10, Module1.SetEmapNodeSize(emapNode, 200, -1));
+            Assert.Equal(640, node[8]);
+            Assert.Equal(480, node[9]);
+        }
+
+        [Fact]
+        public void SetCameraDirection_RefusesDirectionsOutsideTheEight()
+        {
+            int* camera = stackalloc int[32];
+            var cameraData = (hunt.CmsEmap.CameraData*)camera;
+            Assert.Equal(1, Module1.SetCameraDirection(cameraData, 7));
+            Assert.Equal(-9, Module1.SetCameraDirection(cameraData, 8));
+            Assert.Equal(-9, Module1.SetCameraDirection(cameraData, -1));
+            Assert.Equal(7, camera[30]);
+        }
+
+        [Fact]
+        public void IPv4Comparisons_LookAtEveryOctet()
+        {
+            int* start = stackalloc int[] { 192, 168, 1, 10 };
+            int* end = stackalloc int[] { 192, 168, 1, 20 };
+            var from = (hunt.user.IPv4*)start;
+            var to = (hunt.user.IPv4*)end;
+            Assert.True(Module1.rvo(to, from));
+            Assert.False(Module1.rvo(from, to));
+            Assert.True(Module1.IPv4Equals(from, from));
+            Assert.False(Module1.IPv4Equals(from, to));
+        }
+    }
+}
