@@ -12,17 +12,12 @@ using hunt.Mask;
 using std;
 internal partial class Module1
 {
-    [DllImport("", EntryPoint = "??3@YAXPAX@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* pointer);
-
-	[DllImport("", EntryPoint = "?_Xlength@std@@YAXXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("*", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void fnw();
 
-	[DllImport("", EntryPoint = "??1_Container_base0@std@@QAE@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("*", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void frm(_Container_base0* aop);

@@ -64,11 +64,6 @@ internal unsafe partial class Module1
 		return e;
 	}
 
-	internal static bool* ForwardBool(bool* _Arg)
-	{
-		return _Arg;
-	}
-
 	internal static void ResetEmRecord(std.vh* e, hunt.CommandQueue.EmRecord* _Px, std._Ref_count_base* _Rx)
 	{
 		uint i = (uint)*(int*)((nint)e + 4);
