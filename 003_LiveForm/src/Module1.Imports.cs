@@ -87,11 +87,6 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void delete(void* _Ptr, void* _Where);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void TidyRecordVector(std.SplitRecordVector* self);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
