@@ -28,11 +28,6 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void delete(void* _Ptr, void* __unnamed001);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int duh(uint _Size);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
