@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Threading;
+using hunt.NetControl;
 
 namespace Playback
 {
@@ -22,7 +23,7 @@ namespace Playback
         private const string m_sTEXT_CONTEXT_MENU_STRETCH_FIT = @"letterbox";
         private const string m_sTEXT_CONTEXT_MENU_STRETCH_BEYOND = @"pan-and-scan";
         private const string m_sTEXT_CONTEXT_MENU_SNAPSHOT = @"snapshot";
-        private const string IMAGE_PATH = @"Resource\Form\EmapPlayAP\";
+        private const string IMAGE_PATH = @"Resource/Form/EmapPlayAP/";
 
         //UI
         unsafe private std.wstring* m_pLanguageName;
@@ -182,8 +183,67 @@ namespace Playback
                 return cp;
             }
         }
+        public FormPlayback()
+        {
+            m_formWidth = 640;
+            m_formHeight = 480;
+            m_StartPosX = 100;
+            m_StartPosY = 100;
+            WM_NCLBUTTONDWN = 0xA1;
+            WM_NCLBUTTONUPP = 0xA2;
+            WM_NCLBUTTONDBCLK = 0xA3;
+            WM_NCRBUTTONDWN = 0xA4;
+            WM_NCRBUTTONUPP = 0xA5;
+            m_iCurrSpeed = 100;
+            m_bUpdatePlaybackTime = true;
+            m_contextMenu = new System.Windows.Forms.ContextMenu();
+            m_contextEventList = new System.Windows.Forms.ContextMenu();
+            m_mapToolContainerSize = new System.Collections.Generic.Dictionary<DBSplitContainer, System.Drawing.Size>();
+            m_mapTimeAxisCore = new System.Collections.Generic.Dictionary<System.Object, System.IntPtr>();
+            m_sDefaultSaveJPGPath = System.IO.Path.Combine(Application.StartupPath, "Snapshot");
+            InitializeComponent();
+            SetButtonImage();
+            InitContextMenu();
+            groupBoxDisplay.ContextMenu = m_contextMenu;
+            init_combo_box(ref comboBoxStartHour, 0, 23, 0);
+            init_combo_box(ref comboBoxStartMinute, 0, 59, 0);
+            SwitchToolPanel(PlayChannelManager.DISPLAY_MODE.PB_DISPLAY_MODE);
+
+            Module1.InitPlayApi();
+            uint hPlayback;
+            Module1.playback_create_object((HWND__*)groupBoxDisplay.Handle.ToPointer(), null, null, null, 0, &hPlayback);
+            m_hPlaybackHandle = (FormHandle.FormEmapPlayAPHandle*)Module1.@new(8);
+            *(int*)((byte*)m_hPlaybackHandle + 4) = (int)hPlayback;
+
+            // std::map<unsigned int, SYSTEMTIME>: head node (left, parent, right, color, isnil), empty
+            byte* head = (byte*)Module1.@new(36);
+            *(int*)head = *(int*)(head + 4) = *(int*)(head + 8) = (int)head;
+            head[12] = 1;
+            head[13] = 1;
+            m_pmapChUpdateTime = (std.ChannelUpdateTimeMap*)Module1.@new(8);
+            *(int*)m_pmapChUpdateTime = (int)head;
+            *(int*)((byte*)m_pmapChUpdateTime + 4) = 0;
+        }
+
+        _SYSTEMTIME GetSearchTime()
+        {
+            System.DateTime time = monthCalendar.SelectionStart.Date.AddHours(comboBoxStartHour.SelectedIndex).AddMinutes(comboBoxStartMinute.SelectedIndex);
+            _SYSTEMTIME stTime;
+            ushort* p = (ushort*)&stTime;
+            p[0] = (ushort)time.Year;
+            p[1] = (ushort)time.Month;
+            p[2] = (ushort)time.DayOfWeek;
+            p[3] = (ushort)time.Day;
+            p[4] = (ushort)time.Hour;
+            p[5] = (ushort)time.Minute;
+            p[6] = 0;
+            p[7] = 0;
+            return stTime;
+        }
+
         void SwitchSplit(hunt.ui.split_mode In_eSplitMode)
         {
+            Module1.dxd(m_hPlaybackHandle, In_eSplitMode, GetSearchTime());
         }
 
         void ResetToolContainerSize()
@@ -2293,7 +2353,21 @@ namespace Playback
 
         void monthCalendar_DateSelected(object sender, System.Windows.Forms.DateRangeEventArgs e)
         {
-           
+            // one node for the played channel in m_pmapChUpdateTime (see the constructor), holding the time picked
+            byte* head = (byte*)*(int*)m_pmapChUpdateTime;
+            if (*(int*)((byte*)m_pmapChUpdateTime + 4) == 0)
+            {
+                byte* node = (byte*)Module1.@new(36);
+                *(int*)node = *(int*)(node + 4) = *(int*)(node + 8) = (int)head;
+                node[12] = 1;
+                node[13] = 0;
+                *(int*)(node + 16) = m_playChannel;
+                *(int*)head = *(int*)(head + 4) = *(int*)(head + 8) = (int)node;
+                *(int*)((byte*)m_pmapChUpdateTime + 4) = 1;
+            }
+            *(_SYSTEMTIME*)((byte*)*(int*)(head + 4) + 20) = GetSearchTime();
+            m_bUpdatePlaybackTime = true;
+            Module1.dxc(m_hPlaybackHandle, (std.nh*)m_pmapChUpdateTime);
         }
 
         
@@ -2555,6 +2629,236 @@ namespace Playback
             ButtonTarget = m_bEmRecordEnable ? ButtonState.MOUSE_DOWN : ButtonState.NORMAL;
 
             (sender as System.Windows.Forms.Button).ImageIndex = (int)(ButtonTarget);
+        }
+
+        void buttonPlayClick(object sender, System.EventArgs e)
+        {
+            _SYSTEMTIME stBeginTime = GetSearchTime();
+            Module1.dwx(m_hPlaybackHandle, m_bUpdatePlaybackTime ? &stBeginTime : null);
+            m_bUpdatePlaybackTime = false;
+        }
+
+        void buttonPause_Click(object sender, System.EventArgs e)
+        {
+            Module1.dwy(m_hPlaybackHandle);
+        }
+
+        void buttonForwardClick(object sender, System.EventArgs e)
+        {
+            m_iCurrSpeed = Module1.dep(null, m_iCurrSpeed);
+            Module1.dxu(m_hPlaybackHandle, m_iCurrSpeed);
+        }
+
+        void buttonRewindClick(object sender, System.EventArgs e)
+        {
+            m_iCurrSpeed = Module1.deu(null, m_iCurrSpeed);
+            Module1.dxu(m_hPlaybackHandle, m_iCurrSpeed);
+        }
+
+        void buttonStepForwardClick(object sender, System.EventArgs e)
+        {
+            Module1.dxa(m_hPlaybackHandle);
+        }
+
+        void buttonStepRewindClick(object sender, System.EventArgs e)
+        {
+            Module1.dxb(m_hPlaybackHandle);
+        }
+
+        void button1x1_Click(object sender, System.EventArgs e) { SwitchSplit((hunt.ui.split_mode)1); }
+        void button2x2_Click(object sender, System.EventArgs e) { SwitchSplit((hunt.ui.split_mode)2); }
+        void button3x3_Click(object sender, System.EventArgs e) { SwitchSplit((hunt.ui.split_mode)3); }
+        void button4x4_Click(object sender, System.EventArgs e) { SwitchSplit((hunt.ui.split_mode)4); }
+        void button5x5_Click(object sender, System.EventArgs e) { SwitchSplit((hunt.ui.split_mode)5); }
+        void button6x6_Click(object sender, System.EventArgs e) { SwitchSplit((hunt.ui.split_mode)6); }
+        void buttonUserDefine_Click(object sender, System.EventArgs e) { SwitchSplit((hunt.ui.split_mode)0); }
+
+        void buttonLiveMode_Click(object sender, System.EventArgs e)
+        {
+            _SYSTEMTIME stStartTime = GetSearchTime();
+            Module1.dwu(m_hPlaybackHandle, PlayChannelManager.DISPLAY_MODE.LIVE_DISPLAY_MODE, &stStartTime);
+            SwitchToolPanel(PlayChannelManager.DISPLAY_MODE.LIVE_DISPLAY_MODE);
+        }
+
+        void buttonFullScreen_Click(object sender, System.EventArgs e)
+        {
+            m_bIsFullScreen = !m_bIsFullScreen;
+            this.FormBorderStyle = m_bIsFullScreen ? System.Windows.Forms.FormBorderStyle.None : System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.WindowState = m_bIsFullScreen ? FormWindowState.Maximized : FormWindowState.Normal;
+            Module1.dww(m_hPlaybackHandle);
+        }
+
+        void buttonEptz_Click(object sender, System.EventArgs e)
+        {
+            m_bEptzEnable = !m_bEptzEnable;
+            Module1.dyc(m_hPlaybackHandle, m_bEptzEnable);
+        }
+
+        void buttonAviSave_Click(object sender, System.EventArgs e)
+        {
+            Module1.dye(m_hPlaybackHandle, (HWND__*)this.Handle.ToPointer());
+        }
+
+        void buttonSaveJPG_Click(object sender, System.EventArgs e)
+        {
+            System.IO.Directory.CreateDirectory(m_sDefaultSaveJPGPath);
+            string sPath = System.IO.Path.Combine(m_sDefaultSaveJPGPath, System.DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".jpg");
+            // std::wstring: buffer pointer (capacity >= 8), size at +16, capacity at +20
+            std.ce* wsPath = (std.ce*)Module1.@new(24);
+            char* buffer = (char*)Module1.@new((uint)(sPath.Length + 8) * 2);
+            for (int i = 0; i < sPath.Length; i++)
+            {
+                buffer[i] = sPath[i];
+            }
+            buffer[sPath.Length] = '\0';
+            *(int*)wsPath = (int)buffer;
+            *(int*)((byte*)wsPath + 16) = sPath.Length;
+            *(int*)((byte*)wsPath + 20) = sPath.Length + 7;
+            bool bAutoExt = false;
+            Module1.playback_save_image_to_file((uint)*(int*)((byte*)m_hPlaybackHandle + 4), wsPath, &bAutoExt);
+            Module1.delete(buffer);
+            Module1.delete(wsPath);
+            m_sLastSaveJPGPath = sPath;
+        }
+
+        void buttonEmRecord_Click(object sender, System.EventArgs e)
+        {
+            m_bEmRecordEnable = !m_bEmRecordEnable;
+            bool bEmRecordEnable = m_bEmRecordEnable;
+            Module1.dyt(m_hPlaybackHandle, &bEmRecordEnable);
+        }
+
+        void buttonAudioIn_Click(object sender, System.EventArgs e)
+        {
+            m_bAudioInEnable = !m_bAudioInEnable;
+            bool bAudioInState = m_bAudioInEnable;
+            Module1.dyh(m_hPlaybackHandle, &bAudioInState);
+        }
+
+        void buttonAudioOut_Click(object sender, System.EventArgs e)
+        {
+            if (NativeMethods.IsAudioOutUnavailable(this.m_hPlaybackHandle))
+            {
+                return;
+            }
+            m_bAudioOutEnable = !m_bAudioOutEnable;
+            bool bIsEnable = m_bAudioOutEnable;
+            Module1.dyi(m_hPlaybackHandle, &bIsEnable);
+        }
+
+        void VolumnBar_ValueChanged(object sender, System.EventArgs e)
+        {
+            float fAudioVol = AudioOutVolumnBar.Value;
+            Module1.dyj(m_hPlaybackHandle, &fAudioVol);
+        }
+
+        // the PTZ pad moves and zooms the e-PTZ window of the focused channel
+        int PTZStep()
+        {
+            return System.Math.Max(1, (int)numericUpDownPTZ_speed.Value);
+        }
+
+        void buttonPTZ_up_Click(object sender, System.EventArgs e) { Module1.dxt(m_hPlaybackHandle, 0, -PTZStep()); }
+        void buttonPTZ_down_Click(object sender, System.EventArgs e) { Module1.dxt(m_hPlaybackHandle, 0, PTZStep()); }
+        void buttonPTZ_left_Click(object sender, System.EventArgs e) { Module1.dxt(m_hPlaybackHandle, -PTZStep(), 0); }
+        void buttonPTZ_right_Click(object sender, System.EventArgs e) { Module1.dxt(m_hPlaybackHandle, PTZStep(), 0); }
+        void buttonPTZ_zoomIn_Click(object sender, System.EventArgs e) { Module1.dxs(m_hPlaybackHandle, true); }
+        void buttonPTZ_zoomOut_Click(object sender, System.EventArgs e) { Module1.dxs(m_hPlaybackHandle, false); }
+
+        void buttonPTZ_home_Click(object sender, System.EventArgs e)
+        {
+            int* pos = stackalloc int[2];
+            pos[0] = groupBoxDisplay.Width / 2;
+            pos[1] = groupBoxDisplay.Height / 2;
+            Module1.dxz(m_hPlaybackHandle, (tagPOINT*)pos);
+        }
+
+        void buttonPTZ_PresetGo_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        void buttonPTZ_PresetSave_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        void loopTimer_Tick(object sender, System.EventArgs e)
+        {
+            Module1.dyq(m_hPlaybackHandle);
+        }
+
+        void buttonMin_Click(object sender, System.EventArgs e)
+        {
+            Module1.dyr(m_hPlaybackHandle);
+            notifyIcon.Icon = this.Icon;
+            notifyIcon.Visible = true;
+            this.Hide();
+        }
+
+        void notifyIcon_MouseDoubleClick(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            notifyIcon.Visible = false;
+            this.Show();
+            Module1.dys(m_hPlaybackHandle);
+        }
+
+        void buttonExit_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
+        void context_menu_on_click(object sender, System.EventArgs e)
+        {
+            m_CMousePosition = groupBoxDisplay.PointToClient(System.Windows.Forms.Control.MousePosition);
+            int* pos = stackalloc int[2];
+            pos[0] = m_CMousePosition.X;
+            pos[1] = m_CMousePosition.Y;
+            tagPOINT* In_pos = (tagPOINT*)pos;
+            switch ((sender as System.Windows.Forms.MenuItem).Name)
+            {
+                case m_sTEXT_CONTEXT_MENU_FLIP_DISABLE: Module1.dxm(m_hPlaybackHandle, In_pos, false); break;
+                case m_sTEXT_CONTEXT_MENU_FLIP_ENABLE: Module1.dxm(m_hPlaybackHandle, In_pos, true); break;
+                case m_sTEXT_CONTEXT_MENU_MIRROR_DISABLE: Module1.dxn(m_hPlaybackHandle, In_pos, false); break;
+                case m_sTEXT_CONTEXT_MENU_MIRROR_ENABLE: Module1.dxn(m_hPlaybackHandle, In_pos, true); break;
+                case m_sTEXT_CONTEXT_MENU_ROTATE_0: Module1.dxo(m_hPlaybackHandle, In_pos, (hunt.play.rotation)0); break;
+                case m_sTEXT_CONTEXT_MENU_ROTATE_90: Module1.dxo(m_hPlaybackHandle, In_pos, (hunt.play.rotation)90); break;
+                case m_sTEXT_CONTEXT_MENU_ROTATE_180: Module1.dxo(m_hPlaybackHandle, In_pos, (hunt.play.rotation)180); break;
+                case m_sTEXT_CONTEXT_MENU_ROTATE_270: Module1.dxo(m_hPlaybackHandle, In_pos, (hunt.play.rotation)270); break;
+                case m_sTEXT_CONTEXT_MENU_STRETCH_EXPAND: Module1.dxp(m_hPlaybackHandle, In_pos, (hunt.play.stretch_mode)0); break;
+                case m_sTEXT_CONTEXT_MENU_STRETCH_FIT: Module1.dxp(m_hPlaybackHandle, In_pos, (hunt.play.stretch_mode)1); break;
+                case m_sTEXT_CONTEXT_MENU_STRETCH_BEYOND: Module1.dxp(m_hPlaybackHandle, In_pos, (hunt.play.stretch_mode)2); break;
+                case m_sTEXT_CONTEXT_MENU_SNAPSHOT: buttonSaveJPG_Click(sender, e); break;
+            }
+        }
+
+        void context_event_list_on_click(object sender, System.EventArgs e)
+        {
+        }
+
+        public void GetIFrame()
+        {
+            Module1.dwy(m_hPlaybackHandle);
+            Module1.dyu(m_hPlaybackHandle);
+        }
+
+        void ReleaseNativeResources()
+        {
+            if (m_hPlaybackHandle == null)
+            {
+                return;
+            }
+            Module1.dwz(m_hPlaybackHandle);
+            Module1.playback_destroy_object((uint)*(int*)((byte*)m_hPlaybackHandle + 4));
+            Module1.ReleasePlayApi();
+            Module1.delete(m_hPlaybackHandle);
+            m_hPlaybackHandle = null;
+            byte* head = (byte*)*(int*)m_pmapChUpdateTime;
+            if (*(int*)((byte*)m_pmapChUpdateTime + 4) != 0)
+            {
+                Module1.delete((void*)*(int*)(head + 4));
+            }
+            Module1.delete(head);
+            Module1.delete(m_pmapChUpdateTime);
+            m_pmapChUpdateTime = null;
         }
 
         unsafe void buttonMotionMaskSave_Click(object sender, System.EventArgs e)
