@@ -48,22 +48,12 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void bfv(std.br* @this, std.br* _Right);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.br* bfw(std.br* @this, sbyte* _Ptr, uint _Count);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.br* bfw(std.br* @this, std.br* _Right, uint _Roff, uint _Count);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void bgy(std.br* @this, [MarshalAs(UnmanagedType.I1)] bool _Built, uint _Newsize);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
@@ -93,52 +83,12 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void bun(std.jr* @this, std.jr* _Right);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void buu(std.jt* @this, std.jt* _Right);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void bvb(std.jv* @this, std.jv* _Right);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void bvi(std.jx* @this, std.jx* _Right);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void bvs(std.jo* @this, std.jo* _Right);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void bwj(std.br* @this, std.br* _Right);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern std.ce* bwp(std.ce* @this, char* _Ptr, uint _Count);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern std.ce* bwp(std.ce* @this, std.ce* _Right, uint _Roff, uint _Count);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void bwq(std.ce* @this, std.ce* _Right);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void bww(std.ce* @this, [MarshalAs(UnmanagedType.I1)] bool _Built, uint _Newsize);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]

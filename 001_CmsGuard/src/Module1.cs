@@ -861,14 +861,12 @@ internal partial class Module1
 
     internal static unsafe uint MapDataVectorSize(std.jr* vector)
     {
-        CmsEmap.MapData*** first = (CmsEmap.MapData***)vector;
-        CmsEmap.MapData*** last = (CmsEmap.MapData***)((byte*)vector + 4);
-        return (uint)(*last - *first);
+        return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 4);
     }
 
     internal static unsafe CmsEmap.MapData** MapDataVectorAt(std.jr* vector, uint _Pos)
     {
-        return *(CmsEmap.MapData***)vector + _Pos;
+        return (CmsEmap.MapData**)(*(int*)vector + (int)_Pos * 4);
     }
 
     internal static unsafe void MapDataVectorPushBack(std.jr* vector, CmsEmap.MapData** _Val)
@@ -939,14 +937,12 @@ internal partial class Module1
 
     internal static unsafe uint SensorDataVectorSize(std.jt* vector)
     {
-        CmsEmap.SensorData*** first = (CmsEmap.SensorData***)vector;
-        CmsEmap.SensorData*** last = (CmsEmap.SensorData***)((byte*)vector + 4);
-        return (uint)(*last - *first);
+        return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 4);
     }
 
     internal static unsafe CmsEmap.SensorData** SensorDataVectorAt(std.jt* vector, uint _Pos)
     {
-        return *(CmsEmap.SensorData***)vector + _Pos;
+        return (CmsEmap.SensorData**)(*(int*)vector + (int)_Pos * 4);
     }
 
     internal static unsafe void SensorDataVectorPushBack(std.jt* vector, CmsEmap.SensorData** _Val)
@@ -1017,13 +1013,11 @@ internal partial class Module1
 
     internal static unsafe uint CameraDataVectorSize(std.jv* vector)
     {
-        CmsEmap.CameraData*** first = (CmsEmap.CameraData***)vector;
-        CmsEmap.CameraData*** last = (CmsEmap.CameraData***)((byte*)vector + 4);
-        return (uint)(*last - *first);
+        return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 4);
     }
 
     internal static unsafe CmsEmap.CameraData** CameraDataVectorAt(std.jv* vector, uint _Pos)
     {
-        return *(CmsEmap.CameraData***)vector + _Pos;
+        return (CmsEmap.CameraData**)(*(int*)vector + (int)_Pos * 4);
     }
 }

@@ -2,4 +2,3 @@
 namespace hunt.UserCtrl { }
 namespace Hunt.Device { }
 namespace Hunt.UI { }
-namespace EmapDLL { }

@@ -35,7 +35,9 @@ namespace hunt.CmsEmap
 {
     internal enum enumMapNode
     {
-        MAP
+        MAP,
+        CAMERA,
+        SENSOR
     }
     internal struct CameraData { }
     internal struct EmapDataNode { }
