@@ -200,7 +200,6 @@ namespace Playback
             m_contextEventList = new System.Windows.Forms.ContextMenu();
             m_mapToolContainerSize = new System.Collections.Generic.Dictionary<DBSplitContainer, System.Drawing.Size>();
             m_mapTimeAxisCore = new System.Collections.Generic.Dictionary<System.Object, System.IntPtr>();
-            m_sDefaultSaveJPGPath = System.IO.Path.Combine(Application.StartupPath, "Snapshot");
             InitializeComponent();
             SetButtonImage();
             InitContextMenu();
@@ -2701,8 +2700,8 @@ namespace Playback
 
         void buttonSaveJPG_Click(object sender, System.EventArgs e)
         {
-            System.IO.Directory.CreateDirectory(m_sDefaultSaveJPGPath);
-            string sPath = System.IO.Path.Combine(m_sDefaultSaveJPGPath, System.DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".jpg");
+            string sImageName = System.DateTime.Now.ToString("yyyyMMdd_HHmmss_fff");
+            string sPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), sImageName + ".jpg");
             // std::wstring: buffer pointer (capacity >= 8), size at +16, capacity at +20
             std.ce* wsPath = (std.ce*)Module1.@new(24);
             char* buffer = (char*)Module1.@new((uint)(sPath.Length + 8) * 2);
@@ -2719,6 +2718,10 @@ namespace Playback
             Module1.delete(buffer);
             Module1.delete(wsPath);
             m_sLastSaveJPGPath = sPath;
+            using (SaveJPGTool.FormSaveJPGTool formSaveJPGTool = new SaveJPGTool.FormSaveJPGTool(sPath, sImageName, m_pMultiLanguage))
+            {
+                formSaveJPGTool.ShowDialog(this);
+            }
         }
 
         void buttonEmRecord_Click(object sender, System.EventArgs e)
