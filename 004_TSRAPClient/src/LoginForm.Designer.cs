@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using MultiLanguage;
 using Common;
+using hunt.NetControl;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Net.Sockets;
@@ -12,7 +13,7 @@ namespace Sample
 {
     public partial class LoginForm : System.Windows.Forms.Form
     {
-        private const string g_szDefaultSkin = "Resource\\Form\\TSR_AP\\";
+        private const string g_szDefaultSkin = "Resource/Form/TSR_AP/";
 
         private System.ComponentModel.Container components;
 

@@ -3,3 +3,4 @@ namespace hunt.UserCtrl { }
 namespace Hunt.Device { }
 namespace Hunt.UI { }
 namespace EmapDLL { }
+namespace Common { }

@@ -139,6 +139,46 @@ namespace Sample
         private System.Windows.Forms.Button buttonExit;
         private System.ComponentModel.IContainer components;
 
+        public TSR_Form()
+        {
+            m_cDongleReader = new CMS_DongleReader();
+
+            InitializeComponent();
+
+            m_UpdateButtonEnableDelegate = new TSR_Form.UpdateButtonEnable(UpdateButtonEnableStatus);
+            m_UpdateButtonStatusDelegate = new TSR_Form.UpdateButtonStatus(UpdateApButtonStatus);
+
+            m_iWindowWidth = Screen.PrimaryScreen.Bounds.Width;
+            m_iWindowHeight = Screen.PrimaryScreen.Bounds.Height;
+
+            SetBackgroundImage();
+
+            Button[] _BarButtons = { buttonLiveAP, buttonE_MapAP, buttonPlaybackAP, buttonEventMessageAP, buttonSetupAP, buttonExit };
+            foreach (Button _Button in _BarButtons)
+            {
+                _Button.ImageList = NewButtonImageList(_Button.Size);
+                SetButtonState(_Button, (Int32)ButtonState.ACTIVATE);
+            }
+
+            ArrayList _LiveButtonList = new ArrayList();
+            for (Int32 _i = 0; _i < Screen.AllScreens.Length; ++_i)
+            {
+                _LiveButtonList.Add(NewLiveButton(_i));
+            }
+
+            m_dicAP_Buttons.Add((UInt32)AP_Manager.AP.LIVE_AP, _LiveButtonList);
+            m_dicAP_Buttons.Add((UInt32)AP_Manager.AP.E_MAP_AP, new ArrayList { buttonE_MapAP });
+            m_dicAP_Buttons.Add((UInt32)AP_Manager.AP.PLAYBACK_AP, new ArrayList { buttonPlaybackAP });
+            m_dicAP_Buttons.Add((UInt32)AP_Manager.AP.EVENT_MESSAGE_AP, new ArrayList { buttonEventMessageAP });
+            m_dicAP_Buttons.Add((UInt32)AP_Manager.AP.SETUP_AP, new ArrayList { buttonSetupAP });
+
+            tableLayoutPanelMainForm.Dock = DockStyle.None;
+            InitLiveButtonsListForm(_LiveButtonList);
+            m_formLiveButtonsList.StartPosition = FormStartPosition.Manual;
+
+            this.Load += new System.EventHandler(this.TSR_Form_Load);
+        }
+
         public void AP_ButtonsEnable(Boolean In_bUI_Enable)
         {
             if (m_UpdateButtonEnableDelegate != null)
@@ -200,7 +240,7 @@ namespace Sample
         {
             Int32 _Num = In_LiveButtonList.Count;
 
-            m_DBLayoutPanelLiveButtonList = new DBLayoutPanel_AutoResize("Resource\\Form\\TSR_AP\\" + "live_list_bk.png");
+            m_DBLayoutPanelLiveButtonList = new DBLayoutPanel_AutoResize("Resource/Form/TSR_AP/" + "live_list_bk.png");
             m_DBLayoutPanelLiveButtonList.BackColor = System.Drawing.Color.Transparent;
             m_DBLayoutPanelLiveButtonList.ColumnCount = 3;
             m_DBLayoutPanelLiveButtonList.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 3F));
@@ -471,10 +511,10 @@ namespace Sample
 
         private void SetBackgroundImage()
         {
-            tableLayoutPanelBackground_upside.BackgroundImage = Image.FromFile("Resource\\Form\\TSR_AP\\" + "BarUp800x207.png");
-            tableLayoutPanelBackground_rightside.BackgroundImage = Image.FromFile("Resource\\Form\\TSR_AP\\" + "BarRight207x800.png");
-            tableLayoutPanelBackground_downside.BackgroundImage = Image.FromFile("Resource\\Form\\TSR_AP\\" + "BarDown800x207.png");
-            tableLayoutPanelBackground_leftside.BackgroundImage = Image.FromFile("Resource\\Form\\TSR_AP\\" + "BarLeft207x800.png");
+            tableLayoutPanelBackground_upside.BackgroundImage = Image.FromFile("Resource/Form/TSR_AP/" + "BarUp800x207.png");
+            tableLayoutPanelBackground_rightside.BackgroundImage = Image.FromFile("Resource/Form/TSR_AP/" + "BarRight207x800.png");
+            tableLayoutPanelBackground_downside.BackgroundImage = Image.FromFile("Resource/Form/TSR_AP/" + "BarDown800x207.png");
+            tableLayoutPanelBackground_leftside.BackgroundImage = Image.FromFile("Resource/Form/TSR_AP/" + "BarLeft207x800.png");
         }
 
         private void ResetBackgroundImageSize()
@@ -485,19 +525,19 @@ namespace Sample
             Size _RightSiez = tableLayoutPanelBackground_rightside.Size;
 
             Size UpNewSize = new Size(_UpSize.Width, _UpSize.Height);
-            Bitmap UpNewbmp = new Bitmap(Image.FromFile("Resource\\Form\\TSR_AP\\" + "BarUp800x207.png"), UpNewSize);
+            Bitmap UpNewbmp = new Bitmap(Image.FromFile("Resource/Form/TSR_AP/" + "BarUp800x207.png"), UpNewSize);
             tableLayoutPanelBackground_upside.BackgroundImage = UpNewbmp;
 
             Size DownNewSize = new Size(_DownSize.Width, _DownSize.Height);
-            Bitmap DownNewbmp = new Bitmap(Image.FromFile("Resource\\Form\\TSR_AP\\" + "BarDown800x207.png"), DownNewSize);
+            Bitmap DownNewbmp = new Bitmap(Image.FromFile("Resource/Form/TSR_AP/" + "BarDown800x207.png"), DownNewSize);
             tableLayoutPanelBackground_downside.BackgroundImage = DownNewbmp;
 
             Size LeftNewSize = new Size(_LeftSiez.Width, _LeftSiez.Height);
-            Bitmap LeftNewbmp = new Bitmap(Image.FromFile("Resource\\Form\\TSR_AP\\" + "BarLeft207x800.png"), LeftNewSize);
+            Bitmap LeftNewbmp = new Bitmap(Image.FromFile("Resource/Form/TSR_AP/" + "BarLeft207x800.png"), LeftNewSize);
             tableLayoutPanelBackground_leftside.BackgroundImage = LeftNewbmp;
 
             Size RightNewSize = new Size(_RightSiez.Width, _RightSiez.Height);
-            Bitmap RightNewbmp = new Bitmap(Image.FromFile("Resource\\Form\\TSR_AP\\" + "BarRight207x800.png"), RightNewSize);
+            Bitmap RightNewbmp = new Bitmap(Image.FromFile("Resource/Form/TSR_AP/" + "BarRight207x800.png"), RightNewSize);
             tableLayoutPanelBackground_rightside.BackgroundImage = RightNewbmp;
 
             Size CtrlSize = buttonLiveAP.Size;
@@ -1361,6 +1401,467 @@ namespace Sample
             else
             {
                 base.Dispose(false);
+            }
+        }
+
+        private void TSR_Form_Load(object sender, EventArgs e)
+        {
+            m_bLoginResult = Login();
+            if (m_bLoginResult == false)
+            {
+                Close();
+                return;
+            }
+
+            UpdateMonitorInfo();
+            m_bShowTSR = true;
+            ChangeLocation(m_eTSR_Location);
+            AP_ButtonsEnable(true);
+            timerFormAutoHide.Enabled = true;
+        }
+
+        private unsafe Boolean Login()
+        {
+            m_pLoginForm = new LoginForm(m_pLanguageName, m_pMultiLanguage, m_iWindowWidth, m_iWindowHeight);
+
+            Boolean _bAskLogin = (m_pLoginForm.IsAutoLogin() == false);
+            while (true)
+            {
+                if (_bAskLogin == true && m_pLoginForm.ShowDialog(null) != DialogResult.OK)
+                {
+                    return false;
+                }
+                _bAskLogin = true;
+
+                switch (CmsServer.Login(m_pLoginForm.m_sReturnIP, m_pLoginForm.m_sReturnPort, m_pLoginForm.m_sReturnUser, m_pLoginForm.m_sReturnPassword))
+                {
+                    case CmsServer.LoginResult.OK:
+                        m_bConnectionAP_is_Running = (m_pLoginForm.m_bRemoteConnect == false && m_pLoginForm.m_bRemoteP2P == false);
+                        return true;
+
+                    case CmsServer.LoginResult.UNREACHABLE:
+                        MessageBox.Show("Cannot connect to the CMS server " + m_pLoginForm.m_sReturnIP + ":" + m_pLoginForm.m_sReturnPort + ".");
+                        break;
+
+                    case CmsServer.LoginResult.WRONG_ACCOUNT:
+                        MessageBox.Show("Wrong user name or password.");
+                        break;
+                }
+            }
+        }
+
+        private void UpdateButtonEnableStatus(Boolean In_bUI_Enable)
+        {
+            buttonLiveAP.Enabled = In_bUI_Enable;
+            foreach (ArrayList _Buttons in m_dicAP_Buttons.Values)
+            {
+                foreach (Button _Button in _Buttons)
+                {
+                    _Button.Enabled = In_bUI_Enable;
+                }
+            }
+        }
+
+        private void UpdateApButtonStatus(AP_Manager.AP In_eAP, UInt32 In_uiApIndex, AP_Manager.ApButtonStaues In_eApButtonStaues)
+        {
+            Button _Button = GetApButtonByApType(In_eAP, In_uiApIndex);
+            if (_Button != null)
+            {
+                SetButtonState(_Button, (In_eApButtonStaues == AP_Manager.ApButtonStaues.AP_RUNNING) ? (Int32)ButtonState.MOUSE_DOWN : (Int32)ButtonState.ACTIVATE);
+            }
+        }
+
+        private Button NewLiveButton(Int32 In_iMonitor)
+        {
+            Button return_value = new Button();
+
+            return_value.BackColor = Color.Transparent;
+            return_value.Dock = DockStyle.Fill;
+            return_value.Enabled = false;
+            return_value.FlatAppearance.BorderSize = 0;
+            return_value.FlatStyle = FlatStyle.Flat;
+            return_value.ImageList = NewButtonImageList(new Size(140, 40));
+            return_value.Margin = new Padding(0);
+            return_value.Name = "buttonLiveAP" + (In_iMonitor + 1);
+            return_value.Text = "Live AP " + (In_iMonitor + 1);
+            return_value.UseVisualStyleBackColor = false;
+            return_value.MouseClick += new MouseEventHandler(buttonLiveAP_MouseClick);
+            return_value.MouseDown += new MouseEventHandler(button_MouseDown);
+            return_value.MouseEnter += new EventHandler(TSR_Form_MouseEnter);
+            return_value.MouseEnter += new EventHandler(ApListForm_MouseEnter);
+            return_value.MouseLeave += new EventHandler(TSR_Form_MouseLeave);
+            return_value.MouseLeave += new EventHandler(ApListForm_MouseLeave);
+            return_value.MouseLeave += new EventHandler(buttonAP_Status_MouseLeave);
+            return_value.MouseMove += new MouseEventHandler(buttonAP_Status_MouseMove);
+            SetButtonState(return_value, (Int32)ButtonState.ACTIVATE);
+
+            return return_value;
+        }
+
+        // One image per ButtonState, as the login's buttons have them.
+        private ImageList NewButtonImageList(Size In_ImageSize)
+        {
+            ImageList return_value = new ImageList();
+
+            return_value.ImageSize = In_ImageSize;
+            return_value.ColorDepth = ColorDepth.Depth32Bit;
+            return_value.Images.Add(Image.FromFile("Resource/Form/TSR_AP/" + "button1BK90x40.png"));
+            return_value.Images.Add(Image.FromFile("Resource/Form/TSR_AP/" + "button1BK90x40.png"));
+            return_value.Images.Add(Image.FromFile("Resource/Form/TSR_AP/" + "button2BK90x40.png"));
+
+            return return_value;
+        }
+
+        // The main form of each AP, opened in this process; null while the AP has none in this program.
+        private Form NewAP(AP_Manager.AP In_eAP, UInt32 In_uiApIndex)
+        {
+            switch (In_eAP)
+            {
+                case AP_Manager.AP.LIVE_AP:
+                    return null;
+
+                case AP_Manager.AP.PLAYBACK_AP:
+                    return null;
+
+                case AP_Manager.AP.SETUP_AP:
+                    return null;
+
+                case AP_Manager.AP.E_MAP_AP:
+                    return null;
+
+                case AP_Manager.AP.EVENT_MESSAGE_AP:
+                    return null;
+            }
+
+            return null;
+        }
+
+        private unsafe void OpenAP(Button In_buttonAP)
+        {
+            AP_Manager.AP _eAP;
+            UInt32 _uiApIndex = 0;
+
+            if (In_buttonAP.Tag != null)
+            {
+                ((Form)In_buttonAP.Tag).Activate();
+                return;
+            }
+
+            GetApTypeByButton(In_buttonAP, &_eAP, &_uiApIndex);
+            Form _FormAP = NewAP(_eAP, _uiApIndex);
+            if (_FormAP != null)
+            {
+                _FormAP.FormClosed += delegate(object sender, FormClosedEventArgs e)
+                {
+                    SetApStatus(In_buttonAP, null, AP_Manager.ApButtonStaues.AP_CLOSED);
+                };
+                SetApStatus(In_buttonAP, _FormAP, AP_Manager.ApButtonStaues.AP_RUNNING);
+                _FormAP.Show();
+            }
+        }
+
+        private unsafe void SetApStatus(Button In_buttonAP, Form In_FormAP, AP_Manager.ApButtonStaues In_eApButtonStaues)
+        {
+            AP_Manager.AP _eAP;
+            UInt32 _uiApIndex = 0;
+
+            In_buttonAP.Tag = In_FormAP;
+            GetApTypeByButton(In_buttonAP, &_eAP, &_uiApIndex);
+            AP_ButtonsStatus(_eAP, &_uiApIndex, In_eApButtonStaues);
+        }
+
+        private void CloseAP(AP_Manager.AP In_eAP)
+        {
+            Invoke(new MethodInvoker(delegate
+            {
+                foreach (Button _Button in m_dicAP_Buttons[(UInt32)In_eAP])
+                {
+                    if (_Button.Tag != null)
+                    {
+                        ((Form)_Button.Tag).Close();
+                    }
+                }
+            }));
+        }
+
+        private void BackgroundCloseSetupAP(object sender, DoWorkEventArgs e)
+        {
+            CloseAP(AP_Manager.AP.SETUP_AP);
+            ++m_uiCloseAP_Num;
+        }
+
+        private void BackgroundCloseEventMessageAP(object sender, DoWorkEventArgs e)
+        {
+            CloseAP(AP_Manager.AP.EVENT_MESSAGE_AP);
+            ++m_uiCloseAP_Num;
+        }
+
+        private void BackgroundCloseE_MapAP(object sender, DoWorkEventArgs e)
+        {
+            CloseAP(AP_Manager.AP.E_MAP_AP);
+            ++m_uiCloseAP_Num;
+        }
+
+        private void BackgroundClosePlaybackAP(object sender, DoWorkEventArgs e)
+        {
+            CloseAP(AP_Manager.AP.PLAYBACK_AP);
+            ++m_uiCloseAP_Num;
+        }
+
+        private void BackgroundCloseLiveAP(object sender, DoWorkEventArgs e)
+        {
+            CloseAP(AP_Manager.AP.LIVE_AP);
+            ++m_uiCloseAP_Num;
+        }
+
+        private void CloseLocalConnectionAP()
+        {
+            m_bConnectionAP_is_Running = false;
+        }
+
+        private void buttonEventMessageAP_MouseClick(object sender, MouseEventArgs e)
+        {
+            OpenAP((Button)sender);
+        }
+
+        private void buttonPlaybackAP_MouseClick(object sender, MouseEventArgs e)
+        {
+            OpenAP((Button)sender);
+        }
+
+        private void buttonSetupAP_MouseClick(object sender, MouseEventArgs e)
+        {
+            OpenAP((Button)sender);
+        }
+
+        private void buttonE_MapAP_MouseClick(object sender, MouseEventArgs e)
+        {
+            OpenAP((Button)sender);
+        }
+
+        private void buttonLiveAP_MouseClick(object sender, MouseEventArgs e)
+        {
+            HideApListForm();
+            OpenAP((Button)sender);
+        }
+
+        private void buttonAP_Status_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (((Button)sender).Tag == null)
+            {
+                button_MouseMove(sender, e);
+            }
+        }
+
+        private void buttonAP_Status_MouseLeave(object sender, EventArgs e)
+        {
+            if (((Button)sender).Tag == null)
+            {
+                button_MouseLeave(sender, e);
+            }
+        }
+
+        private Point HideMainForm()
+        {
+            Point return_value = Location;
+
+            Location = new Point(-Width, -Height);
+
+            return return_value;
+        }
+
+        private void ShowExitForm()
+        {
+            m_pExitForm = new ExitForm();
+
+            Point _PointForm = HideMainForm();
+            if (m_pExitForm.ShowDialog(null) == DialogResult.OK)
+            {
+                CloseAllAP();
+            }
+            else
+            {
+                Location = _PointForm;
+            }
+        }
+
+        private void SwitchFormShow_or_Hide()
+        {
+            m_bShowTSR = !m_bShowTSR;
+            Location = GetNewLocation_Show_or_Hide(m_eTSR_Location, m_bShowTSR);
+
+            PictureBox _Label = (m_eTSR_Location == TSR_Form.TSR_LOCATION.UPSIDE || m_eTSR_Location == TSR_Form.TSR_LOCATION.DOWNSIDE) ? pictureBoxLabel_Hori : pictureBoxLabel_Verti;
+            _Label.Image = GetLabelImage(m_eTSR_Location, m_bShowTSR);
+        }
+
+        // The label's arrow points the way the bar moves on a click: to the edge when shown, away from it when hidden.
+        private Image GetLabelImage(TSR_Form.TSR_LOCATION In_eTSR_Location, Boolean In_bShowTSR)
+        {
+            LABEL_DIRECTION _eDirection = (LABEL_DIRECTION)(In_bShowTSR ? (Int32)In_eTSR_Location : ((Int32)In_eTSR_Location ^ 1));
+            Boolean _bHori = (In_eTSR_Location == TSR_Form.TSR_LOCATION.UPSIDE || In_eTSR_Location == TSR_Form.TSR_LOCATION.DOWNSIDE);
+            Bitmap return_value = _bHori ? new Bitmap(m_iLABEL_BUTTON_WIDTH_hori, m_iLABEL_BUTTON_HEIGHT_hori) : new Bitmap(m_iLABEL_BUTTON_HEIGHT_verti, m_iLABEL_BUTTON_WIDTH_verti);
+            Int32 _X = return_value.Width / 2;
+            Int32 _Y = return_value.Height / 2;
+            Int32 _Sign = (_eDirection == LABEL_DIRECTION.UP || _eDirection == LABEL_DIRECTION.LEFT) ? -1 : 1;
+            Point[] _Arrow = _bHori ?
+                new Point[] { new Point(_X - 8, _Y - 4 * _Sign), new Point(_X + 8, _Y - 4 * _Sign), new Point(_X, _Y + 4 * _Sign) } :
+                new Point[] { new Point(_X - 4 * _Sign, _Y - 8), new Point(_X - 4 * _Sign, _Y + 8), new Point(_X + 4 * _Sign, _Y) };
+
+            using (Graphics _Graphics = Graphics.FromImage(return_value))
+            {
+                _Graphics.Clear(Color.FromArgb(140, 148, 172));
+                _Graphics.FillPolygon(Brushes.White, _Arrow);
+            }
+
+            return return_value;
+        }
+
+        private void UpdateMonitorInfo()
+        {
+            Point _MousePosition = GetCursorPosition();
+            Screen[] _Screens = Screen.AllScreens;
+
+            for (UInt32 _ui = 0; _ui < _Screens.Length; ++_ui)
+            {
+                if (_Screens[_ui].Bounds.Contains(_MousePosition))
+                {
+                    m_uiMonitorIndex = _ui;
+                }
+            }
+        }
+
+        private Point GetCursorPosition()
+        {
+            return Cursor.Position;
+        }
+
+        private Rectangle GetBoundsOnForm(Control In_Control)
+        {
+            Rectangle return_value = In_Control.Bounds;
+
+            for (Control _Parent = In_Control.Parent; _Parent != this; _Parent = _Parent.Parent)
+            {
+                return_value.Offset(_Parent.Location);
+            }
+
+            return return_value;
+        }
+
+        // Docks the bar at an edge of the current monitor: the form is cut to that edge's background, and
+        // its region to the functions and the label.
+        private void ChangeLocation(TSR_Form.TSR_LOCATION In_eTSR_NewLocation)
+        {
+            Rectangle _Monitor = Screen.AllScreens[m_uiMonitorIndex].Bounds;
+            Boolean _bHori = (In_eTSR_NewLocation == TSR_Form.TSR_LOCATION.UPSIDE || In_eTSR_NewLocation == TSR_Form.TSR_LOCATION.DOWNSIDE);
+
+            m_eTSR_Location = In_eTSR_NewLocation;
+            RearrangeButton(In_eTSR_NewLocation);
+            RearrangeLabel(In_eTSR_NewLocation);
+            tableLayoutPanelMainForm.PerformLayout();
+            buttonLiveAP.Parent.Parent.PerformLayout();
+
+            Rectangle _Bar = GetBoundsOnForm(buttonLiveAP.Parent.Parent);
+            Rectangle _Live = GetBoundsOnForm(buttonLiveAP);
+            Point _Location = new Point(_Monitor.Left + (_Monitor.Width - _Bar.Width) / 2, _Monitor.Top + (_Monitor.Height - _Bar.Height) / 2);
+            Point _ListLocation = _Live.Location;
+
+            switch (In_eTSR_NewLocation)
+            {
+                case TSR_Form.TSR_LOCATION.UPSIDE:
+                    _Location.Y = _Monitor.Top;
+                    _ListLocation.Y = _Live.Bottom;
+                    break;
+
+                case TSR_Form.TSR_LOCATION.DOWNSIDE:
+                    _Location.Y = _Monitor.Bottom - _Bar.Height;
+                    _ListLocation.Y = _Live.Top - m_formLiveButtonsList.Height;
+                    break;
+
+                case TSR_Form.TSR_LOCATION.LEFTSIDE:
+                    _Location.X = _Monitor.Left;
+                    _ListLocation.X = _Live.Right;
+                    break;
+
+                case TSR_Form.TSR_LOCATION.RIGHTSIDE:
+                    _Location.X = _Monitor.Right - _Bar.Width;
+                    _ListLocation.X = _Live.Left - m_formLiveButtonsList.Width;
+                    break;
+            }
+
+            tableLayoutPanelMainForm.Location = new Point(tableLayoutPanelMainForm.Left - _Bar.Left, tableLayoutPanelMainForm.Top - _Bar.Top);
+            ClientSize = _Bar.Size;
+            _ListLocation.Offset(-_Bar.Left, -_Bar.Top);
+
+            Region _Region = new Region(GetBoundsOnForm(buttonLiveAP.Parent));
+            _Region.Union(GetBoundsOnForm(_bHori ? pictureBoxLabel_Hori : pictureBoxLabel_Verti));
+            Region = _Region;
+
+            _ListLocation.Offset(_Location);
+            m_formLiveButtonsList.Location = _ListLocation;
+
+            Location = _Location;
+            if (m_bShowTSR == false)
+            {
+                Location = GetNewLocation_Show_or_Hide(m_eTSR_Location, false);
+            }
+
+            ResetBackgroundImageSize();
+        }
+
+        private void pictureBoxLabel_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (m_bMouseDownOnButtonLabel == true && e.Button == MouseButtons.Left)
+            {
+                UInt32 _uiMonitorIndex = m_uiMonitorIndex;
+                UpdateMonitorInfo();
+
+                Point _MousePosition = GetCursorPosition();
+                Rectangle _Monitor = Screen.AllScreens[m_uiMonitorIndex].Bounds;
+                Int32[] _Distance = { _MousePosition.Y - _Monitor.Top, _Monitor.Bottom - _MousePosition.Y, _MousePosition.X - _Monitor.Left, _Monitor.Right - _MousePosition.X };
+
+                TSR_Form.TSR_LOCATION _eNewLocation = TSR_Form.TSR_LOCATION.UPSIDE;
+                for (Int32 _i = 1; _i < _Distance.Length; ++_i)
+                {
+                    if (_Distance[_i] < _Distance[(Int32)_eNewLocation])
+                    {
+                        _eNewLocation = (TSR_Form.TSR_LOCATION)_i;
+                    }
+                }
+
+                if (_eNewLocation != m_eTSR_Location || _uiMonitorIndex != m_uiMonitorIndex)
+                {
+                    ChangeLocation(_eNewLocation);
+                }
+
+                m_CMousePosition = _MousePosition;
+            }
+        }
+
+        private void timerFormTopmost_Tick(object sender, EventArgs e)
+        {
+            BringToFront();
+        }
+
+        private void timerCheckDongle_Tick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Destroy()
+        {
+            if (components != null)
+            {
+                components.Dispose();
+            }
+
+            if (m_formLiveButtonsList != null)
+            {
+                m_formLiveButtonsList.Dispose();
+            }
+
+            if (m_pLoginForm != null)
+            {
+                m_pLoginForm.Dispose();
             }
         }
 
