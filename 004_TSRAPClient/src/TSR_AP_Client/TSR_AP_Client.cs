@@ -1498,18 +1498,24 @@ namespace Sample
             return return_value;
         }
 
-        // One image per ButtonState, as the login's buttons have them.
         private ImageList NewButtonImageList(Size In_ImageSize)
         {
             ImageList return_value = new ImageList();
 
             return_value.ImageSize = In_ImageSize;
             return_value.ColorDepth = ColorDepth.Depth32Bit;
-            return_value.Images.Add(Image.FromFile("Resource/Form/TSR_AP/" + "button1BK90x40.png"));
-            return_value.Images.Add(Image.FromFile("Resource/Form/TSR_AP/" + "button1BK90x40.png"));
-            return_value.Images.Add(Image.FromFile("Resource/Form/TSR_AP/" + "button2BK90x40.png"));
+            SetButtonImages(return_value);
 
             return return_value;
+        }
+
+        // One image per ButtonState, as the login's buttons have them.
+        private void SetButtonImages(ImageList In_ImageList)
+        {
+            In_ImageList.Images.Clear();
+            In_ImageList.Images.Add(Image.FromFile("Resource/Form/TSR_AP/" + "button1BK90x40.png"));
+            In_ImageList.Images.Add(Image.FromFile("Resource/Form/TSR_AP/" + "button1BK90x40.png"));
+            In_ImageList.Images.Add(Image.FromFile("Resource/Form/TSR_AP/" + "button2BK90x40.png"));
         }
 
         // The main form of each AP, opened in this process; null while the AP has none in this program.
@@ -1805,7 +1811,12 @@ namespace Sample
                 Location = GetNewLocation_Show_or_Hide(m_eTSR_Location, false);
             }
 
+            // A new ImageSize may drop the images (Mono does): set them again.
             ResetBackgroundImageSize();
+            foreach (Button _Button in buttonLiveAP.Parent.Controls)
+            {
+                SetButtonImages(_Button.ImageList);
+            }
         }
 
         private void pictureBoxLabel_MouseMove(object sender, MouseEventArgs e)
@@ -1828,7 +1839,9 @@ namespace Sample
                     }
                 }
 
-                if (_eNewLocation != m_eTSR_Location || _uiMonitorIndex != m_uiMonitorIndex)
+                // The bar docks at an edge once the label is dragged within the bar's depth of it.
+                if ((_eNewLocation != m_eTSR_Location || _uiMonitorIndex != m_uiMonitorIndex) &&
+                    _Distance[(Int32)_eNewLocation] < tableLayoutPanelBackground_upside.Height)
                 {
                     ChangeLocation(_eNewLocation);
                 }
