@@ -35,7 +35,9 @@ namespace hunt.CmsEmap
 {
     internal enum enumMapNode
     {
-        MAP
+        MAP,
+        CAMERA,
+        SENSOR
     }
     internal struct CameraData { }
     internal struct EmapDataNode { }
@@ -282,6 +284,7 @@ namespace std
     internal struct _Bitmap { }
     internal struct _Container_base0 { }
     internal struct _Dynamic_tag { }
+    internal struct _Nil { }
     internal struct aam { }
     internal struct aes { }
     internal struct ahp { }
