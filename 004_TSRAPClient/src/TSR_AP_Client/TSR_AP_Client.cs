@@ -1533,7 +1533,7 @@ namespace Sample
                     return null;
 
                 case AP_Manager.AP.E_MAP_AP:
-                    return null;
+                    return new EmapDLL.FormEmap();
 
                 case AP_Manager.AP.EVENT_MESSAGE_AP:
                     return null;
