@@ -99,16 +99,16 @@ namespace Cms.Tests
         }
 
         [Fact]
-        public void Snapshot_WritesAFile()
+        public void Snapshot_OpensTheSnapshotToolWithTheEnginesJpeg()
         {
             using (var form = new FormPlayback())
             {
-                UiHelpers.Call(form, "buttonSaveJPG_Click", null, EventArgs.Empty);
-                string path = UiHelpers.Field<string>(form, "m_sLastSaveJPGPath");
-                Assert.True(File.Exists(path));
-                byte[] head = File.ReadAllBytes(path).Take(2).ToArray();
-                File.Delete(path);
+                byte[] head = null;
+                UiHelpers.WhileOpen<SaveJPGTool.FormSaveJPGTool>(
+                    tool => head = File.ReadAllBytes(UiHelpers.Field<string>(tool, "m_sImagePath")).Take(2).ToArray(),
+                    () => UiHelpers.Call(form, "buttonSaveJPG_Click", null, EventArgs.Empty));
                 Assert.Equal(new byte[] { 0xFF, 0xD8 }, head);
+                Assert.False(File.Exists(UiHelpers.Field<string>(form, "m_sLastSaveJPGPath")));
             }
         }
     }

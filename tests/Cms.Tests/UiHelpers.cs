@@ -62,6 +62,26 @@ namespace Cms.Tests
             return texts;
         }
 
+        // Runs action; once a form of type T opens, look is called with it and the form is closed.
+        public static void WhileOpen<T>(Action<T> look, Action action) where T : Form
+        {
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T form = Application.OpenForms.OfType<T>().FirstOrDefault();
+                    if (form != null && form.Visible)
+                    {
+                        timer.Stop();
+                        look(form);
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
         private static string MessageText(Form box)
         {
             FieldInfo f = box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
