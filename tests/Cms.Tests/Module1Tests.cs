@@ -6,6 +6,28 @@ namespace Cms.Tests
     public unsafe class Module1Tests
     {
         [Fact]
+        public void PlaybackSpeedSteps_WalkTheSameTableBothWays()
+        {
+            int[] steps = { -25600, -12800, -6400, -3200, -1600, -800, -400, -200, 50, 100, 200, 400, 800, 1600, 3200, 6400, 12800, 25600 };
+            for (int i = 0; i < steps.Length; i++)
+            {
+                Assert.Equal(steps[System.Math.Min(i + 1, steps.Length - 1)], Module1.dep(null, steps[i]));
+                Assert.Equal(steps[System.Math.Max(i - 1, 0)], Module1.deu(null, steps[i]));
+            }
+            // A speed off the table stays as it is.
+            Assert.Equal(300, Module1.dep(null, 300));
+            Assert.Equal(300, Module1.deu(null, 300));
+        }
+
+        [Fact]
+        public void CombineMotionMaskColor_PacksArgbBytes()
+        {
+            Assert.Equal(0x80102030u, Module1.CombineMotionMaskColor(0x80, 0x10, 0x20, 0x30));
+            // Red, green and blue keep their low byte only; alpha takes the top byte.
+            Assert.Equal(0x01FF00FFu, Module1.CombineMotionMaskColor(0x01, 0x1FF, 0x100, 0x2FF));
+        }
+
+        [Fact]
         public void HexToColor_ReadsAlphaWhenGivenAndOpaqueOtherwise()
         {
             Assert.Equal(Color.FromArgb(0x80, 0x10, 0x20, 0x30), Module1.HexToColor("#80102030"));
