@@ -185,10 +185,10 @@ namespace Playback
         }
         public FormPlayback()
         {
-            m_formWidth = 640;
-            m_formHeight = 480;
-            m_StartPosX = 100;
-            m_StartPosY = 100;
+            m_formWidth = 1920;
+            m_formHeight = 1080;
+            m_StartPosX = 0;
+            m_StartPosY = 0;
             WM_NCLBUTTONDWN = 0xA1;
             WM_NCLBUTTONUPP = 0xA2;
             WM_NCLBUTTONDBCLK = 0xA3;
@@ -247,6 +247,12 @@ namespace Playback
 
         void ResetToolContainerSize()
         {
+            m_mapToolContainerSize.Clear();
+            m_mapToolContainerSize.Add(splitContainerSplitGroup, splitContainerSplitGroup.Size);
+            m_mapToolContainerSize.Add(splitContainerPlayback, splitContainerPlayback.Size);
+            m_mapToolContainerSize.Add(splitContainerOther, splitContainerOther.Size);
+            m_mapToolContainerSize.Add(splitContainerAudio, splitContainerAudio.Size);
+            m_mapToolContainerSize.Add(splitContainerPTZ, splitContainerPTZ.Size);
         }
 
         void SetButtonImage()
@@ -405,6 +411,10 @@ namespace Playback
 
                         tableLayoutPanel_ToolPanel.Controls.Add(splitContainerPlayback, (int)0, (int)1);
                         tableLayoutPanel_ToolPanel.Controls.Add(splitContainerOther, (int)0, (int)2);
+                        tableLayoutPanel_ToolPanel.Controls.Add(monthCalendar, (int)0, (int)3);
+                        tableLayoutPanel_ToolPanel.Controls.Add(groupBoxSimpleSearchTime, (int)0, (int)4);
+                        monthCalendar.Visible = true;
+                        groupBoxSimpleSearchTime.Visible = true;
                         tableLayoutPanelOther.Controls.Remove(buttonEmRecord);
                         tableLayoutPanelOther.Controls.Remove(buttonLoop);
                         tableLayoutPanelOther.Controls.Add(buttonAviSave, (int)3, (int)3);
@@ -416,6 +426,8 @@ namespace Playback
                     {
                         tableLayoutPanel_ToolPanel.Controls.Remove(splitContainerPlayback);
                         tableLayoutPanel_ToolPanel.Controls.Remove(splitContainerOther);
+                        tableLayoutPanel_ToolPanel.Controls.Remove(monthCalendar);
+                        tableLayoutPanel_ToolPanel.Controls.Remove(groupBoxSimpleSearchTime);
 
                         tableLayoutPanel_ToolPanel.Controls.Add(splitContainerOther, (int)0, (int)1);
                         tableLayoutPanelOther.Controls.Remove(buttonAviSave);
@@ -846,15 +858,26 @@ namespace Playback
             //
             // tableLayoutPanelMainForm
             //
-            this.tableLayoutPanelMainForm.ColumnCount = 1;
-            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanelMainForm.ColumnCount = 5;
+            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 1637F));
+            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 19F));
+            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 135F));
+            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 64F));
+            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 65F));
             this.tableLayoutPanelMainForm.Controls.Add(this.groupBoxDisplay, (int)0, (int)0);
+            this.tableLayoutPanelMainForm.Controls.Add(this.tableLayoutPanel_ToolPanel, (int)2, (int)0);
+            this.tableLayoutPanelMainForm.Controls.Add(this.groupBoxTimeAxis, (int)0, (int)1);
+            this.tableLayoutPanelMainForm.Controls.Add(this.vScrollBarTimeAxis, (int)1, (int)1);
+            this.tableLayoutPanelMainForm.Controls.Add(this.buttonExit, (int)3, (int)2);
             this.tableLayoutPanelMainForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelMainForm.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanelMainForm.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanelMainForm.Name = "tableLayoutPanelMainForm";
-            this.tableLayoutPanelMainForm.RowCount = 1;
-            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanelMainForm.RowCount = 4;
+            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 941F));
+            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 38F));
+            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 64F));
+            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 37F));
             this.tableLayoutPanelMainForm.Size = new System.Drawing.Size(m_formWidth, m_formHeight);
             this.tableLayoutPanelMainForm.TabIndex = 11;
 
@@ -2115,7 +2138,7 @@ namespace Playback
             // 
             this.monthCalendar.AccessibleDescription = "";
             this.monthCalendar.BackColor = System.Drawing.SystemColors.Window;
-            this.monthCalendar.Font = new System.Drawing.Font("Microsoft Sans Serif", 1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
+            this.monthCalendar.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
                 ((byte)(136)));
             this.monthCalendar.ForeColor = System.Drawing.SystemColors.WindowText;
             this.monthCalendar.Location = new System.Drawing.Point(0, 676);
