@@ -111,5 +111,20 @@ namespace Cms.Tests
                 Assert.False(File.Exists(UiHelpers.Field<string>(form, "m_sLastSaveJPGPath")));
             }
         }
+
+        [Fact]
+        public void CaptionClick_FoldsAndUnfoldsItsToolContainer()
+        {
+            using (var form = new FormPlayback())
+            {
+                SplitContainer playback = UiHelpers.Field<SplitContainer>(form, "splitContainerPlayback");
+                Button caption = UiHelpers.Field<Button>(form, "buttonPlaybackCaption");
+                int height = playback.Height;
+                UiHelpers.Call(form, "buttonCaption_MouseClick", caption, EventArgs.Empty);
+                Assert.Equal(caption.Height, playback.Height);
+                UiHelpers.Call(form, "buttonCaption_MouseClick", caption, EventArgs.Empty);
+                Assert.Equal(height, playback.Height);
+            }
+        }
     }
 }

@@ -436,6 +436,7 @@ namespace Playback
                         tableLayoutPanelOther.Controls.Add(buttonLoop, (int)5, (int)3);
                         tableLayoutPanel_ToolPanel.Controls.Add(splitContainerAudio, (int)0, (int)2);
                         tableLayoutPanel_ToolPanel.Controls.Add(splitContainerPTZ, (int)0, (int)3);
+                        splitContainerPTZ.Panel2.Controls.Add(tableLayoutPanelPTZ);
                     }
                     break;
             }
@@ -1062,6 +1063,7 @@ namespace Playback
             this.buttonAudioIn.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.buttonAudioIn.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.buttonAudioIn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAudioIn.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonAudioIn.Location = new System.Drawing.Point(30, 30);
             this.buttonAudioIn.Margin = new System.Windows.Forms.Padding(0);
             this.buttonAudioIn.Name = "buttonAudioIn";
@@ -1082,6 +1084,7 @@ namespace Playback
             this.buttonAudioOut.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.buttonAudioOut.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.buttonAudioOut.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAudioOut.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonAudioOut.Location = new System.Drawing.Point(111, 30);
             this.buttonAudioOut.Margin = new System.Windows.Forms.Padding(0);
             this.buttonAudioOut.Name = "buttonAudioOut";
@@ -2160,6 +2163,7 @@ namespace Playback
             this.buttonLoop.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.buttonLoop.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.buttonLoop.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonLoop.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonLoop.Location = new System.Drawing.Point(19, 33);
             this.buttonLoop.Margin = new System.Windows.Forms.Padding(0);
             this.buttonLoop.Name = "buttonLoop";
@@ -2184,6 +2188,7 @@ namespace Playback
             this.buttonMin.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.buttonMin.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.buttonMin.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonMin.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonMin.Location = new System.Drawing.Point(97, 33);
             this.buttonMin.Margin = new System.Windows.Forms.Padding(0);
             this.buttonMin.Name = "buttonMin";
@@ -2258,6 +2263,7 @@ namespace Playback
             this.buttonEmRecord.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.buttonEmRecord.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.buttonEmRecord.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonEmRecord.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonEmRecord.Location = new System.Drawing.Point(97, 111);
             this.buttonEmRecord.Margin = new System.Windows.Forms.Padding(0);
             this.buttonEmRecord.Name = "buttonEmRecord";
