@@ -185,10 +185,10 @@ namespace Playback
         }
         public FormPlayback()
         {
-            m_formWidth = 640;
-            m_formHeight = 480;
-            m_StartPosX = 100;
-            m_StartPosY = 100;
+            m_formWidth = 1920;
+            m_formHeight = 1080;
+            m_StartPosX = 0;
+            m_StartPosY = 0;
             WM_NCLBUTTONDWN = 0xA1;
             WM_NCLBUTTONUPP = 0xA2;
             WM_NCLBUTTONDBCLK = 0xA3;
@@ -247,6 +247,12 @@ namespace Playback
 
         void ResetToolContainerSize()
         {
+            m_mapToolContainerSize.Clear();
+            m_mapToolContainerSize.Add(splitContainerSplitGroup, splitContainerSplitGroup.Size);
+            m_mapToolContainerSize.Add(splitContainerPlayback, splitContainerPlayback.Size);
+            m_mapToolContainerSize.Add(splitContainerOther, splitContainerOther.Size);
+            m_mapToolContainerSize.Add(splitContainerAudio, splitContainerAudio.Size);
+            m_mapToolContainerSize.Add(splitContainerPTZ, splitContainerPTZ.Size);
         }
 
         void SetButtonImage()
@@ -405,6 +411,10 @@ namespace Playback
 
                         tableLayoutPanel_ToolPanel.Controls.Add(splitContainerPlayback, (int)0, (int)1);
                         tableLayoutPanel_ToolPanel.Controls.Add(splitContainerOther, (int)0, (int)2);
+                        tableLayoutPanel_ToolPanel.Controls.Add(monthCalendar, (int)0, (int)3);
+                        tableLayoutPanel_ToolPanel.Controls.Add(groupBoxSimpleSearchTime, (int)0, (int)4);
+                        monthCalendar.Visible = true;
+                        groupBoxSimpleSearchTime.Visible = true;
                         tableLayoutPanelOther.Controls.Remove(buttonEmRecord);
                         tableLayoutPanelOther.Controls.Remove(buttonLoop);
                         tableLayoutPanelOther.Controls.Add(buttonAviSave, (int)3, (int)3);
@@ -416,6 +426,8 @@ namespace Playback
                     {
                         tableLayoutPanel_ToolPanel.Controls.Remove(splitContainerPlayback);
                         tableLayoutPanel_ToolPanel.Controls.Remove(splitContainerOther);
+                        tableLayoutPanel_ToolPanel.Controls.Remove(monthCalendar);
+                        tableLayoutPanel_ToolPanel.Controls.Remove(groupBoxSimpleSearchTime);
 
                         tableLayoutPanel_ToolPanel.Controls.Add(splitContainerOther, (int)0, (int)1);
                         tableLayoutPanelOther.Controls.Remove(buttonAviSave);
@@ -424,6 +436,7 @@ namespace Playback
                         tableLayoutPanelOther.Controls.Add(buttonLoop, (int)5, (int)3);
                         tableLayoutPanel_ToolPanel.Controls.Add(splitContainerAudio, (int)0, (int)2);
                         tableLayoutPanel_ToolPanel.Controls.Add(splitContainerPTZ, (int)0, (int)3);
+                        splitContainerPTZ.Panel2.Controls.Add(tableLayoutPanelPTZ);
                     }
                     break;
             }
@@ -846,15 +859,26 @@ namespace Playback
             //
             // tableLayoutPanelMainForm
             //
-            this.tableLayoutPanelMainForm.ColumnCount = 1;
-            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanelMainForm.ColumnCount = 5;
+            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 1637F));
+            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 19F));
+            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 135F));
+            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 64F));
+            this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 65F));
             this.tableLayoutPanelMainForm.Controls.Add(this.groupBoxDisplay, (int)0, (int)0);
+            this.tableLayoutPanelMainForm.Controls.Add(this.tableLayoutPanel_ToolPanel, (int)2, (int)0);
+            this.tableLayoutPanelMainForm.Controls.Add(this.groupBoxTimeAxis, (int)0, (int)1);
+            this.tableLayoutPanelMainForm.Controls.Add(this.vScrollBarTimeAxis, (int)1, (int)1);
+            this.tableLayoutPanelMainForm.Controls.Add(this.buttonExit, (int)3, (int)2);
             this.tableLayoutPanelMainForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelMainForm.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanelMainForm.Margin = new System.Windows.Forms.Padding(0);
             this.tableLayoutPanelMainForm.Name = "tableLayoutPanelMainForm";
-            this.tableLayoutPanelMainForm.RowCount = 1;
-            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanelMainForm.RowCount = 4;
+            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 941F));
+            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 38F));
+            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 64F));
+            this.tableLayoutPanelMainForm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 37F));
             this.tableLayoutPanelMainForm.Size = new System.Drawing.Size(m_formWidth, m_formHeight);
             this.tableLayoutPanelMainForm.TabIndex = 11;
 
@@ -1039,6 +1063,7 @@ namespace Playback
             this.buttonAudioIn.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.buttonAudioIn.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.buttonAudioIn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAudioIn.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonAudioIn.Location = new System.Drawing.Point(30, 30);
             this.buttonAudioIn.Margin = new System.Windows.Forms.Padding(0);
             this.buttonAudioIn.Name = "buttonAudioIn";
@@ -1059,6 +1084,7 @@ namespace Playback
             this.buttonAudioOut.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.buttonAudioOut.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.buttonAudioOut.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAudioOut.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonAudioOut.Location = new System.Drawing.Point(111, 30);
             this.buttonAudioOut.Margin = new System.Windows.Forms.Padding(0);
             this.buttonAudioOut.Name = "buttonAudioOut";
@@ -2115,7 +2141,7 @@ namespace Playback
             // 
             this.monthCalendar.AccessibleDescription = "";
             this.monthCalendar.BackColor = System.Drawing.SystemColors.Window;
-            this.monthCalendar.Font = new System.Drawing.Font("Microsoft Sans Serif", 1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
+            this.monthCalendar.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
                 ((byte)(136)));
             this.monthCalendar.ForeColor = System.Drawing.SystemColors.WindowText;
             this.monthCalendar.Location = new System.Drawing.Point(0, 676);
@@ -2137,6 +2163,7 @@ namespace Playback
             this.buttonLoop.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.buttonLoop.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.buttonLoop.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonLoop.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonLoop.Location = new System.Drawing.Point(19, 33);
             this.buttonLoop.Margin = new System.Windows.Forms.Padding(0);
             this.buttonLoop.Name = "buttonLoop";
@@ -2161,6 +2188,7 @@ namespace Playback
             this.buttonMin.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.buttonMin.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.buttonMin.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonMin.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonMin.Location = new System.Drawing.Point(97, 33);
             this.buttonMin.Margin = new System.Windows.Forms.Padding(0);
             this.buttonMin.Name = "buttonMin";
@@ -2235,6 +2263,7 @@ namespace Playback
             this.buttonEmRecord.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.buttonEmRecord.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.buttonEmRecord.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonEmRecord.ForeColor = System.Drawing.SystemColors.ControlText;
             this.buttonEmRecord.Location = new System.Drawing.Point(97, 111);
             this.buttonEmRecord.Margin = new System.Windows.Forms.Padding(0);
             this.buttonEmRecord.Name = "buttonEmRecord";
