@@ -2,8 +2,15 @@ using hunt.device.RFID;
 
 namespace hunt.DeviceTreeNode
 {
-    abstract public class IDeviceNode
+    abstract public class IDeviceNode : System.Windows.Forms.TreeNode
     {
+        public string DeviceGUID;
+
+        public IDeviceNode(string sDeviceGUID, DeviceAuth In_DeviceAuth)
+        {
+            DeviceGUID = sDeviceGUID;
+        }
+
         public static eSUPPORT_LANGUAGE m_Language = eSUPPORT_LANGUAGE.LANGUAGE_EN_US;
 
         public static int SetLanguage(string In_wsLanguageName)

@@ -242,12 +242,6 @@ internal partial class Module1
     internal unsafe static extern std.eu* now(std.eu* @this, uint A_1, [MarshalAs(UnmanagedType.U2)] char _Ch);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool oad(std.eu* _First, std.eu* _Val);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void obl(std.ui* @this, std.ur* A_1, std.uo _Where, std.eu* _Val);
@@ -482,17 +476,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern std.apk* sae(std.aoc* @this, hunt.user.ListType* In_Type);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void sam(std.apn* @this);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void sbw(std.apk* @this, hunt.user.DomainRange* Domain);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
@@ -800,11 +784,6 @@ internal partial class Module1
     internal unsafe static extern int zbw([MarshalAs(UnmanagedType.I1)] bool A_0);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void zqc(std.eu* @this, std.eu* A_0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.er* zrf(std.er* _Istr, std.ek* _Str, sbyte _Delim);
@@ -813,4 +792,14 @@ internal partial class Module1
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.es* zrh(std.es* _Istr, std.eu* _Str, [MarshalAs(UnmanagedType.U2)] char _Delim);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern void ICmsEmapManager_ChangeMapNodePosition(hunt.CmsEmap.ICmsEmapManager* @this, hunt.CmsEmap.MapData* pMapNode, int iNodeIndex, double dX, double dY, int iNodeType);
+
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    internal unsafe static extern int ICmsEmapManager_DeleteMapNode(hunt.CmsEmap.ICmsEmapManager* @this, hunt.CmsEmap.MapData* pMapNode, int iNodeIndex, int iNodeType);
 }

@@ -431,6 +431,7 @@ private ToolTip ttTip = new ToolTip();
 			pOsdFontSize[6] = 0.25f;
 			pOsdFontSize[7] = 0.125f;
 			m_fDisplayOsdFontSize = pOsdFontSize;
+			InitializeComponent();
 		}
 
 		private void ShowMessage(string sMessage, string sCaption)

@@ -5,7 +5,10 @@ internal struct ConnectDevice_Info { }
 
 namespace CLP
 {
-    internal struct CmdLineParam { }
+    internal struct CmdLineParam
+    {
+        internal int iMaxNVRInfoNum;
+    }
 }
 
 namespace DocumentParser
@@ -40,7 +43,7 @@ namespace hunt.CmsEmap
     internal struct CameraData { }
     internal struct EmapDataNode { }
     internal struct GMapData { }
-    internal struct ICmsEmapManager { }
+    internal partial struct ICmsEmapManager { }
     internal struct MapData { }
     internal struct RFIDData { }
     internal struct SensorData { }
@@ -52,6 +55,15 @@ namespace hunt.device
     internal struct BackupInfo { }
     internal struct Device_Info { }
     internal struct smart_status_info { }
+}
+
+namespace hunt.device.RFID
+{
+    public enum eSUPPORT_LANGUAGE
+    {
+        LANGUAGE_EN_US,
+        LANGUAGE_ZH_CN
+    }
 }
 
 namespace hunt.DeviceTreeNode
@@ -123,7 +135,7 @@ namespace hunt.user.authority
 
 namespace hunt.UserManager
 {
-    internal struct ICmsUserManager { }
+    internal partial struct ICmsUserManager { }
     internal struct UserManagement { }
 }
 

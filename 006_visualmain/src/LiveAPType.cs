@@ -1,0 +1,7 @@
+namespace hunt.DeviceTreeNode
+{
+    // The kind of live view a device page opens.
+    internal enum LiveAPType
+    {
+    }
+}
