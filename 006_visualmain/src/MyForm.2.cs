@@ -85,6 +85,8 @@ namespace CMS_Setup
 			m_tlbBottomBar.Controls.Add(BtnSave, 1, 0);
 			m_tlbBottomBar.Controls.Add(BtnMinimize, 2, 0);
 			m_tlbBottomBar.Controls.Add(BtnExit, 3, 0);
+			this.Controls.Add(splitContainer_Mainpage);
+			this.Controls.Add(m_tlbBottomBar);
 
 			m_FormProcessingWaiting = new FormWaitForProcessing("Processing...", "Warning", "Stop the processing?");
 
@@ -115,9 +117,6 @@ namespace CMS_Setup
 			CurrentPanel = tlbServerEditTLB;
 			LastPanel = tlbServerEditTLB;
 			tlbServerEditTLB.Visible = true;
-
-			this.Controls.Add(splitContainer_Mainpage);
-			this.Controls.Add(m_tlbBottomBar);
 		}
 
 		private TreeNode AddMenuNode(TreeNodeCollection Nodes, string sText, ShowTLBFunction ShowFunction)
@@ -130,7 +129,7 @@ namespace CMS_Setup
 		private DBLayoutPanel NewPage(string sName)
 		{
 			TableLayoutPanel Page = new DBLayoutPanel();
-			SetupModule.SetTableLayoutPanel(ref Page, sName, SetupModule.frs, SetupModule.fkn, 0);
+			SetupModule.SetTableLayoutPanel(ref Page, sName, SetupModule.frs, splitContainer_Mainpage.Panel2.ClientSize, 0);
 			splitContainer_Mainpage.Panel2.Controls.Add(Page);
 			return (DBLayoutPanel)Page;
 		}
@@ -139,7 +138,7 @@ namespace CMS_Setup
 		private T Put<T>(DBLayoutPanel Page, T NewControl, string sName, string sText, int iColumn, int iRow, int iColumnSpan = 1, int iRowSpan = 1) where T : Control
 		{
 			Control Ctrl = NewControl;
-			SetupModule.SetControl(ref Ctrl, sName, new Point(0, 0), new Size(100, 23), sText, m_FontPage, AnchorStyles.Left | AnchorStyles.Right, 0);
+			SetupModule.SetControl(ref Ctrl, sName, new Point(0, 0), new Size(100, 23), sText, m_FontPage, (Ctrl is Button) ? AnchorStyles.None : AnchorStyles.Left | AnchorStyles.Right, 0);
 			if (!(Ctrl is Label) && !(Ctrl is Button))
 			{
 				Ctrl.Dock = DockStyle.Fill;
@@ -150,9 +149,10 @@ namespace CMS_Setup
 			return NewControl;
 		}
 
-		private ImageButton NewImageButton(string sName, string sText, EventHandler Clicked)
+		private static ImageButton NewImageButton(string sName, string sText, EventHandler Clicked)
 		{
 			ImageButton Btn = new ImageButton();
+			Btn.SetImages("Resource/Form/SetupAP/button_normal100x30.png", "Resource/Form/SetupAP/button_press100x30.png", "Resource/Form/SetupAP/button_slip100x30.png");
 			Btn.Name = sName;
 			Btn.Text = sText;
 			Btn.Size = new Size(100, 30);
@@ -979,8 +979,12 @@ namespace CMS_Setup
 				TxtNVRUser = new TextBox() { Location = new Point(120, 130), Width = 200 };
 				LabelNVRPass = new Label() { Text = "Password", Location = new Point(10, 160) };
 				TxtNVRPass = new TextBox() { Location = new Point(120, 160), Width = 200, PasswordChar = '*' };
-				BtnOK = new ImageButton() { Text = "OK", Location = new Point(150, 290), Size = new Size(90, 30), DialogResult = DialogResult.OK };
-				BtnCancel = new ImageButton() { Text = "Cancel", Location = new Point(260, 290), Size = new Size(90, 30), DialogResult = DialogResult.Cancel };
+				BtnOK = NewImageButton("BtnOK", "OK", null);
+				BtnOK.Location = new Point(150, 290);
+				BtnOK.DialogResult = DialogResult.OK;
+				BtnCancel = NewImageButton("BtnCancel", "Cancel", null);
+				BtnCancel.Location = new Point(260, 290);
+				BtnCancel.DialogResult = DialogResult.Cancel;
 				tabPageNormal.Controls.AddRange(new Control[] { LabelNVRIP, TxtNVRIP, LabelNVRPort, TxtNVRPort });
 				tabPageP2P.Controls.AddRange(new Control[] { LabelP2PUID, TxtP2PUID });
 				this.Controls.AddRange(new Control[] { TabDeviceConnectMode, BtnOK, BtnCancel });

@@ -97,5 +97,35 @@ namespace Cms.Tests
             }
             Assert.Single(shown, p => p.Visible);
         }
+
+        [Fact]
+        public void ServerList_AddRenameDetectAndAutoSetARecorder()
+        {
+            var found = F<ListView>("ListSearchDevice");
+            Call("BtnSearchServer_Clicked", null, EventArgs.Empty);
+            Pump(() => found.Items.Count > 0);
+            Assert.Equal(new[] { "NVR-Local", "127.0.0.1", "80" }, found.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text));
+            found.Items[0].Selected = true;
+
+            var types = F<ComboBox[]>("arrayComboDeviceType");
+            Answer(() => Call("BtnAddServer_Clicked", null, EventArgs.Empty), f =>
+            {
+                Call("BtnAutoSet_Clicked", null, EventArgs.Empty);
+                types[0].SelectedIndex = 2;
+                Call("BtnAutoDetectAllAddedDeviceClicked", null, EventArgs.Empty);
+                Pump(() => types[0].SelectedIndex == 0);
+                f.DialogResult = DialogResult.OK;
+            });
+            Assert.Equal("admin", F<TextBox[]>("TxtNVRConnectUser")[1].Text);
+            var item = F<InterlaceListView>("ListServer").Items.Cast<ListViewItem>().Single();
+            Assert.Equal(new[] { "NVR-Local", "127.0.0.1", "80", "FLTK" }, item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text));
+
+            var node = F<TreeNode>("m_NodeServerList").Nodes[0];
+            F<Hunt.HuntTreeView>("m_treeCMSmenu").SelectedNode = node;
+            Assert.Equal("NVR-Local", F<TextBox>("txtDeviceName").Text);
+            Call("menuRenameNVR_Clicked", null, EventArgs.Empty);
+            Call("treeCMSmenu_AfterLabelEdit", null, new NodeLabelEditEventArgs(node, "Lobby"));
+            Assert.Equal("Lobby", item.Text);
+        }
     }
 }
