@@ -11,7 +11,7 @@ internal partial class Module1
 
     private unsafe static char* WStringChars(std.eu* _Str)
     {
-        return (*(uint*)((byte*)_Str + 20) < 8u) ? (char*)_Str : *(char**)_Str;
+        return (*(uint*)((byte*)_Str + 20) < 8u) ? (char*)_Str : (char*)*(uint*)_Str;
     }
 
     internal unsafe static std.eu* NewWString(string sText)
@@ -35,7 +35,7 @@ internal partial class Module1
     {
         if (*(uint*)((byte*)_Str + 20) >= 8u)
         {
-            delete(*(void**)_Str);
+            delete((void*)*(uint*)_Str);
         }
         delete((void*)_Str);
     }
@@ -60,7 +60,7 @@ internal partial class Module1
 
     internal unsafe static string StringToString(std.ek* _Str)
     {
-        sbyte* pChars = (*(uint*)((byte*)_Str + 20) < 16u) ? (sbyte*)_Str : *(sbyte**)_Str;
+        sbyte* pChars = (*(uint*)((byte*)_Str + 20) < 16u) ? (sbyte*)_Str : (sbyte*)*(uint*)_Str;
         return new string(pChars, 0, *(int*)((byte*)_Str + 16));
     }
 
@@ -69,7 +69,7 @@ internal partial class Module1
         char* pChars = (char*)_This;
         if (*(uint*)((byte*)_This + 20) >= 8u)
         {
-            delete(*(void**)_This);
+            delete((void*)*(uint*)_This);
         }
         if (_Count >= 8)
         {

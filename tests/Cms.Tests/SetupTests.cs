@@ -127,5 +127,149 @@ namespace Cms.Tests
             Call("treeCMSmenu_AfterLabelEdit", null, new NodeLabelEditEventArgs(node, "Lobby"));
             Assert.Equal("Lobby", item.Text);
         }
+
+        private void AddUser(string name, string password)
+        {
+            Answer(() => Call("BtnAddCmsUser_Clicked", null, EventArgs.Empty), Type(name), Type(password, password));
+        }
+
+        // What the window has saved, read back by a new user manager.
+        private unsafe hunt.UserManager.ICmsUserManager* Saved
+        {
+            get { Call("SaveData"); return hunt.UserManager.ICmsUserManager.Create(); }
+        }
+
+        [Fact]
+        public unsafe void UsersAndGroups_AddDeleteAndDragAUserIntoAGroup()
+        {
+            var groups = F<TreeView>("CmsUserGroupTree");
+            var users = F<TreeView>("CmsUserTree");
+            AddUser("john", "pw");
+            Answer(() => Call("BtnAddCmsGroup_Clicked", null, EventArgs.Empty), Type("staff"));
+            TreeNode john = users.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "john");
+            TreeNode staff = groups.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "staff");
+
+            dynamic drag = F<object>("m_UserGroupDragContext");
+            UiHelpers.Call(drag, "MouseDown", john);
+            Assert.Equal(DragDropEffects.Move, UiHelpers.Call(drag, "MouseMove", staff));
+            UiHelpers.Call(drag, "MouseUp");
+            Assert.Equal("john", staff.Nodes.Cast<TreeNode>().Single().Text);
+            Assert.Equal("staff", Saved->GetGroup("john"));
+
+            UiHelpers.Call(drag, "MouseDown", staff);
+            Assert.Equal(DragDropEffects.None, UiHelpers.Call(drag, "MouseMove", john));
+
+            users.SelectedNode = john;
+            Call("BtnDeleteCmsUser_Clicked", null, EventArgs.Empty);
+            groups.SelectedNode = staff;
+            Call("BtnDeleteCmsGroup_Clicked", null, EventArgs.Empty);
+            Assert.DoesNotContain(users.Nodes[0].Nodes.Cast<TreeNode>(), n => n.Text == "john");
+            Assert.DoesNotContain(groups.Nodes[0].Nodes.Cast<TreeNode>(), n => n.Text == "staff" || n.Text == "john");
+            Assert.False(Saved->IsGroup("staff"));
+        }
+
+        [Fact]
+        public unsafe void ChangePassword_RefusesAWrongOldOrAnEmptyNewPassword()
+        {
+            AddUser("mary", "old");
+            var users = F<TreeView>("CmsUserTree");
+            users.SelectedNode = users.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "mary");
+            foreach (var attempt in new[] { new[] { "wrong", "new" }, new[] { "old", "" } })
+            {
+                var said = UiHelpers.CloseMessageBoxes(() => Answer(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), Type(attempt[0]), Type(attempt[1], attempt[1])));
+                Assert.Equal(new[] { "The password cannot be changed." }, said);
+                Assert.True(Saved->CheckPassword("mary", "old"));
+            }
+            var ok = UiHelpers.CloseMessageBoxes(() => Answer(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), Type("old"), Type("a long new password", "a long new password")));
+            Assert.Empty(ok);
+            Assert.True(Saved->CheckPassword("mary", "a long new password"));
+        }
+
+        [Fact]
+        public unsafe void Authority_SetAUsersFunctionsAndDevices()
+        {
+            AddUser("ann", "pw");
+            F<Hunt.HuntTreeView>("m_treeCMSmenu").SelectedNode = MenuNode("Authority");
+            var who = F<Hunt.HuntTreeView>("TreeUserGroup");
+            who.SelectedNode = who.Nodes.Cast<TreeNode>().Single(n => n.Text == "ann");
+            var functions = F<Hunt.ReadonlyCheckTreeView>("TreeAuthority").Nodes[0];
+            Assert.All(functions.Nodes.Cast<TreeNode>(), n => Assert.False(n.Checked));
+            functions.Nodes[1].Checked = true;
+            Assert.True(Saved->IsFunctionAuthorized("ann", 1));
+            Assert.False(Saved->IsFunctionAuthorized("ann", 0));
+        }
+
+        [Fact]
+        public unsafe void AuthorityRules_AdminHasAllGuestNoDeviceUserWhatIsSet()
+        {
+            var Users = hunt.UserManager.ICmsUserManager.Create();
+            Users->AddUser("boss", hunt.user.AuthType.Admin, "pw");
+            Users->AddUser("visitor", hunt.user.AuthType.Guest, "pw");
+            Users->AddUser("clerk", hunt.user.AuthType.User, "pw");
+            foreach (string name in new[] { "boss", "visitor", "clerk" })
+            {
+                Users->SetDeviceAuthority(name, "dev-1", true);
+                Users->SetFunctionAuthority(name, 2, false);
+            }
+            Assert.True(Users->IsDeviceAuthorized("boss", "dev-2"));
+            Assert.True(Users->IsFunctionAuthorized("boss", 2));
+            Assert.False(Users->IsDeviceAuthorized("visitor", "dev-1"));
+            Assert.True(Users->IsDeviceAuthorized("clerk", "dev-1"));
+            Assert.False(Users->IsDeviceAuthorized("clerk", "dev-2"));
+            Assert.False(Users->IsFunctionAuthorized("clerk", 2));
+        }
+
+        [Fact]
+        public unsafe void IPRanges_OnlyForwardRangesInTheAllowOrDenyList()
+        {
+            var Users = hunt.UserManager.ICmsUserManager.Create();
+            Assert.Equal(0, Users->AddDomainRange("10.0.0.9", "10.0.0.1", (hunt.user.ListType)2));
+            Assert.Equal(0, Users->AddDomainRange("10.0.0.1", "10.0.0.9", (hunt.user.ListType)1));
+            Assert.Equal(1, Users->AddDomainRange("10.0.0.1", "10.0.0.9", (hunt.user.ListType)3));
+            Assert.Equal(new[] { "10.0.0.1", "10.0.0.9" }, Users->GetDomainRanges((hunt.user.ListType)3).Single());
+            Assert.Empty(Users->GetDomainRanges((hunt.user.ListType)2));
+        }
+
+        [Fact]
+        public void Schedules_AddAndDeleteAnEventAndACmsSchedule()
+        {
+            Action<Form> mondayEightToTen = f =>
+            {
+                ((ComboBox)f.Controls[0]).SelectedIndex = 1;
+                ((NumericUpDown)f.Controls[1]).Value = 8;
+                ((NumericUpDown)f.Controls[2]).Value = 10;
+                ((Button)f.Controls[3]).PerformClick();
+            };
+            foreach (var panelAndButtons in new[] { new[] { "EventScheduleSettingPanel", "BtnAddEventSchedule_Clicked", "BtnDeleteEventSchedule_Clicked" }, new[] { "m_ScheduleSettingPanel", "BtnAddSchedule_Clicked", "BtnDeleteSchedule_Clicked" } })
+            {
+                var panel = F<ScheduleSettingPanel>(panelAndButtons[0]);
+                Answer(() => Call(panelAndButtons[1], null, EventArgs.Empty), mondayEightToTen);
+                Assert.Equal(new uint[] { 1, 480, 600, 1 }, panel.Schedules.Single());
+                Call(panelAndButtons[2], null, EventArgs.Empty);
+                Assert.Empty(panel.Schedules);
+            }
+        }
+
+        [Fact]
+        public void Save_TheAddedUserLogsIn()
+        {
+            AddUser("kim", "secret");
+            var said = UiHelpers.CloseMessageBoxes(() =>
+            {
+                Call("BtnSave_Clicked", null, EventArgs.Empty);
+                Pump(() => File.Exists(Store) && File.ReadAllLines(Store).Contains("Account=kim:secret"));
+                DateTime end = DateTime.Now.AddSeconds(1);
+                Pump(() => DateTime.Now > end);
+            });
+            Assert.Equal(new[] { "Saved." }, said);
+            Assert.Contains("Account=kim:secret", File.ReadAllLines(Store));
+        }
+
+        [Fact]
+        public void Exit_ClosesTheWindow()
+        {
+            Call("BtnExitClicked", null, EventArgs.Empty);
+            Assert.True(m_Form.IsDisposed);
+        }
     }
 }
