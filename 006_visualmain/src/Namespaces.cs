@@ -2,4 +2,4 @@
 namespace hunt.UserCtrl { }
 namespace Hunt.Device { }
 namespace Hunt.UI { }
-namespace EmapDLL { }
+namespace Common { }

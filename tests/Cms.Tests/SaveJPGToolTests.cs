@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -60,6 +62,48 @@ namespace Cms.Tests
             tool.Dispose();
             Assert.False(File.Exists(snapshot));
             Assert.Equal(defaults, FormSaveJPGTool.GetLastSavePath());
+        }
+
+        [Fact]
+        public void SaveAs_FromTheLiveWindow_WritesWhereTheUserChose()
+        {
+            string target = Path.Combine(NewFolder(), "front door.jpg");
+            List<string> said = null;
+            using (var live = new Live.FormLive(58))
+            {
+                live.Show();
+                UiHelpers.WhileOpen<FormSaveJPGTool>(tool =>
+                {
+                    // The Save As dialog: type the file name, press Save.
+                    using (var dialog = new Timer { Interval = 50 })
+                    {
+                        dialog.Tick += (s, e) =>
+                        {
+                            Form saveAs = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As" && f.Visible);
+                            if (saveAs == null)
+                                return;
+                            dialog.Stop();
+                            AllControls(saveAs).OfType<ComboBox>().Single(c => c.Text == UiHelpers.Field<TextBox>(tool, "textBoxFileName").Text).Text = target;
+                            AllControls(saveAs).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                        };
+                        dialog.Start();
+                        said = UiHelpers.CloseMessageBoxes(() => UiHelpers.Field<Button>(tool, "buttonSaveJPG").PerformClick());
+                    }
+                }, () => UiHelpers.Field<Button>(live, "buttonSaveJPG").PerformClick());
+            }
+            Assert.Equal(new[] { "Save image success." }, said);
+            Assert.True(File.Exists(target));
+            Assert.Equal(Path.GetDirectoryName(target), FormSaveJPGTool.GetLastSavePath());
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in AllControls(child))
+                    yield return grandChild;
+            }
         }
     }
 }
