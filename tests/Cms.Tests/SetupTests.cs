@@ -262,7 +262,7 @@ namespace Cms.Tests
                 Pump(() => DateTime.Now > end);
             });
             Assert.Equal(new[] { "Saved." }, said);
-            Assert.Contains("Account=kim:secret", File.ReadAllLines(Store));
+            Assert.Equal(hunt.net.CmsServer.LoginResult.OK, hunt.net.CmsServer.Login("127.0.0.1", "5000", "kim", "secret"));
         }
 
         [Fact]
