@@ -51,7 +51,6 @@ namespace CMS_Setup
 			//
 			splitContainer_Mainpage = new SplitContainer();
 			splitContainer_Mainpage.Dock = DockStyle.Fill;
-			splitContainer_Mainpage.SplitterDistance = 200;
 			splitContainer_Mainpage.MouseEnter += new EventHandler(splitContainer_Mainpage_MouseEnter);
 			splitContainer_Mainpage.SplitterMoving += new SplitterCancelEventHandler(splitContainer_Mainpage_SplitterMoving);
 			splitContainer_Mainpage.SplitterMoved += new SplitterEventHandler(splitContainer_Mainpage_SplitterMoved);
@@ -87,6 +86,7 @@ namespace CMS_Setup
 			m_tlbBottomBar.Controls.Add(BtnExit, 3, 0);
 			this.Controls.Add(splitContainer_Mainpage);
 			this.Controls.Add(m_tlbBottomBar);
+			splitContainer_Mainpage.SplitterDistance = 200;
 
 			m_FormProcessingWaiting = new FormWaitForProcessing("Processing...", "Warning", "Stop the processing?");
 
