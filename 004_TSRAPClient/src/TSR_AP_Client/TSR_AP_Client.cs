@@ -1530,7 +1530,7 @@ namespace Sample
                     return new Playback.FormPlayback();
 
                 case AP_Manager.AP.SETUP_AP:
-                    return null;
+                    return new CMS_Setup.MyForm();
 
                 case AP_Manager.AP.E_MAP_AP:
                     return new EmapDLL.FormEmap();
