@@ -1,8 +1,9 @@
 // Stand-in for the live video engine (the live_* exports of the native live library): it decodes and renders
 // the cameras of the recorders in the real program. Here it keeps what the live window hands it - split mode,
 // split group and page, focused and single-shown channel, transform and resolution per channel, mouse mode,
-// OSD switches, minimized state and the saved live status - answers the getters from that, and writes a
-// blank frame for a snapshot. Its split groups, pages and channels are a fixed small set.
+// OSD switches, minimized state, the saved live status, PTZ moves and presets per camera, the e-PTZ box, audio
+// in/out and volume, emergency record, relays - answers the getters from that, and writes a blank frame for a
+// snapshot. Its split groups, pages and channels, PTZ cameras, relays, loop time and schedule are a fixed small set.
 
 using System;
 using System.Collections.Generic;
@@ -24,6 +25,20 @@ internal partial class Module1
         internal bool ShowAllChOsd;
         internal bool ShowFlashboxOsd;
         internal bool AudioOutWaitStop;
+        internal bool AudioIn;
+        internal bool AudioOut;
+        internal int AudioInCh = -1;
+        internal int AudioOutCh = -1;
+        internal float AudioOutVol;
+        internal bool EptzOnScreen;
+        internal bool EmRecord;
+        internal int ScheduleSlot;
+        // per channel: the camera's pan, tilt, zoom and focus, its presets, the e-PTZ box (x, y, size level)
+        internal readonly Dictionary<int, int[]> PtzPosition = new Dictionary<int, int[]>();
+        internal readonly Dictionary<int, Dictionary<int, int[]>> PtzPreset = new Dictionary<int, Dictionary<int, int[]>>();
+        internal readonly Dictionary<int, int[]> Eptz = new Dictionary<int, int[]>();
+        // per device (split page GUID): its relays
+        internal readonly Dictionary<string, bool[]> Relay = new Dictionary<string, bool[]>();
         internal readonly Dictionary<int, transform_info> Transform = new Dictionary<int, transform_info>();
         internal readonly Dictionary<int, string> Resolution = new Dictionary<int, string>();
     }
@@ -45,6 +60,14 @@ internal partial class Module1
         (1, "{5E1B0001-0000-0000-0000-000000000003}", "Level 1", 16, false),
         (1, "{5E1B0001-0000-0000-0000-000000000004}", "Level 2", 2, false)
     };
+
+    // the seconds the loop shows each split page, the relays of a device, and the day's schedule: the split
+    // group shown from each hour on
+    private const int s_iLIVE_LOOP_SEC_PER_SPLIT_PAGE = 5;
+    private const int s_iLIVE_RELAY_NUM = 4;
+    private static readonly (int Hour, int Group)[] s_arrLiveSchedule = { (0, 0), (6, 1), (12, 0), (18, 1) };
+    // the pan step of the PTZ directions up, up-right, ... up-left; the tilt step is the pan step two directions on
+    private static readonly int[] s_arrLivePtzPanStep = { 0, 1, 1, 1, 0, -1, -1, -1 };
 
     private static readonly Dictionary<uint, LiveEngineState> s_mapLiveState = new Dictionary<uint, LiveEngineState>();
     private static readonly Dictionary<uint, LiveAPStatus> s_mapLiveSavedStatus = new Dictionary<uint, LiveAPStatus>();
@@ -406,6 +429,212 @@ internal partial class Module1
     internal static void live_set_audio_out_wait_stop(uint handle)
     {
         LiveGetState(handle).AudioOutWaitStop = true;
+    }
+
+    internal static unsafe void live_AudioIn(uint handle, bool* In_bAudioInState)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.AudioIn = *In_bAudioInState;
+        state.AudioInCh = *In_bAudioInState ? state.FocusCh : -1;
+    }
+
+    internal static void live_ChangeAudioOutCh(uint handle)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.AudioOutCh = state.FocusCh;
+    }
+
+    // stopping the audio out ends the wait for its stop
+    internal static unsafe void live_AudioOut(uint handle, bool* In_bIsEnable)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.AudioOut = *In_bIsEnable;
+        state.AudioOutWaitStop = false;
+    }
+
+    internal static unsafe void live_SetAudioOutVol(uint handle, float* In_fAudioVol)
+    {
+        LiveGetState(handle).AudioOutVol = *In_fAudioVol;
+    }
+
+    internal static int live_get_loop_sec_per_split_page(uint handle)
+    {
+        return s_iLIVE_LOOP_SEC_PER_SPLIT_PAGE;
+    }
+
+    // the next page of the current split group
+    internal static void live_loop(uint handle)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        int iPage = state.Page;
+        do
+        {
+            iPage = (iPage + 1) % s_arrLiveSplitPage.Length;
+        }
+        while (s_arrLiveSplitPage[iPage].Group != s_arrLiveSplitPage[state.Page].Group);
+        LiveSetPage(state, iPage);
+    }
+
+    // the group of the schedule slot and the milliseconds until it ends (from now, or the whole slot)
+    private static unsafe void LiveScheduleSlotInfo(LiveEngineState state, bool In_bFromNow, uint* Out_uiScheduleGroupIndex, uint* Out_uiScheduleTimerMillisecond)
+    {
+        var slot = s_arrLiveSchedule[state.ScheduleSlot];
+        int iEndHour = (state.ScheduleSlot + 1 < s_arrLiveSchedule.Length) ? s_arrLiveSchedule[state.ScheduleSlot + 1].Hour : 24;
+        DateTime start = In_bFromNow ? DateTime.Now : DateTime.Today.AddHours(slot.Hour);
+        *Out_uiScheduleGroupIndex = (uint)slot.Group;
+        *Out_uiScheduleTimerMillisecond = (uint)Math.Max(1.0, (DateTime.Today.AddHours(iEndHour) - start).TotalMilliseconds);
+    }
+
+    // the slot now
+    internal static unsafe void live_get_schedule_info(uint handle, uint* Out_uiScheduleGroupIndex, uint* Out_uiScheduleTimerMillisecond)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.ScheduleSlot = Array.FindLastIndex(s_arrLiveSchedule, slot => slot.Hour <= DateTime.Now.Hour);
+        LiveScheduleSlotInfo(state, true, Out_uiScheduleGroupIndex, Out_uiScheduleTimerMillisecond);
+    }
+
+    // the slot after the last one answered
+    internal static unsafe void live_get_next_schedule_info(uint handle, uint* Out_uiScheduleGroupIndex, uint* Out_uiScheduleTimerMillisecond)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        state.ScheduleSlot = (state.ScheduleSlot + 1) % s_arrLiveSchedule.Length;
+        LiveScheduleSlotInfo(state, false, Out_uiScheduleGroupIndex, Out_uiScheduleTimerMillisecond);
+    }
+
+    internal static void live_enable_etpz_on_screen(uint handle, bool In_bEnable)
+    {
+        LiveGetState(handle).EptzOnScreen = In_bEnable;
+    }
+
+    internal static unsafe CoreDefine.err live_is_enable_etpz_on_screen(uint handle, bool* Out_bEnable)
+    {
+        *Out_bEnable = LiveGetState(handle).EptzOnScreen;
+        return CoreDefine.err.succeed;
+    }
+
+    private static int[] LiveFocusEptz(LiveEngineState state)
+    {
+        if (!state.Eptz.TryGetValue(state.FocusCh, out int[] arrEptz))
+        {
+            arrEptz = new int[3];
+            state.Eptz.Add(state.FocusCh, arrEptz);
+        }
+        return arrEptz;
+    }
+
+    internal static void live_focus_channel_eptz_resize(uint handle, bool In_bGrow)
+    {
+        LiveFocusEptz(LiveGetState(handle))[2] += In_bGrow ? 1 : -1;
+    }
+
+    internal static void live_focus_channel_eptz_move(uint handle, int In_iMoveX, int In_iMoveY)
+    {
+        int[] arrEptz = LiveFocusEptz(LiveGetState(handle));
+        arrEptz[0] += In_iMoveX;
+        arrEptz[1] += In_iMoveY;
+    }
+
+    internal static void live_EmRecord(uint handle, bool In_bEmRecordEnable)
+    {
+        LiveGetState(handle).EmRecord = In_bEmRecordEnable;
+    }
+
+    // the cameras of odd channels are fixed, the others PTZ cameras with speeds 1 to 8
+    internal static unsafe void live_get_ptz_support_param(uint handle, PtzSupportParam* Out_cPtzSupportParam)
+    {
+        Out_cPtzSupportParam->m_iPtzSupport1 = (LiveGetState(handle).FocusCh % 2 == 0) ? 1 : 0;
+        Out_cPtzSupportParam->m_iSpeedMax = 8;
+        Out_cPtzSupportParam->m_iSpeedMin = 1;
+        Out_cPtzSupportParam->m_iDefaultSpeed = 4;
+    }
+
+    private static int[] LiveFocusPtzPosition(LiveEngineState state)
+    {
+        if (!state.PtzPosition.TryGetValue(state.FocusCh, out int[] arrPosition))
+        {
+            arrPosition = new int[4];
+            state.PtzPosition.Add(state.FocusCh, arrPosition);
+        }
+        return arrPosition;
+    }
+
+    // a command to the focused camera: up, up-right, ... up-left (0-7) move it by the speed, home (8) centres it,
+    // zoom in/out (9, 10) and focus in/out (11, 12) change them by the speed, stop (13) ends a move
+    internal static void live_ptz_control(uint handle, int In_iPtzCmd, int In_iSpeed)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        if (state.FocusCh % 2 != 0)
+        {
+            return;
+        }
+        int[] arrPosition = LiveFocusPtzPosition(state);
+        if (In_iPtzCmd < 8)
+        {
+            arrPosition[0] += s_arrLivePtzPanStep[In_iPtzCmd] * In_iSpeed;
+            arrPosition[1] += s_arrLivePtzPanStep[(In_iPtzCmd + 2) % 8] * In_iSpeed;
+        }
+        else if (In_iPtzCmd == 8)
+        {
+            arrPosition[0] = 0;
+            arrPosition[1] = 0;
+        }
+        else if (In_iPtzCmd < 13)
+        {
+            arrPosition[(In_iPtzCmd - 9) / 2 + 2] += ((In_iPtzCmd % 2 == 1) ? 1 : -1) * In_iSpeed;
+        }
+    }
+
+    // go to (0), save (1) or delete (2) a preset of the focused camera
+    internal static void live_ptz_control_preset(uint handle, int In_iPresetCmd, int In_iPreset)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        int[] arrPosition = LiveFocusPtzPosition(state);
+        if (!state.PtzPreset.TryGetValue(state.FocusCh, out Dictionary<int, int[]> mapPreset))
+        {
+            mapPreset = new Dictionary<int, int[]>();
+            state.PtzPreset.Add(state.FocusCh, mapPreset);
+        }
+        if (In_iPresetCmd == 0 && mapPreset.TryGetValue(In_iPreset, out int[] arrPreset))
+        {
+            arrPreset.CopyTo(arrPosition, 0);
+        }
+        else if (In_iPresetCmd == 1)
+        {
+            mapPreset[In_iPreset] = (int[])arrPosition.Clone();
+        }
+        else if (In_iPresetCmd == 2)
+        {
+            mapPreset.Remove(In_iPreset);
+        }
+    }
+
+    // the relays of the focused channel's device (the current split page): a map of relay index to on (1) / off (0)
+    internal static unsafe int live_create_relay_form(uint handle, RelayMap* Out_mapRelay, std.bu* Out_wsDeviceGUID)
+    {
+        LiveEngineState state = LiveGetState(handle);
+        string sDeviceGUID = s_arrLiveSplitPage[state.Page].GUID;
+        if (!state.Relay.TryGetValue(sDeviceGUID, out bool[] arrRelay))
+        {
+            arrRelay = new bool[s_iLIVE_RELAY_NUM];
+            state.Relay.Add(sDeviceGUID, arrRelay);
+        }
+        List<int> listNode = new List<int>();
+        for (int i = 0; i < arrRelay.Length; i++)
+        {
+            int* node = (int*)@new(24U);
+            node[4] = i;
+            node[5] = arrRelay[i] ? 1 : 0;
+            listNode.Add((int)node);
+        }
+        *(int*)Out_mapRelay = 0;
+        LiveAssignMap(Out_mapRelay, listNode, false);
+        AssignWideString(Out_wsDeviceGUID, sDeviceGUID);
+        return arrRelay.Length;
+    }
+
+    internal static unsafe void live_set_relay(uint handle, std.bu* In_wsDeviceGUID, int In_iRelay, bool In_bOn)
+    {
+        LiveGetState(handle).Relay[ToManagedString(In_wsDeviceGUID)][In_iRelay] = In_bOn;
     }
 
     internal static unsafe bool live_save_image_to_file(uint handle, tagPOINT* In_pos, std.bu* In_FilePath)

@@ -168,8 +168,14 @@ namespace Live
 			}
 		}
 
-		private void loopTimer_Tick(object sender, EventArgs e)
+		private unsafe void loopTimer_Tick(object sender, EventArgs e)
 		{
+			Module1.Loop(m_hLiveHandle);
+			byte* wsSplitPageGUID = stackalloc byte[24];
+			Module1.AssignWideString((std.bu*)wsSplitPageGUID, "");
+			Module1.GetCurrSplitPageGuid(m_hLiveHandle, (std.bu*)wsSplitPageGUID);
+			comboBoxSplitPage.SelectedIndex = FindComboBoxItem(comboBoxSplitPage, Module1.ToManagedString((std.bu*)wsSplitPageGUID));
+			Module1.FreeWideString((std.bu*)wsSplitPageGUID);
 		}
 
 		private unsafe void buttonAudioOut_MouseDown(object sender, MouseEventArgs e)
@@ -287,6 +293,7 @@ namespace Live
 
 		private void SetPtzDirectionButtonMouseEvent(Button In_PtzDirectionButton, EventHandler In_MouseClickEvent)
 		{
+			In_PtzDirectionButton.Click += In_MouseClickEvent;
 			In_PtzDirectionButton.MouseDown += button_PtzDirection_MouseDown;
 			In_PtzDirectionButton.MouseLeave += button_PtzDirection_MouseLeave;
 			In_PtzDirectionButton.MouseMove += button_PtzDirection_MouseMove;

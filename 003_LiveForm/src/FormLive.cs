@@ -243,6 +243,7 @@ namespace Live
             this.notifyIcon.BalloonTipTitle = "Live";
             this.notifyIcon.Text = "Live";
             this.notifyIcon.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon_MouseDoubleClick);
+            this.loopTimer.Tick += new System.EventHandler(this.loopTimer_Tick);
             this.loopTimerforSchedule.Tick += new System.EventHandler(this.loopTimerforSchedule_Tick);
             this.tableLayoutPanelMainForm.ColumnCount = 2;
             this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 1660F));

@@ -222,26 +222,6 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_AudioIn(uint handle, bool* In_bAudioInState);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int live_get_loop_sec_per_split_page(uint handle);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_get_schedule_info(uint handle, uint* Out_uiScheduleGroupIndex, uint* Out_uiScheduleTimerMillisecond);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_get_next_schedule_info(uint handle, uint* Out_uiScheduleGroupIndex, uint* Out_uiScheduleTimerMillisecond);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void live_focus_channel_set_fisheye_mode(uint handle, hunt.play.display_mode In_enDisplayMode);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -296,16 +276,6 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern bool live_get_focus_ch_device_guid(uint handle, std.bu* Out_wsFocusChDeviceGUID, uint* Out_uiFocusCh_DeviceChIndex);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_focus_channel_eptz_resize(uint handle, [MarshalAs(UnmanagedType.U1)] bool In_bGrow);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_focus_channel_eptz_move(uint handle, int In_iMoveX, int In_iMoveY);
-
     [return: MarshalAs(UnmanagedType.U1)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
@@ -315,44 +285,5 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int live_create_relay_form(uint handle, RelayMap* Out_mapRelay, std.bu* Out_wsDeviceGUID);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void live_get_all_device_guid(uint handle, std.mb* Out_vecDeviceName);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_enable_etpz_on_screen(uint handle, [MarshalAs(UnmanagedType.U1)] bool In_bEnable);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern CoreDefine.err live_is_enable_etpz_on_screen(uint handle, bool* Out_bEnable);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_loop(uint handle);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_EmRecord(uint handle, [MarshalAs(UnmanagedType.U1)] bool In_bEmRecordEnable);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_AudioOut(uint handle, bool* In_bIsEnable);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_SetAudioOutVol(uint handle, float* In_fAudioVol);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_ChangeAudioOutCh(uint handle);}
+}

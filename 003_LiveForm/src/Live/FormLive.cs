@@ -371,6 +371,7 @@ namespace Live
 
             InitSplitGroup();
             RecoverToLastSplitStatus();
+            SetFocusChannelPTZ();
         }
 
         private unsafe void gra()
@@ -661,6 +662,7 @@ namespace Live
             pos.y = e.Y;
             m_CMousePosition = e.Location;
             Module1.MouseDown(m_hLiveHandle, &pos, e.Button == MouseButtons.Left);
+            SetFocusChannelPTZ();
         }
 
         private unsafe void groupBoxDisplay_MouseMove(object sender, MouseEventArgs e)
@@ -787,46 +789,167 @@ namespace Live
 
         private void UpdateGMap()
         {
+            m_pFormEmap_Real = SwitchEmap(null);
         }
 
-        private void loopTimerforSchedule_Tick(object sender, EventArgs e)
+        private unsafe void loopTimerforSchedule_Tick(object sender, EventArgs e)
         {
+            uint uiScheduleGroupIndex;
+            uint uiScheduleTimerMillisecond;
+            Module1.GetNextScheduleInfo(m_hLiveHandle, &uiScheduleGroupIndex, &uiScheduleTimerMillisecond);
+            SetScheduleGroup(uiScheduleGroupIndex, uiScheduleTimerMillisecond);
         }
 
-        private void buttonLoop_Click(object sender, EventArgs e)
+        private void SetScheduleGroup(uint In_uiScheduleGroupIndex, uint In_uiScheduleTimerMillisecond)
         {
+            comboBoxSplitGroup.SelectedIndex = (int)In_uiScheduleGroupIndex;
+            loopTimerforSchedule.Interval = (int)In_uiScheduleTimerMillisecond;
+            loopTimerforSchedule.Enabled = true;
         }
 
-        private void buttonAudioIn_Click(object sender, EventArgs e)
+        // Off -> loop the pages of the split group -> the schedule's split groups -> off
+        private unsafe void buttonLoop_Click(object sender, EventArgs e)
         {
+            switch (m_iLoopState)
+            {
+            case LoopState.OFF:
+                loopTimer.Interval = Module1.GetLoopSecPerSplitPage(m_hLiveHandle) * 1000;
+                loopTimer.Enabled = true;
+                m_iLoopState = LoopState.NORMALLOOP;
+                break;
+            case LoopState.NORMALLOOP:
+                loopTimer.Enabled = false;
+                uint uiScheduleGroupIndex;
+                uint uiScheduleTimerMillisecond;
+                Module1.GetScheduleInfo(m_hLiveHandle, &uiScheduleGroupIndex, &uiScheduleTimerMillisecond);
+                SetScheduleGroup(uiScheduleGroupIndex, uiScheduleTimerMillisecond);
+                m_iLoopState = LoopState.SCHEDULELOOP;
+                break;
+            default:
+                loopTimerforSchedule.Enabled = false;
+                m_iLoopState = LoopState.OFF;
+                break;
+            }
+            buttonLoop_MouseLeave(buttonLoop, e);
         }
 
-        private void buttonAudioOut_Click(object sender, EventArgs e)
+        private unsafe void buttonAudioIn_Click(object sender, EventArgs e)
         {
+            m_bAudioInEnable = !m_bAudioInEnable;
+            m_bAudioInStateEnable = m_bAudioInEnable;
+            bool bAudioInState = m_bAudioInEnable;
+            Module1.GetAudioInState(m_hLiveHandle, &bAudioInState);
         }
 
-        private void VolumnBar_ValueChanged(object sender, EventArgs e)
+        private unsafe void buttonAudioOut_Click(object sender, EventArgs e)
         {
+            if (!m_bAudioOutEnable && Module1.IsAudioOutWaitStop(m_hLiveHandle))
+            {
+                return;
+            }
+            m_bAudioOutEnable = !m_bAudioOutEnable;
+            m_bAudioOutStateEnable = m_bAudioOutEnable;
+            bool bIsEnable = m_bAudioOutEnable;
+            if (bIsEnable)
+            {
+                Module1.ChangeAudioOutCh(m_hLiveHandle);
+            }
+            else
+            {
+                Module1.SetAudioOutWaitStop(m_hLiveHandle);
+            }
+            Module1.AudioOut(m_hLiveHandle, &bIsEnable);
+            AudioOutVolumnBar.Enabled = m_bAudioOutEnable;
         }
 
-        private void buttonRelay_Click(object sender, EventArgs e)
+        private unsafe void VolumnBar_ValueChanged(object sender, EventArgs e)
         {
+            float fAudioVol = AudioOutVolumnBar.Value;
+            Module1.SetAudioOutVol(m_hLiveHandle, &fAudioVol);
+        }
+
+        // the relay window of the focused channel's device, one per device
+        private unsafe void buttonRelay_Click(object sender, EventArgs e)
+        {
+            int* mapRelay = stackalloc int[2];
+            mapRelay[0] = 0;
+            mapRelay[1] = 0;
+            byte* wsDeviceGUID = stackalloc byte[24];
+            Module1.AssignWideString((bu*)wsDeviceGUID, "");
+            if (Module1.CreateRelayForm(m_hLiveHandle, (RelayMap*)mapRelay, (bu*)wsDeviceGUID) > 0)
+            {
+                string sDeviceGUID = Module1.ToManagedString((bu*)wsDeviceGUID);
+                if (m_dicRelay == null)
+                {
+                    m_dicRelay = new Dictionary<string, FormRelay>();
+                }
+                if (!m_dicRelay.TryGetValue(sDeviceGUID, out FormRelay formRelay) || formRelay.IsDisposed)
+                {
+                    formRelay = new FormRelay(m_hLiveHandle, sDeviceGUID, (RelayMap*)mapRelay);
+                    m_dicRelay[sDeviceGUID] = formRelay;
+                    formRelay.Show(this);
+                }
+                formRelay.Activate();
+            }
+            Module1.FreeWideString((bu*)wsDeviceGUID);
+            if (mapRelay[0] != 0)
+            {
+                for (byte* pNode = Module1.GetMapFirstNode(mapRelay); !Module1.IsMapEnd(pNode);)
+                {
+                    byte* pNextNode = Module1.GetMapNextNode(pNode);
+                    Module1.delete(pNode);
+                    pNode = pNextNode;
+                }
+                Module1.delete((void*)mapRelay[0]);
+            }
         }
 
         private void buttonEmap_Click(object sender, EventArgs e)
         {
+            m_pFormEmap = SwitchEmap(m_pFormEmap);
         }
 
+        // closes the e-map window when it is open, opens one when not
+        private FormEmap SwitchEmap(FormEmap In_pFormEmap)
+        {
+            if (In_pFormEmap != null && !In_pFormEmap.IsDisposed)
+            {
+                In_pFormEmap.Close();
+                return null;
+            }
+            In_pFormEmap = new FormEmap();
+            In_pFormEmap.Show();
+            return In_pFormEmap;
+        }
+
+        // the real e-map opens once its map has loaded (UpdateGMap)
         private void buttonRealEmap_Click(object sender, EventArgs e)
         {
+            if (m_pFormEmap_Real != null && !m_pFormEmap_Real.IsDisposed)
+            {
+                m_pFormEmap_Real = SwitchEmap(m_pFormEmap_Real);
+            }
+            else if (m_tLoadingGMap == null || !m_tLoadingGMap.IsAlive)
+            {
+                m_tLoadingGMap = new Thread(StartLoadingGMap);
+                m_tLoadingGMap.IsBackground = true;
+                m_tLoadingGMap.Start();
+            }
         }
 
-        private void buttonEptz_Click(object sender, EventArgs e)
+        private unsafe void buttonEptz_Click(object sender, EventArgs e)
         {
+            bool bEnable;
+            Module1.IsEnableEtpzOnScreen(m_hLiveHandle, &bEnable);
+            Module1.EnableEtpzOnScreen(m_hLiveHandle, !bEnable);
+            m_mapSwitchButtonEnable[buttonEptz] = !bEnable;
         }
 
-        private void buttonEmRecord_Click(object sender, EventArgs e)
+        private unsafe void buttonEmRecord_Click(object sender, EventArgs e)
         {
+            bool bEmRecordEnable = !m_mapSwitchButtonEnable[buttonEmRecord];
+            Module1.EmRecord(m_hLiveHandle, &bEmRecordEnable);
+            m_mapSwitchButtonEnable[buttonEmRecord] = bEmRecordEnable;
         }
 
         private void context_menu_fisheye_180_on_click(object sender, EventArgs e)
@@ -837,76 +960,154 @@ namespace Live
         {
         }
 
+        // Continuous: the camera moves while the button is held
         private void button_PtzDirection_MouseDown(object sender, MouseEventArgs e)
         {
+            ChangePTZDirectionImage((PtzDirectionType)(GetPtzDirectionImageIndex((Button)sender) + 1));
+            if (m_nPtzControlMode == 1)
+            {
+                PtzControl((Button)sender, true);
+            }
         }
 
         private void button_PtzDirection_MouseUp(object sender, MouseEventArgs e)
         {
+            ChangePTZDirectionImage((PtzDirectionType)GetPtzDirectionImageIndex((Button)sender));
+            if (m_nPtzControlMode == 1)
+            {
+                PtzControl((Button)sender, false);
+            }
         }
 
-        private void buttonPTZ_PresetGo_Click(object sender, EventArgs e)
+        // Normal: a click moves the camera one step
+        private void PtzClick(Button In_buttonPtz)
         {
+            if (m_nPtzControlMode == 0)
+            {
+                PtzControl(In_buttonPtz, true);
+                PtzControl(In_buttonPtz, false);
+            }
         }
 
-        private void buttonPTZ_PresetSave_Click(object sender, EventArgs e)
+        // the button's command (up, up-right, ... up-left, home, zoom in/out, focus in/out) to the focused camera,
+        // or stop; with e-PTZ on screen the directions and zoom move and size the focused channel's e-PTZ box instead
+        private unsafe void PtzControl(Button In_buttonPtz, bool In_bStart)
         {
+            int iPtzCmd = GetPtzDirectionImageIndex(In_buttonPtz) / 2;
+            int iSpeed = (int)numericUpDownPTZ_speed.Value;
+            bool bEptz;
+            Module1.IsEnableEtpzOnScreen(m_hLiveHandle, &bEptz);
+            if (!bEptz)
+            {
+                Module1.PtzControl(m_hLiveHandle, In_bStart ? iPtzCmd : (int)PtzDirectionType.NORMAL / 2, iSpeed);
+            }
+            else if (In_bStart && iPtzCmd < 8)
+            {
+                Module1.FocusChannelEptzMove(m_hLiveHandle, PtzStep(iPtzCmd) * iSpeed, -PtzStep((iPtzCmd + 2) % 8) * iSpeed);
+            }
+            else if (In_bStart && (iPtzCmd == 9 || iPtzCmd == 10))
+            {
+                Module1.FocusChannelEptzResize(m_hLiveHandle, iPtzCmd == 9);
+            }
         }
 
-        private void buttonPTZ_PresetDelete_Click(object sender, EventArgs e)
+        // the horizontal step of the directions up, up-right, ... up-left; the vertical one is two directions on
+        private static int PtzStep(int In_iDirection)
         {
+            return Math.Sign(4 - In_iDirection) * Math.Sign(In_iDirection % 4);
+        }
+
+        // the pad as the focused camera supports it
+        private unsafe void SetFocusChannelPTZ()
+        {
+            PtzSupportParam cPtzSupportParam;
+            Module1.GetPtzSupportParam(m_hLiveHandle, &cPtzSupportParam);
+            SetPTZSpeed(&cPtzSupportParam);
+            SetPTZHome(cPtzSupportParam.m_iPtzSupport1);
+            SetPTZDirection(cPtzSupportParam.m_iPtzSupport1);
+            SetPTZZoom(cPtzSupportParam.m_iPtzSupport1);
+            SetPTZFocus(cPtzSupportParam.m_iPtzSupport1);
+            SetPTZPreset(cPtzSupportParam.m_iPtzSupport1);
+        }
+
+        private unsafe void buttonPTZ_PresetGo_Click(object sender, EventArgs e)
+        {
+            Module1.PtzControlPreset(m_hLiveHandle, 0, (int)numericUpDownPresetPoint.Value);
+        }
+
+        private unsafe void buttonPTZ_PresetSave_Click(object sender, EventArgs e)
+        {
+            Module1.PtzControlPreset(m_hLiveHandle, 1, (int)numericUpDownPresetPoint.Value);
+        }
+
+        private unsafe void buttonPTZ_PresetDelete_Click(object sender, EventArgs e)
+        {
+            Module1.PtzControlPreset(m_hLiveHandle, 2, (int)numericUpDownPresetPoint.Value);
         }
 
         private void buttonPTZ_home_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_up_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_right_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_down_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_left_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_UpRight_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_DownRight_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_DownLeft_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_UpLeft_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_FocusIn_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_FocusOut_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_zoomIn_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
 
         private void buttonPTZ_zoomOut_Click(object sender, EventArgs e)
         {
+            PtzClick((Button)sender);
         }
         #endregion
 

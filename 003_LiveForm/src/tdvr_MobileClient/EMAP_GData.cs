@@ -15,12 +15,12 @@ namespace Emap
         {
             internal enum Cam_Home
             {
-                Cam_Home_Valid
+                Cam_Home_Valid = 1
             }
 
             internal enum Direction_Enable
             {
-                Direction_Enable_Valid
+                Direction_Enable_Valid = 1
             }
         }
     }

@@ -852,6 +852,35 @@ unsafe partial class Module1
         live_focus_channel_eptz_move(*(uint*)((byte*)handle + 4), In_iMoveX, In_iMoveY);
     }
     #endregion
+    #region PTZ
+    /// <summary>
+    /// 焦点通道摄像机的PTZ参数
+    /// </summary>
+    internal static void GetPtzSupportParam(FormHandle.FormLiveHandle* handle, PtzSupportParam* Out_cPtzSupportParam)
+    {
+        live_get_ptz_support_param(*(uint*)((byte*)handle + 4), Out_cPtzSupportParam);
+    }
+
+    /// <summary>
+    /// 焦点通道摄像机PTZ控制(Ptz_Control)
+    /// </summary>
+    /// <param name="In_iPtzCmd">方向(上、右上...左上)、Home、Zoom+/-、Focus+/-、停止</param>
+    /// <param name="In_iSpeed">速度</param>
+    internal static void PtzControl(FormHandle.FormLiveHandle* handle, int In_iPtzCmd, int In_iSpeed)
+    {
+        live_ptz_control(*(uint*)((byte*)handle + 4), In_iPtzCmd, In_iSpeed);
+    }
+
+    /// <summary>
+    /// 焦点通道摄像机预置点(Ptz_Control_Preset)
+    /// </summary>
+    /// <param name="In_iPresetCmd">Go、Save、Delete</param>
+    /// <param name="In_iPreset">预置点</param>
+    internal static void PtzControlPreset(FormHandle.FormLiveHandle* handle, int In_iPresetCmd, int In_iPreset)
+    {
+        live_ptz_control_preset(*(uint*)((byte*)handle + 4), In_iPresetCmd, In_iPreset);
+    }
+    #endregion
     #region 鼠标行为，应用层的点显示器显示或鼠标悬停在播放页面时
     /// <summary>
     /// 应用层的点显示器响应，检查是否已经单通道显示过了
@@ -954,6 +983,11 @@ unsafe partial class Module1
     internal static int CreateRelayForm(FormHandle.FormLiveHandle* handle, RelayMap* Out_mapRelay, std.bu* Out_wsDeviceGUID)
     {
         return live_create_relay_form(*(uint*)((byte*)handle + 4), Out_mapRelay, Out_wsDeviceGUID);
+    }
+
+    internal static void SetRelay(FormHandle.FormLiveHandle* handle, std.bu* In_wsDeviceGUID, int In_iRelay, [MarshalAs(UnmanagedType.U1)] bool In_bOn)
+    {
+        live_set_relay(*(uint*)((byte*)handle + 4), In_wsDeviceGUID, In_iRelay, In_bOn);
     }
 
     #region 获得设备通道名称
