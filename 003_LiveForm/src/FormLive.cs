@@ -1173,8 +1173,9 @@ namespace Live
             this.tableLayoutPanelOther.Controls.Add(this.buttonSaveJPG, 1, 3);
             this.tableLayoutPanelOther.Controls.Add(this.buttonLoop, 3, 1);
             this.tableLayoutPanelOther.Controls.Add(this.buttonEptz, 3, 3);
-            this.tableLayoutPanelOther.Controls.Add(this.buttonRelay, 3, 3);
+            this.tableLayoutPanelOther.Controls.Add(this.buttonRelay, 1, 5);
             this.tableLayoutPanelOther.Controls.Add(this.buttonEmap, 5, 3);
+            this.tableLayoutPanelOther.Controls.Add(this.buttonEmRecord, 5, 1);
             this.tableLayoutPanelOther.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelOther.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanelOther.Margin = new System.Windows.Forms.Padding(0);
