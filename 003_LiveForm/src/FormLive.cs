@@ -243,6 +243,7 @@ namespace Live
             this.notifyIcon.BalloonTipTitle = "Live";
             this.notifyIcon.Text = "Live";
             this.notifyIcon.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon_MouseDoubleClick);
+            this.loopTimer.Tick += new System.EventHandler(this.loopTimer_Tick);
             this.loopTimerforSchedule.Tick += new System.EventHandler(this.loopTimerforSchedule_Tick);
             this.tableLayoutPanelMainForm.ColumnCount = 2;
             this.tableLayoutPanelMainForm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 1660F));
@@ -1172,8 +1173,9 @@ namespace Live
             this.tableLayoutPanelOther.Controls.Add(this.buttonSaveJPG, 1, 3);
             this.tableLayoutPanelOther.Controls.Add(this.buttonLoop, 3, 1);
             this.tableLayoutPanelOther.Controls.Add(this.buttonEptz, 3, 3);
-            this.tableLayoutPanelOther.Controls.Add(this.buttonRelay, 3, 3);
+            this.tableLayoutPanelOther.Controls.Add(this.buttonRelay, 1, 5);
             this.tableLayoutPanelOther.Controls.Add(this.buttonEmap, 5, 3);
+            this.tableLayoutPanelOther.Controls.Add(this.buttonEmRecord, 5, 1);
             this.tableLayoutPanelOther.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelOther.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanelOther.Margin = new System.Windows.Forms.Padding(0);
