@@ -1,5 +1,5 @@
-// Stands in for the MSVC runtime (operator new / delete, memmove) and the Win32 critical sections and
-// Sleep that the native layer (Module1) calls. The decompiled code keeps pointers in 32-bit slots, so
+// Stands in for the MSVC runtime (operator new / delete, memmove) and the Win32 critical sections,
+// condition variables and Sleep that the native layer (Module1) calls. The decompiled code keeps pointers in 32-bit slots, so
 // the memory handed out by @new lies below 2 GB: arenas mapped low with mmap (Linux, x86-64 and arm64),
 // cut with a bump pointer, freed blocks kept in lists by size.
 using System;
@@ -23,6 +23,7 @@ internal partial class Module1
     private static ulong m_arenaEnd;
     private static ulong m_arenaHint = 0x10000000UL;
     private static readonly ConcurrentDictionary<IntPtr, object> m_criticalSections = new ConcurrentDictionary<IntPtr, object>();
+    private static readonly ConcurrentDictionary<IntPtr, object> m_conditionVariables = new ConcurrentDictionary<IntPtr, object>();
 
     [DllImport("libc", EntryPoint = "mmap")]
     private static extern IntPtr libc_mmap(IntPtr addr, UIntPtr length, int prot, int flags, int fd, IntPtr offset);
@@ -146,6 +147,30 @@ internal partial class Module1
     internal unsafe static void eeInitializeCriticalSection(std.sr* section)
     {
         m_criticalSections.GetOrAdd((IntPtr)section, _ => new object());
+    }
+
+    // a condition variable: a managed monitor per address; the sleeper takes it before it leaves the
+    // critical section, so a wake after the leave is not lost
+    internal unsafe static bool SleepConditionVariableCS(_RTL_CONDITION_VARIABLE* ConditionVariable, _RTL_CRITICAL_SECTION* CriticalSection, uint dwMilliseconds)
+    {
+        object cv = m_conditionVariables.GetOrAdd((IntPtr)ConditionVariable, _ => new object());
+        bool bWoken;
+        lock (cv)
+        {
+            LeaveCriticalSection(CriticalSection);
+            bWoken = Monitor.Wait(cv, (dwMilliseconds == uint.MaxValue) ? Timeout.Infinite : (int)dwMilliseconds);
+        }
+        EnterCriticalSection(CriticalSection);
+        return bWoken;
+    }
+
+    internal unsafe static void WakeAllConditionVariable(_RTL_CONDITION_VARIABLE* ConditionVariable)
+    {
+        object cv = m_conditionVariables.GetOrAdd((IntPtr)ConditionVariable, _ => new object());
+        lock (cv)
+        {
+            Monitor.PulseAll(cv);
+        }
     }
 
     internal static void Sleep(uint dwMilliseconds)

@@ -2,12 +2,19 @@
 // the cameras of the recorders in the real program. Here it keeps what the live window hands it - split mode,
 // split group and page, focused and single-shown channel, transform and resolution per channel, mouse mode,
 // OSD switches, minimized state and the saved live status - answers the getters from that, and writes a
-// blank frame for a snapshot. Its split groups, pages and channels are a fixed small set.
+// blank frame for a snapshot. Its split groups, pages and channels are a fixed small set. It keeps the
+// fisheye mode and alignment of each channel and draws the alignment into the window it is given; the
+// passive (battery) camera of a page wakes when its page is shown, reports its device info and raises its
+// events (low battery) to the callbacks the live window registers.
 
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Linq;
+using System.Reflection.Emit;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
 using hunt.play;
 using Tim_APStatus;
 
@@ -259,6 +266,7 @@ internal partial class Module1
         if (s_arrLiveSplitPage[state.Page].GUID != sPageGUID)
         {
             LiveSetPage(state, Array.FindIndex(s_arrLiveSplitPage, page => page.GUID == sPageGUID));
+            LiveWakePassiveCamera(handle);
         }
     }
 
@@ -438,5 +446,190 @@ internal partial class Module1
             return -1;
         }
         return 0;
+    }
+
+    // fisheye mode and alignment of a channel: the circle's centre and radii as fractions of the frame
+    internal sealed class LiveFisheyeState
+    {
+        internal display_mode DisplayMode;
+        internal float CenterX = 0.5f;
+        internal float CenterY = 0.5f;
+        internal float RadiusX = 0.5f;
+        internal float RadiusY = 0.5f;
+    }
+
+    private sealed class LiveAlignWindow
+    {
+        internal Control Window;
+        internal PaintEventHandler Paint;
+        internal bool PlayOne;
+    }
+
+    // the passive cameras of the split pages: page, channel, device GUID and name, and what the camera reports when it wakes
+    private static readonly (int Page, int Ch, string GUID, string Name, IPCamSocket.device_info Info)[] s_arrLivePassiveCamera =
+    {
+        (1, 2, "5E1B0002-0000-0000-0000-000000000001", "Hall CH3", new IPCamSocket.device_info { wifi = 3, connect_4g = 2, battery = 1, sd_status = 1, TotalSize = 32, gps = 1 })
+    };
+
+    internal static readonly Dictionary<(uint, int), LiveFisheyeState> s_mapLiveFisheye = new Dictionary<(uint, int), LiveFisheyeState>();
+    private static readonly Dictionary<uint, LiveAlignWindow> s_mapLiveAlignWindow = new Dictionary<uint, LiveAlignWindow>();
+    private static readonly Dictionary<uint, IntPtr> s_mapLiveEventListCallback = new Dictionary<uint, IntPtr>();
+    private static readonly Dictionary<uint, IntPtr> s_mapLivePassiveInfoCallback = new Dictionary<uint, IntPtr>();
+
+    private static LiveFisheyeState LiveFocusFisheye(uint handle)
+    {
+        var key = (handle, LiveGetState(handle).FocusCh);
+        if (!s_mapLiveFisheye.TryGetValue(key, out LiveFisheyeState fisheye))
+        {
+            fisheye = new LiveFisheyeState();
+            s_mapLiveFisheye.Add(key, fisheye);
+        }
+        return fisheye;
+    }
+
+    private static void LiveRedrawAlign(uint handle)
+    {
+        if (s_mapLiveAlignWindow.TryGetValue(handle, out LiveAlignWindow align))
+        {
+            align.Window.Invalidate();
+        }
+    }
+
+    // a blank frame of the focused channel with its alignment circle
+    private static void LiveDrawAlign(uint handle, Graphics In_graphics, Size In_size)
+    {
+        In_graphics.Clear(Color.Black);
+        if (s_mapLiveAlignWindow[handle].PlayOne)
+        {
+            LiveFisheyeState fisheye = LiveFocusFisheye(handle);
+            In_graphics.DrawEllipse(Pens.Yellow, (fisheye.CenterX - fisheye.RadiusX) * In_size.Width, (fisheye.CenterY - fisheye.RadiusY) * In_size.Height,
+                fisheye.RadiusX * 2f * In_size.Width, fisheye.RadiusY * 2f * In_size.Height);
+        }
+    }
+
+    internal static void live_focus_channel_set_fisheye_mode(uint handle, display_mode In_enDisplayMode)
+    {
+        LiveFocusFisheye(handle).DisplayMode = In_enDisplayMode;
+        LiveRedrawAlign(handle);
+    }
+
+    internal static unsafe void live_set_align_window(uint handle, void* In_hWnd)
+    {
+        LiveAlignWindow align = new LiveAlignWindow();
+        align.Window = Control.FromHandle((IntPtr)In_hWnd);
+        align.Paint = (sender, e) => LiveDrawAlign(handle, e.Graphics, align.Window.ClientSize);
+        align.Window.Paint += align.Paint;
+        s_mapLiveAlignWindow[handle] = align;
+        align.Window.Invalidate();
+    }
+
+    internal static void live_cancel_align_window(uint handle)
+    {
+        if (s_mapLiveAlignWindow.TryGetValue(handle, out LiveAlignWindow align))
+        {
+            align.Window.Paint -= align.Paint;
+            s_mapLiveAlignWindow.Remove(handle);
+        }
+    }
+
+    internal static void live_focus_channel_set_align_play_one(uint handle)
+    {
+        s_mapLiveAlignWindow[handle].PlayOne = true;
+        LiveRedrawAlign(handle);
+    }
+
+    internal static void live_focus_channel_set_align_grow(uint handle, bool bGrow)
+    {
+        LiveFisheyeState fisheye = LiveFocusFisheye(handle);
+        fisheye.RadiusX += bGrow ? 0.01f : -0.01f;
+        fisheye.RadiusY += bGrow ? 0.01f : -0.01f;
+        LiveRedrawAlign(handle);
+    }
+
+    internal static void live_focus_channel_set_align_fat(uint handle, bool bFat)
+    {
+        LiveFisheyeState fisheye = LiveFocusFisheye(handle);
+        fisheye.RadiusX += bFat ? 0.01f : -0.01f;
+        fisheye.RadiusY -= bFat ? 0.01f : -0.01f;
+        LiveRedrawAlign(handle);
+    }
+
+    internal static void live_focus_channel_move_align(uint handle, float In_fMoveX, float In_fMoveY)
+    {
+        LiveFisheyeState fisheye = LiveFocusFisheye(handle);
+        fisheye.CenterX += In_fMoveX;
+        fisheye.CenterY += In_fMoveY;
+        LiveRedrawAlign(handle);
+    }
+
+    internal static unsafe void live_set_event_list_callback(uint handle, void* In_pfnEventListCallback)
+    {
+        s_mapLiveEventListCallback[handle] = (IntPtr)In_pfnEventListCallback;
+    }
+
+    internal static unsafe void live_set_passive_info_callback(uint handle, void* In_pfnPassiveInfoCallback)
+    {
+        s_mapLivePassiveInfoCallback[handle] = (IntPtr)In_pfnPassiveInfoCallback;
+    }
+
+    // calls a callback the window registered (a native function pointer) with the arguments given
+    private static void LiveCallback(Dictionary<uint, IntPtr> In_mapCallback, uint handle, params object[] In_arrArg)
+    {
+        if (!In_mapCallback.TryGetValue(handle, out IntPtr pfnCallback) || pfnCallback == IntPtr.Zero)
+        {
+            return;
+        }
+        Type[] arrArgType = Array.ConvertAll(In_arrArg, arg => arg.GetType());
+        DynamicMethod method = new DynamicMethod("LiveCallback", typeof(void), new[] { typeof(IntPtr) }.Concat(arrArgType).ToArray(), typeof(Module1).Module);
+        ILGenerator il = method.GetILGenerator();
+        for (short i = 1; i <= In_arrArg.Length; i++)
+        {
+            il.Emit(OpCodes.Ldarg, i);
+        }
+        il.Emit(OpCodes.Ldarg_0);
+        il.EmitCalli(OpCodes.Calli, CallingConvention.Winapi, typeof(void), arrArgType);
+        il.Emit(OpCodes.Ret);
+        method.Invoke(null, new object[] { pfnCallback }.Concat(In_arrArg).ToArray());
+    }
+
+    // the passive cameras of the page just shown wake, report their device info and raise their events
+    private static unsafe void LiveWakePassiveCamera(uint handle)
+    {
+        foreach (var camera in s_arrLivePassiveCamera.Where(camera => camera.Page == LiveGetState(handle).Page))
+        {
+            IPCamSocket.device_info* pInfo = (IPCamSocket.device_info*)@new((uint)sizeof(IPCamSocket.device_info));
+            *pInfo = camera.Info;
+            std.ek* sGUID = NewString(camera.GUID);
+            LiveCallback(s_mapLivePassiveInfoCallback, handle, (IntPtr)sGUID, camera.Ch, (IntPtr)pInfo);
+            if (*(uint*)((byte*)sGUID + 20) >= 16u)
+            {
+                delete((void*)*(uint*)sGUID);
+            }
+            delete(sGUID);
+            if (pInfo->battery <= 1)
+            {
+                LiveRaiseEvent(handle, camera.GUID, camera.Name, camera.Ch, "Low Battery");
+            }
+            delete(pInfo);
+        }
+    }
+
+    private static unsafe void LiveRaiseEvent(uint handle, string In_sGUID, string In_sDeviceName, int In_iCh, string In_sType)
+    {
+        byte* pEvent = (byte*)@new((uint)sizeof(Tim_APStatus.EventForm));
+        string sNow = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
+        string[] arrText = { In_sGUID, In_sDeviceName, sNow, sNow, In_sType, "IPCam" };
+        int[] arrOffset = { 0, 24, 52, 76, 100, 124 };
+        *(int*)(pEvent + 48) = In_iCh;
+        for (int i = 0; i < arrText.Length; i++)
+        {
+            AssignWideString((std.bu*)(pEvent + arrOffset[i]), arrText[i]);
+        }
+        LiveCallback(s_mapLiveEventListCallback, handle, (IntPtr)pEvent);
+        foreach (int iOffset in arrOffset)
+        {
+            FreeWideString((std.bu*)(pEvent + iOffset));
+        }
+        delete(pEvent);
     }
 }

@@ -1,6 +1,9 @@
 // Stands in for the MSVC C++ standard library code (std::string, std::wstring, std::vector of pointers and
 // of wstrings) that the e-map manager's getters call, and that the user manager calls (std::wstring == and
-// assign: oad, zqc; the map of allow/deny lists and its vector push_back: sae, sbw), with the marshalling
+// assign: oad, zqc; the map of allow/deny lists and its vector push_back: sae, sbw), the std::deque of
+// popups the live window queues for its popup thread (InitPopUpInfoDeque, PushBackPopUpInfo,
+// PopFrontPopUpInfo: a map of one-element blocks at +4, map size at +8, offset at +12, size at +16),
+// with the marshalling
 // between System.String and std::wstring / std::string (msclr marshal_as). Layouts as the 32-bit build
 // keeps them: a string is a 16-byte buffer (or a 32-bit pointer in its first slot once the capacity
 // reaches it), its size at +16 and capacity at +20; a vector is three 32-bit pointers (first, last,
@@ -281,5 +284,45 @@ internal partial class Module1
         }
         memmove((void*)pVector[1], Domain, 32u);
         pVector[1] += 32;
+    }
+
+    internal unsafe static void InitPopUpInfoDeque(std.PopUpInfoDeque* self)
+    {
+        for (int i = 0; i < 5; i++)
+        {
+            ((int*)self)[i] = 0;
+        }
+    }
+
+    internal unsafe static void PushBackPopUpInfo(std.PopUpInfoDeque* self, hunt.@event.PopUpInfo_for_pipe* _Val)
+    {
+        int* pDeque = (int*)self;
+        if (pDeque[4] == pDeque[2])
+        {
+            int iMapSize = (pDeque[2] == 0) ? 8 : pDeque[2] * 2;
+            int* pMap = (int*)@new((uint)iMapSize * 4u);
+            for (int i = 0; i < pDeque[4]; i++)
+            {
+                pMap[(pDeque[3] + i) & (iMapSize - 1)] = ((int*)pDeque[1])[(pDeque[3] + i) & (pDeque[2] - 1)];
+            }
+            delete((void*)pDeque[1]);
+            pDeque[1] = (int)pMap;
+            pDeque[2] = iMapSize;
+        }
+        void* pBlock = @new((uint)sizeof(hunt.@event.PopUpInfo_for_pipe));
+        memmove(pBlock, _Val, (uint)sizeof(hunt.@event.PopUpInfo_for_pipe));
+        ((int*)pDeque[1])[(pDeque[3] + pDeque[4]) & (pDeque[2] - 1)] = (int)pBlock;
+        pDeque[4]++;
+    }
+
+    internal unsafe static void PopFrontPopUpInfo(std.PopUpInfoDeque* self)
+    {
+        int* pDeque = (int*)self;
+        delete((void*)((int*)pDeque[1])[pDeque[3] & (pDeque[2] - 1)]);
+        pDeque[3]++;
+        if (--pDeque[4] == 0)
+        {
+            pDeque[3] = 0;
+        }
     }
 }

@@ -84,6 +84,16 @@ internal partial class Module1
 		live_focus_channel_move_align((uint)(*(int*)((byte*)self + 4)), In_fMoveX, In_fMoveY);
 	}
 
+	internal static unsafe void SetEventListCallback(FormHandle.FormLiveHandle* self, void* In_pfnEventListCallback)
+	{
+		live_set_event_list_callback((uint)(*(int*)((byte*)self + 4)), In_pfnEventListCallback);
+	}
+
+	internal static unsafe void SetPassiveInfoCallback(FormHandle.FormLiveHandle* self, void* In_pfnPassiveInfoCallback)
+	{
+		live_set_passive_info_callback((uint)(*(int*)((byte*)self + 4)), In_pfnPassiveInfoCallback);
+	}
+
 	internal static unsafe void GetDeviceChannelNum(FormHandle.FormLiveHandle* self, std.WideString* In_wsSplitPageGUID, int* Out_DeviceChannelNum)
 	{
 		live_get_device_channel_num((uint)(*(int*)((byte*)self + 4)), In_wsSplitPageGUID, Out_DeviceChannelNum);
@@ -646,6 +656,11 @@ internal partial class Module1
 	internal static unsafe void DrainQueue(std.PopUpInfoQueue* self)
 	{
 		PopFrontPopUpInfo((std.PopUpInfoDeque*)self);
+	}
+
+	internal static unsafe hunt.@event.PopUpInfo_for_pipe* GetQueueFront(std.PopUpInfoQueue* self)
+	{
+		return (hunt.@event.PopUpInfo_for_pipe*)(*(int*)(*(int*)((byte*)self + 4) + (*(int*)((byte*)self + 12) & (*(int*)((byte*)self + 8) - 1)) * 4));
 	}
 
 	internal static unsafe msclr.interop.details.CharBuffer* AllocateBuffer(msclr.interop.details.CharBuffer* self, uint _size)

@@ -528,6 +528,40 @@ namespace Live
 			ColumnSource.HeaderText = "Source";
 			ColumnSource.Name = "ColumnSource";
 			ColumnSource.ReadOnly = true;
+			m_pDataGridViewEventList.Dock = DockStyle.Fill;
+			tableLayoutPanelDownPanel.Controls.Add(m_pDataGridViewEventList, 0, 0);
+		}
+
+		private unsafe DataGridViewRow create_event_list_item(Tim_APStatus.EventForm* In_Event)
+		{
+			DataGridViewRow row = new DataGridViewRow();
+			row.CreateCells(m_pDataGridViewEventList, Module1.ToManagedString((std.bu*)In_Event), Module1.ToManagedString((std.bu*)((byte*)In_Event + 24)), *(int*)((byte*)In_Event + 48) + 1,
+				Module1.ToManagedString((std.bu*)((byte*)In_Event + 52)), Module1.ToManagedString((std.bu*)((byte*)In_Event + 76)), Module1.ToManagedString((std.bu*)((byte*)In_Event + 100)), Module1.ToManagedString((std.bu*)((byte*)In_Event + 124)));
+			row.DefaultCellStyle.BackColor = GetTableRowColor((uint)i_EventListRowIndex++);
+			return row;
+		}
+
+		// an event from the engine: a row in the event list, and its channel queued for the popup thread
+		private unsafe void UpdateEventList(Tim_APStatus.EventForm* In_Event)
+		{
+			m_pDataGridViewEventList.Rows.Insert(0, create_event_list_item(In_Event));
+			byte* pPopUpInfo = stackalloc byte[sizeof(hunt.@event.PopUpInfo_for_pipe)];
+			for (int i = 0; i < sizeof(hunt.@event.PopUpInfo_for_pipe); i++)
+			{
+				pPopUpInfo[i] = 0;
+			}
+			string sGUID = Module1.ToManagedString((std.bu*)In_Event);
+			string sDeviceName = Module1.ToManagedString((std.bu*)((byte*)In_Event + 24));
+			for (int i = 0; i < 36; i++)
+			{
+				pPopUpInfo[4 + i] = (byte)((i < sGUID.Length) ? sGUID[i] : '\0');
+				pPopUpInfo[41 + i] = (byte)((i < sDeviceName.Length) ? sDeviceName[i] : '\0');
+			}
+			*(int*)(pPopUpInfo + 78) = *(int*)((byte*)In_Event + 48);
+			Module1.EnterCriticalSection(&m_pPopupInfoProcess->stInfoListCriticalSection);
+			Module1.PushPopUpInfo((std.PopUpInfoQueue*)m_pPopupInfoProcess, (hunt.@event.PopUpInfo_for_pipe*)pPopUpInfo);
+			Module1.LeaveCriticalSection(&m_pPopupInfoProcess->stInfoListCriticalSection);
+			Module1.WakeAllConditionVariable(&m_pPopupInfoProcess->PopupInfoProcessConditionVariable);
 		}
 
 		private Color GetTableRowColor(uint In_uiRowIndex)

@@ -32,11 +32,6 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void PopFrontPopUpInfo(std.PopUpInfoDeque* self);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void TidyWideStringVector(std.WideStringVector* self);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -108,16 +103,6 @@ internal partial class Module1
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void TidyUintVector(std.UintVector* self);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void InitPopUpInfoDeque(std.PopUpInfoDeque* self);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void PushBackPopUpInfo(std.PopUpInfoDeque* self, hunt.@event.PopUpInfo_for_pipe* _Val);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
@@ -212,11 +197,6 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void WakeAllConditionVariable(_RTL_CONDITION_VARIABLE* ConditionVariable);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void live_get_launch_channel(uint handle, std.UintVector* Out_vecLaunchChannel);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -238,41 +218,6 @@ internal partial class Module1
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void live_get_next_schedule_info(uint handle, uint* Out_uiScheduleGroupIndex, uint* Out_uiScheduleTimerMillisecond);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_focus_channel_set_fisheye_mode(uint handle, hunt.play.display_mode In_enDisplayMode);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_set_align_window(uint handle, void* In_hWnd);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_cancel_align_window(uint handle);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_focus_channel_set_align_play_one(uint handle);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_focus_channel_set_align_grow(uint handle, [MarshalAs(UnmanagedType.U1)] bool bGrow);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_focus_channel_set_align_fat(uint handle, [MarshalAs(UnmanagedType.U1)] bool bFat);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void live_focus_channel_move_align(uint handle, float In_fMoveX, float In_fMoveY);
 
     [return: MarshalAs(UnmanagedType.U1)]
     [MethodImpl(MethodImplOptions.Unmanaged)]

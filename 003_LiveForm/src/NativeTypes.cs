@@ -24,6 +24,8 @@ namespace FormHandle
 
 namespace hunt.@event
 {
+    // the popup of an event: type at +0, device GUID (char[37]) at +4, device name (char[37]) at +41, channel at +78
+    [StructLayout(LayoutKind.Sequential, Size = 82)]
     internal struct PopUpInfo_for_pipe { }
     [StructLayout(LayoutKind.Explicit, Size = 56)]
     internal struct PopupInfoProcess
@@ -159,6 +161,9 @@ namespace std
 
 namespace Tim_APStatus
 {
+    // an event of the live engine: std::wstring guid at +0, device name at +24, channel (int) at +48,
+    // std::wstring CMS receive time at +52, event source time at +76, type at +100, source at +124
+    [StructLayout(LayoutKind.Sequential, Size = 148)]
     internal struct EventForm { }
     internal struct LiveAPStatus
     {

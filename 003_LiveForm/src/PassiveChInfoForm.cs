@@ -206,9 +206,31 @@ namespace PassiveChInfoForm
                 m_timer.Stop();
             }
         }
-        // issue 6
         public void UpdateSDCard(int i_SDStatus, int i_TotalSize)
         {
+            if (i_SDStatus == 1)
+            {
+                m_tlbSDCard.BackgroundImage = Image.FromFile("Resource/Form/LiveAP/" + "microSD_21x26.png");
+                m_lbSdCardCap.Text = i_TotalSize + " G";
+            }
+            else
+            {
+                m_tlbSDCard.BackgroundImage = null;
+                m_lbSdCardCap.Text = "";
+            }
+        }
+
+        // the device info of the passive camera, while the caller holds it
+        internal unsafe void UpdatePassiveInfo(IPCamSocket.device_info* In_cPassiveInfo)
+        {
+            if (InvokeRequired)
+            {
+                Invoke(m_delAddressUpdatePassiveInfo, (int)In_cPassiveInfo);
+            }
+            else
+            {
+                AddressUpdatePassiveInfo((int)In_cPassiveInfo);
+            }
         }
         public void timer_Tick(object sender, EventArgs e)
         {

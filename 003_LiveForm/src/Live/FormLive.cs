@@ -368,6 +368,7 @@ namespace Live
             Module1.InitLive();
             m_hLiveHandle = (FormLiveHandle*)Module1.@new(8U);
             *(int*)((byte*)m_hLiveHandle + 4) = m_iLiveAPNum;
+            InitLiveCallback();
 
             InitSplitGroup();
             RecoverToLastSplitStatus();
@@ -379,6 +380,7 @@ namespace Live
             {
                 return;
             }
+            ReleaseLiveCallback();
             LiveAPStatus cStatus;
             cStatus.m_iRememberStatus = comboBoxRememberStatus.SelectedIndex;
             cStatus.m_iSplitGroupIndex = comboBoxSplitGroup.SelectedIndex;
@@ -471,6 +473,7 @@ namespace Live
         {
             byte* wsSplitPageGUID = stackalloc byte[24];
             Module1.AssignWideString((bu*)wsSplitPageGUID, ((KeyValuePair<string, string>)comboBoxSplitPage.SelectedItem).Key);
+            m_pFormPassiveChInfo.Visible = false;
             Module1.ChangeSplitPage(m_hLiveHandle, (WideString*)wsSplitPageGUID);
             int iDeviceChannelNum = 0;
             Module1.GetDeviceChannelNum(m_hLiveHandle, (WideString*)wsSplitPageGUID, &iDeviceChannelNum);
@@ -766,7 +769,11 @@ namespace Live
             {
                 SaveSnapshot(&pos);
             }
-            else if (sText != m_sTEXT_CONTEXT_MENU_FISHEYE_ALIGNMENT)
+            else if (sText == m_sTEXT_CONTEXT_MENU_FISHEYE_ALIGNMENT)
+            {
+                FisheyeAlignment();
+            }
+            else
             {
                 byte* wsResolution = stackalloc byte[24];
                 Module1.AssignWideString((bu*)wsResolution, sText);
@@ -777,12 +784,49 @@ namespace Live
         #endregion
 
         #region Issue 6
-        private void PopupInfoProcess()
+        private unsafe void PopupInfoProcess()
         {
+            std.PopUpInfoQueue* pPopUpInfoQueue = (std.PopUpInfoQueue*)m_pPopupInfoProcess;
+            while (m_pPopupInfoProcess->Terminate != 0)
+            {
+                Module1.EnterCriticalSection(&m_pPopupInfoProcess->stInfoListCriticalSection);
+                while (m_pPopupInfoProcess->Terminate != 0 && Module1.IsQueueEmpty(pPopUpInfoQueue))
+                {
+                    Module1.SleepConditionVariableCS(&m_pPopupInfoProcess->PopupInfoProcessConditionVariable, &m_pPopupInfoProcess->stInfoListCriticalSection, 1000U);
+                }
+                PopUpInfo_for_pipe* pPopUpInfo = null;
+                if (!Module1.IsQueueEmpty(pPopUpInfoQueue))
+                {
+                    pPopUpInfo = (PopUpInfo_for_pipe*)Module1.@new((uint)sizeof(PopUpInfo_for_pipe));
+                    Module1.memmove(pPopUpInfo, Module1.GetQueueFront(pPopUpInfoQueue), (uint)sizeof(PopUpInfo_for_pipe));
+                    Module1.DrainQueue(pPopUpInfoQueue);
+                }
+                Module1.LeaveCriticalSection(&m_pPopupInfoProcess->stInfoListCriticalSection);
+                if (pPopUpInfo != null)
+                {
+                    BeginInvoke(m_delAddressPopupTrigger, (int)pPopUpInfo);
+                }
+            }
         }
 
-        private void PopupTrigger(int In_iAddress)
+        // the event's channel pops up: the window comes back from the tray and shows the channel alone
+        private unsafe void PopupTrigger(int In_iAddress)
         {
+            if (m_hLiveHandle != null)
+            {
+                if (!Visible)
+                {
+                    notifyIcon.Visible = false;
+                    Show();
+                    Module1.FormMaximize(m_hLiveHandle);
+                    SetMinizeFalse();
+                }
+                int iCh = *(int*)((byte*)In_iAddress + 78);
+                Module1.MouseDoubleClickByTreeview(m_hLiveHandle, &iCh);
+                m_bPopupStatus = true;
+                Activate();
+            }
+            Module1.delete(In_iAddress);
         }
 
         private void UpdateGMap()
@@ -829,12 +873,22 @@ namespace Live
         {
         }
 
-        private void context_menu_fisheye_180_on_click(object sender, EventArgs e)
+        private unsafe void context_menu_fisheye_180_on_click(object sender, EventArgs e)
         {
+            int iFisheyeModeIndex;
+            if (FindFisheyeModeMenuItemIndex_180(((MenuItem)sender).Text, &iFisheyeModeIndex))
+            {
+                Module1.SetFisheyeDisplayMode(m_hLiveHandle, (display_mode)iFisheyeModeIndex);
+            }
         }
 
-        private void context_menu_fisheye_360_on_click(object sender, EventArgs e)
+        private unsafe void context_menu_fisheye_360_on_click(object sender, EventArgs e)
         {
+            int iFisheyeModeIndex;
+            if (FindFisheyeModeMenuItemIndex_360(((MenuItem)sender).Text, &iFisheyeModeIndex))
+            {
+                Module1.SetFisheyeDisplayMode(m_hLiveHandle, (display_mode)iFisheyeModeIndex);
+            }
         }
 
         private void button_PtzDirection_MouseDown(object sender, MouseEventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using hunt.@event;
@@ -170,6 +171,43 @@ namespace Live
         void UIfocus()
         {
             groupBoxDisplay.Focus();
+        }
+
+        // the popup queue, the passive camera strip and the engine's callbacks for events and passive camera info
+        unsafe void InitLiveCallback()
+        {
+            Module1.ResetQueue((std.PopUpInfoQueue*)m_pPopupInfoProcess);
+            Module1.eeInitializeCriticalSection((std.sr*)&m_pPopupInfoProcess->stInfoListCriticalSection);
+            m_delAddressPopupTrigger = new AddressPopupTriggerDelegate(address_PopupTrigger);
+
+            m_pFormPassiveChInfo = new PassiveChInfoForm.PassiveChInfoForm();
+            m_pFormPassiveChInfo.Dock = DockStyle.Bottom;
+            m_pFormPassiveChInfo.Height = 90;
+            m_pFormPassiveChInfo.Visible = false;
+            groupBoxDisplay.Controls.Add(m_pFormPassiveChInfo);
+
+            EventListCallbackDelegate delEventList = new EventListCallbackDelegate(UpdateEventList);
+            m_hUpdateEventListGCHandle = GCHandle.Alloc(delEventList);
+            Module1.SetEventListCallback(m_hLiveHandle, Marshal.GetFunctionPointerForDelegate(delEventList).ToPointer());
+            PassiveInfoCallbackDelegate delPassiveInfo = new PassiveInfoCallbackDelegate(UpdatePassiveInfo);
+            m_hUpdatePassiveInfoGCHandle = GCHandle.Alloc(delPassiveInfo);
+            Module1.SetPassiveInfoCallback(m_hLiveHandle, Marshal.GetFunctionPointerForDelegate(delPassiveInfo).ToPointer());
+        }
+
+        unsafe void ReleaseLiveCallback()
+        {
+            StopPopupInfoProcess();
+            Module1.WaitAndDrain(m_pPopupInfoProcess);
+            Module1.SetEventListCallback(m_hLiveHandle, null);
+            Module1.SetPassiveInfoCallback(m_hLiveHandle, null);
+            m_hUpdateEventListGCHandle.Free();
+            m_hUpdatePassiveInfoGCHandle.Free();
+        }
+
+        unsafe void UpdatePassiveInfo(std.DeviceGuid* In_sDeviceGUID, int iCh, IPCamSocket.device_info* In_cPassiveInfo)
+        {
+            m_pFormPassiveChInfo.Visible = true;
+            m_pFormPassiveChInfo.UpdatePassiveInfo(In_cPassiveInfo);
         }
     }
 }

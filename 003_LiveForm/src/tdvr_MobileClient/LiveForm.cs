@@ -42,6 +42,8 @@ namespace Live
             m_contextMenu.MenuItems.Add("-");
 
             menuitem_FisheyeMode = new MenuItem(m_sTEXT_CONTEXT_MENU_FISHEYE_MODE);
+            m_arrFisheyeModeList = new MenuItem[] { create_menu_item_fisheye_pano360("Original"), create_menu_item_fisheye_pano360("Panorama"), create_menu_item_fisheye_pano360("Double Panorama"), create_menu_item_fisheye_pano360("Quad") };
+            m_arrFisheyeModeList_pano180 = new MenuItem[] { create_menu_item_fisheye_pano180("Original"), create_menu_item_fisheye_pano180("Panorama"), create_menu_item_fisheye_pano180("Quad") };
             FisheyeMode_pano180 = new MenuItem(m_sTEXT_CONTEXT_MENU_FISHEYE_MODE_PANO180, m_arrFisheyeModeList_pano180);
             FisheyeMode_pano360 = new MenuItem(m_sTEXT_CONTEXT_MENU_FISHEYE_MODE_PANO360, m_arrFisheyeModeList);
             menuitem_FisheyeMode.MenuItems.Add(create_menu_item(m_sTEXT_CONTEXT_MENU_FISHEYE_ALIGNMENT));
