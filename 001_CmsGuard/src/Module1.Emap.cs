@@ -68,6 +68,11 @@ internal partial class Module1
         AssignWString((std.ce*)(self + 8), In_Map.GetAttribute("Name"));
         AssignWString((std.ce*)(self + 68), In_Map.GetAttribute("File"));
         vsMapList.Add(In_Map.GetAttribute("Name"));
+        if (In_Map.HasAttribute("X"))
+        {
+            SetEmapNodeSize((hunt.CmsEmap.EmapDataNode*)map, int.Parse(In_Map.GetAttribute("Width")), int.Parse(In_Map.GetAttribute("Height")));
+            SetEmapNodePosition((hunt.CmsEmap.EmapDataNode*)map, double.Parse(In_Map.GetAttribute("X"), CultureInfo.InvariantCulture), double.Parse(In_Map.GetAttribute("Y"), CultureInfo.InvariantCulture));
+        }
 
         List<int> vMaps = new List<int>();
         List<int> vSensors = new List<int>();

@@ -792,14 +792,4 @@ internal partial class Module1
     [DllImport("*", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.es* zrh(std.es* _Istr, std.eu* _Str, [MarshalAs(UnmanagedType.U2)] char _Delim);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void ICmsEmapManager_ChangeMapNodePosition(hunt.CmsEmap.ICmsEmapManager* @this, hunt.CmsEmap.MapData* pMapNode, int iNodeIndex, double dX, double dY, int iNodeType);
-
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("*", CallingConvention = CallingConvention.ThisCall, CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int ICmsEmapManager_DeleteMapNode(hunt.CmsEmap.ICmsEmapManager* @this, hunt.CmsEmap.MapData* pMapNode, int iNodeIndex, int iNodeType);
 }

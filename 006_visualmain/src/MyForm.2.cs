@@ -108,6 +108,7 @@ namespace CMS_Setup
 			AddMenuNode(NodeEvent.Nodes, "Mail", delegate { ShowCurrentTLB(tlbMailSetup); });
 			AddMenuNode(NodeEvent.Nodes, "FTP", delegate { ShowCurrentTLB(tlbFtpSetup); });
 			m_EmapNode = AddMenuNode(m_treeCMSmenu.Nodes, "E-Map", this.ShowEmapSettingTLB);
+			InitializeEmapTree();
 			m_UserManagerNode = AddMenuNode(m_treeCMSmenu.Nodes, "User", delegate { ShowCurrentTLB(tlbCmsUserSetting); });
 			AddMenuNode(m_UserManagerNode.Nodes, "Authority", this.ShowCmsAuthoritySettingTLB);
 			AddMenuNode(m_UserManagerNode.Nodes, "Black/White List", this.ShowCmsListSettingTLB);
@@ -436,6 +437,7 @@ namespace CMS_Setup
 			comboMMEMap = Put(tlbDisplaySetup, new ComboBox(), "comboMMEMap", "", 1, 2);
 			LabelMMSetup = Put(tlbDisplaySetup, new Label(), "LabelMMSetup", "Setup", 0, 3);
 			comboMMSetup = Put(tlbDisplaySetup, new ComboBox(), "comboMMSetup", "", 1, 3);
+			Put(tlbDisplaySetup, NewImageButton("BtnSplitSetting", "Split Setting", new EventHandler(BtnSplitSetting_Clicked)), "BtnSplitSetting", "Split Setting", 0, 5);
 
 			//
 			// tlbEventSetup
@@ -482,11 +484,7 @@ namespace CMS_Setup
 			LabelFtpPass = Put(tlbFtpSetup, new Label(), "LabelFtpPass", "Password", 0, 3);
 			TxtFtpPass = Put(tlbFtpSetup, new TextBox() { PasswordChar = '*' }, "TxtFtpPass", "", 1, 3, 2);
 
-			//
-			// tlbEmapSetting
-			//
-			tlbEmapSetting = NewPage("tlbEmapSetting");
-			Put(tlbEmapSetting, new Label(), "LabelEmapSetting", "E-Map", 0, 0);
+			InitializeEmapPages();
 
 			//
 			// tlbConfigSetting2
@@ -918,7 +916,7 @@ namespace CMS_Setup
 
 		private unsafe int SaveData()
 		{
-			return m_CmsUserManager->Save();
+			return m_CmsUserManager->Save() & m_CmsEmapManager->Save();
 		}
 
 		private void WorkerSaveCompleteMessageComplete(object sender, RunWorkerCompletedEventArgs e)
@@ -933,19 +931,6 @@ namespace CMS_Setup
 			}
 		}
 		#endregion
-
-		private void MapNode_RightClick(object sender, MouseEventArgs e)
-		{
-		}
-
-		private void LoadEmapFileToList()
-		{
-		}
-
-		private unsafe void ShowEmapSetupTLB(hunt.CmsEmap.MapData* pMapNode)
-		{
-			ShowCurrentTLB(tlbEmapSetup);
-		}
 
 		private unsafe void UpdateDeviceUI(object @object)
 		{
@@ -1091,42 +1076,6 @@ namespace CMS_Setup
 				{
 					context.SetState(bFromGroupTree ? (IUserGroupDragState)new FromGroupTreeUserState() : new FromUserTreeState());
 				}
-			}
-		}
-
-		// The e-map nodes are placed by the e-map setting page (issue 11).
-		private partial class AddServerNode
-		{
-			public override unsafe void AddNode(PointF* pLocation, Size sNodeSize)
-			{
-			}
-		}
-
-		private partial class AddMapNode
-		{
-			public override unsafe void AddNode(PointF* pLocation, Size sNodeSize)
-			{
-			}
-		}
-
-		private partial class AddCameraNode
-		{
-			public override unsafe void AddNode(PointF* pLocation, Size sNodeSize)
-			{
-			}
-		}
-
-		private partial class AddSensorNode
-		{
-			public override unsafe void AddNode(PointF* pLocation, Size sNodeSize)
-			{
-			}
-		}
-
-		private partial class AddRFIDNode
-		{
-			public override unsafe void AddNode(PointF* pLocation, Size sNodeSize)
-			{
 			}
 		}
 	}

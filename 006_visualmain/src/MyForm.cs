@@ -465,6 +465,11 @@ private ToolTip ttTip = new ToolTip();
 
 		private void ShowEmapSettingTLB()
 		{
+			m_ListMaps.Items.Clear();
+			foreach (TreeNode Node in m_NodeEmapRoot.Nodes)
+			{
+				m_ListMaps.Items.Add(Node.Text);
+			}
 			ShowCurrentTLB(tlbEmapSetting);
 		}
 

@@ -183,6 +183,148 @@ internal class FormCmsSplitSetting : Form
         this.DoDragDrop(e.Item, DragDropEffects.Move);
     }
     #endregion
+    #region Constructor
+    public unsafe FormCmsSplitSetting(hunt.Split_Setting.ICmsSplitManager* pSplitManager, hunt.UserManager.ICmsUserManager* pUserManager, DeviceManager* pDeviceManager)
+    {
+        m_pSplitManager = pSplitManager;
+        m_pUserManager = pUserManager;
+        m_pDeviceManager = pDeviceManager;
+        InitializeComponent();
+    }
+
+    private void InitializeComponent()
+    {
+        this.ttTip = new System.Windows.Forms.ToolTip();
+        this.m_ListSelectedSplitRectIdx = new List<uint>();
+        this.m_iMaxSplitW = 8;
+        this.m_iMaxSplitH = 8;
+        this.m_iMaxSplitNum = 64;
+
+        //
+        // m_TreeDeviceList: the devices whose channels go into the splits
+        //
+        this.m_TreeDeviceList = new HuntTreeView();
+        this.m_TreeDeviceList.Dock = DockStyle.Fill;
+        this.m_TreeNodeDeviceList = this.m_TreeDeviceList.Nodes.Add("Device");
+        this.m_TreeDeviceList.MouseDown += new MouseEventHandler(this.DeviceTree_Clicked);
+        this.m_TreeDeviceList.ItemDrag += new ItemDragEventHandler(this.DeviceTree_ItemDrag);
+
+        //
+        // PicSplitPanel: the split area of the selected split; a drag marks an area
+        //
+        this.PicSplitPanel = new PictureBox();
+        this.PicSplitPanel.Dock = DockStyle.Fill;
+        this.PicSplitPanel.BackColor = Color.Black;
+        this.PicSplitPanel.MouseDown += new MouseEventHandler(this.Split_MouseDown);
+        this.PicSplitPanel.MouseMove += new MouseEventHandler(this.Split_MouseMove);
+        this.PicSplitPanel.MouseUp += new MouseEventHandler(this.Split_MouseUp);
+        this.PicSplitPanel.Paint += new PaintEventHandler(this.Split_Paint);
+
+        this.m_contextMenu = new System.Windows.Forms.ContextMenu();
+        this.item_ReSplit = new System.Windows.Forms.MenuItem("Re-Split");
+        this.item_cancelCh = new System.Windows.Forms.MenuItem("Cancel Channel");
+        this.m_contextMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] { this.item_ReSplit, this.item_cancelCh });
+
+        //
+        // m_TreeGroupList: the split groups and their splits
+        //
+        this.m_TreeGroupList = new HuntTreeView();
+        this.m_TreeGroupList.Dock = DockStyle.Fill;
+        this.m_TreeGroupList.HideSelection = false;
+        this.m_TreeGroupList.MouseDown += new MouseEventHandler(this.GroupTree_Clicked);
+        this.m_TreeGroupList.MouseDoubleClick += new MouseEventHandler(this.GroupTree_DoubleClicked);
+        this.m_TreeGroupList.AfterSelect += new TreeViewEventHandler(this.ListSplit_SelectedIndexChanged);
+
+        this.m_LabelRemainingChannel = new System.Windows.Forms.Label();
+        this.m_LabelRemainingChannel.AutoSize = true;
+        this.m_ComboSplitN = new ComboBox();
+        this.m_ComboSplitN.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.m_ComboSplitN.Items.AddRange(new object[] { "1", "4", "9", "16" });
+        this.m_ComboSplitN.SelectedIndexChanged += new EventHandler(this.ListSplit_SelectedIndexChanged);
+
+        //
+        // m_tlbForm
+        //
+        this.m_tlbForm = new DBLayoutPanel();
+        this.m_tlbForm.Dock = DockStyle.Fill;
+        this.m_tlbForm.ColumnCount = 3;
+        this.m_tlbForm.RowCount = 2;
+        this.m_tlbForm.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 20f));
+        this.m_tlbForm.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 60f));
+        this.m_tlbForm.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 20f));
+        this.m_tlbForm.RowStyles.Add(new RowStyle(SizeType.Absolute, 30f));
+        this.m_tlbForm.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
+        this.m_tlbForm.Controls.Add(this.m_LabelRemainingChannel, 0, 0);
+        this.m_tlbForm.Controls.Add(this.m_ComboSplitN, 1, 0);
+        this.m_tlbForm.Controls.Add(this.m_TreeDeviceList, 0, 1);
+        this.m_tlbForm.Controls.Add(this.PicSplitPanel, 1, 1);
+        this.m_tlbForm.Controls.Add(this.m_TreeGroupList, 2, 1);
+
+        //
+        // m_tlbBottomBar
+        //
+        this.m_tlbBottomBar = new DBLayoutPanel();
+        this.m_tlbBottomBar.Dock = DockStyle.Bottom;
+        this.m_tlbBottomBar.Height = 40;
+        this.m_tlbBottomBar.ColumnCount = 4;
+        this.m_BtnCreateGroup = NewImageButton("m_BtnCreateGroup", "New Group");
+        this.m_BtnCreateGroup.Click += new EventHandler(this.m_BtnCreateGroupClick);
+        this.m_BtnCreateSplit = NewImageButton("m_BtnCreateSplit", "New Split");
+        this.m_BtnCreateSplit.Click += new EventHandler(this.m_BtnCreateSplitClick);
+        this.m_BtnExit = NewImageButton("m_BtnExit", "Exit");
+        this.m_BtnExit.Click += new EventHandler(this.m_BtnExitClick);
+        this.m_tlbBottomBar.Controls.Add(this.m_BtnCreateGroup, 0, 0);
+        this.m_tlbBottomBar.Controls.Add(this.m_BtnCreateSplit, 1, 0);
+        this.m_tlbBottomBar.Controls.Add(this.m_BtnExit, 3, 0);
+
+        //
+        // FormCmsSplitSetting
+        //
+        this.Text = "Split Setting";
+        this.ClientSize = new Size(1000, 600);
+        this.StartPosition = FormStartPosition.CenterParent;
+        this.Controls.Add(this.m_tlbForm);
+        this.Controls.Add(this.m_tlbBottomBar);
+    }
+
+    private static ImageButton NewImageButton(string sName, string sText)
+    {
+        ImageButton Btn = new ImageButton();
+        Btn.SetImages("Resource/Form/SetupAP/button_normal100x30.png", "Resource/Form/SetupAP/button_press100x30.png", "Resource/Form/SetupAP/button_slip100x30.png");
+        Btn.Name = sName;
+        Btn.Text = sText;
+        Btn.Size = new Size(100, 30);
+        return Btn;
+    }
+
+    private void m_BtnCreateGroupClick(object sender, EventArgs e)
+    {
+        this.m_TreeGroupList.Nodes.Add(new GroupTreeNode("Group " + (this.m_TreeGroupList.Nodes.Count + 1)));
+    }
+
+    // A new split in the selected group.
+    private void m_BtnCreateSplitClick(object sender, EventArgs e)
+    {
+        TreeNode NodeGroup = this.m_TreeGroupList.SelectedNode;
+        if (NodeGroup != null && NodeGroup.GetType() == typeof(GroupTreeNode))
+        {
+            SplitTreeNode NodeSplit = new SplitTreeNode("Split " + (NodeGroup.Nodes.Count + 1));
+            NodeGroup.Nodes.Add(NodeSplit);
+            this.m_TreeGroupList.SelectedNode = NodeSplit;
+        }
+    }
+
+    private void Split_MouseUp(object sender, MouseEventArgs e)
+    {
+        m_bMouseDown = false;
+    }
+
+    private void Split_Paint(object sender, PaintEventArgs e)
+    {
+        e.Graphics.DrawRectangle(Pens.Yellow, m_RectArea);
+    }
+    #endregion
+
     #region Finding,Clicking
     protected override void Dispose(bool disposing)
     {
