@@ -2,7 +2,7 @@ using hunt.device.RFID;
 
 namespace hunt.DeviceTreeNode
 {
-    abstract public class IDeviceNode : System.Windows.Forms.TreeNode
+    abstract internal partial class IDeviceNode : System.Windows.Forms.TreeNode
     {
         public string DeviceGUID;
 

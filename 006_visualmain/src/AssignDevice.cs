@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace hunt.DeviceTreeNode
 {
-    public static class SetAP
+    internal static class SetAP
     {
         #region Declare
         public static DeviceAuth m_DeviceAuth;

@@ -18,6 +18,39 @@ namespace hunt.DeviceTreeNode
     {
         static DeviceFLTKNode()
         {
+            m_DicFuncToTLB = new Dictionary<string, DBLayoutPanel>();
+            m_DicFuncToDelegateGetSetting = new Dictionary<string, DoWorkEventHandler>();
+            m_DicFuncToDelegateRefresh = new Dictionary<string, RunWorkerCompletedEventHandler>();
+            m_DicGUIDtoDeviceNode = new Dictionary<string, DeviceFLTKNode>();
+            tlbCameraSearch = new DBLayoutPanel();
+
+            LabelRecordMode = new Label() { Text = "Record Mode" };
+            ComboRecordMode = new HuntComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
+            ComboRecordMode.Items.AddRange(new object[] { "Always", "Schedule", "Alarm" });
+            ComboRecordMode.SelectedIndexChanged += ComboRecordMode_SelectedIndexChanged;
+            tlbSetRecordSetup = NewPage("tlbSetRecordSetup", LabelRecordMode, ComboRecordMode);
+            m_DicFuncToTLB.Add("Record Setup", tlbSetRecordSetup);
+            m_DicFuncToDelegateGetSetting.Add("Record Setup", GetRecordSetupSetting);
+            m_DicFuncToDelegateRefresh.Add("Record Setup", RefreshRecordSetupTLB);
+
+            SetHDD_SmartTLB();
+            m_DicFuncToTLB.Add("HDD S.M.A.R.T.", tlbHDDsmart);
+            m_DicFuncToDelegateGetSetting.Add("HDD S.M.A.R.T.", GetHDDSmartSetting);
+            m_DicFuncToDelegateRefresh.Add("HDD S.M.A.R.T.", RefreshHDDSmartTLB);
+        }
+
+        public DeviceFLTKNode(string sDeviceGUID, DeviceAuth In_DeviceAuth)
+            : base(sDeviceGUID, In_DeviceAuth)
+        {
+            hunt.NetControl.DeviceTreeNode NodeRecordSetup = new hunt.NetControl.DeviceTreeNode("Record Setup");
+            NodeRecordSetup.NodeFunction = "Record Setup";
+            NodeRecordSetup.DeviceGUID = sDeviceGUID;
+            hunt.NetControl.DeviceTreeNode NodeHDDsmart = new hunt.NetControl.DeviceTreeNode("HDD S.M.A.R.T.");
+            NodeHDDsmart.NodeFunction = "HDD S.M.A.R.T.";
+            NodeHDDsmart.DeviceGUID = sDeviceGUID;
+            base.Name = "FLTKNode";
+            base.Nodes.AddRange(new TreeNode[] { NodeRecordSetup, NodeHDDsmart });
+            m_DicGUIDtoDeviceNode[sDeviceGUID] = this;
         }
 
         private static Dictionary<string, DBLayoutPanel> m_DicFuncToTLB;
@@ -385,17 +418,20 @@ namespace hunt.DeviceTreeNode
             Module1.SetTableLayoutPanel(ref tlbPanel, "tlbHDDsmart", Module1.frs, Module1.fkn, 0);
 
             SmartGrid = new DataGridView();
-            HDDListGrid.EditMode = DataGridViewEditMode.EditProgrammatically;
+            SmartGrid.EditMode = DataGridViewEditMode.EditProgrammatically;
             SmartGrid.ReadOnly = true;
             SmartGrid.AllowUserToResizeColumns = false;
             SmartGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             SmartGrid.AllowUserToResizeRows = false;
             SmartGrid.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             SmartGrid.AutoSize = true;
-            SmartGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 
             SmartGrid.ForeColor = Color.Black;
             SmartGrid.ColumnCount = 7;
+            SmartGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            string[] ColumnName = { "Disk", "Type", "Format", "Size (GB)", "Free (GB)", "Ready", "State" };
+            for (int i = 0; i < ColumnName.Length; i++)
+                SmartGrid.Columns[i].HeaderText = ColumnName[i];
 
             tlbHDDsmart.Controls.Add(SmartGrid, 1, 2);
             tlbHDDsmart.SetRowSpan(SmartGrid, 4);
@@ -404,6 +440,87 @@ namespace hunt.DeviceTreeNode
 
         private static void GetIPCamQuickSetupSetting(object sender, DoWorkEventArgs e)
         {
+        }
+
+        private static unsafe void GetRecordSetupSetting(object sender, DoWorkEventArgs e)
+        {
+            e.Result = IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, "RecordMode");
+        }
+
+        private static void RefreshRecordSetupTLB(object sender, RunWorkerCompletedEventArgs e)
+        {
+            string sRecordMode = (string)e.Result;
+            ComboRecordMode.SelectedIndex = (sRecordMode.Length == 0) ? 0 : int.Parse(sRecordMode);
+        }
+
+        private static unsafe void GetHDDSmartSetting(object sender, DoWorkEventArgs e)
+        {
+            e.Result = IDeviceNode.m_pDeviceManager->GetDiskList(IDeviceNode.m_sSelectedDeviceGUID);
+        }
+
+        private static void RefreshHDDSmartTLB(object sender, RunWorkerCompletedEventArgs e)
+        {
+            SmartGrid.Rows.Clear();
+            foreach (string[] Disk in (List<string[]>)e.Result)
+                SmartGrid.Rows.Add(Disk);
+        }
+
+        private static unsafe void SetRecordMode()
+        {
+            IDeviceNode.m_pDeviceManager->SetSetting(IDeviceNode.m_sSelectedDeviceGUID, "RecordMode", ComboRecordMode.SelectedIndex.ToString());
+        }
+
+        private static unsafe void SetCamDayNightMode()
+        {
+            IDeviceNode.m_pDeviceManager->SetSetting(IDeviceNode.m_sSelectedDeviceGUID, "DayNightMode" + IDeviceNode.m_iSelectCameraIndex, comboDayNightMode.SelectedIndex.ToString());
+        }
+
+        private static unsafe void WorkerSearchCamera(object sender, DoWorkEventArgs e)
+        {
+            e.Result = IDeviceNode.m_pDeviceManager->SearchDevice();
+        }
+
+        private static void WorkerSearchCamera_Complete(object sender, RunWorkerCompletedEventArgs e)
+        {
+            IDeviceNode.m_FormWaitForProcessing.FinishOneJob();
+            ListIPCam.Items.Clear();
+            foreach (string[] Camera in (List<string[]>)e.Result)
+                ListIPCam.Items.Add(new ListViewItem(Camera));
+        }
+
+        private static void WorkerQuickSearchCamera_Complete(object sender, RunWorkerCompletedEventArgs e)
+        {
+            IDeviceNode.m_FormWaitForProcessing.FinishOneJob();
+            ListSearchDevice.Items.Clear();
+            foreach (string[] Camera in (List<string[]>)e.Result)
+                ListSearchDevice.Items.Add(new ListViewItem(Camera));
+        }
+
+        private static void WorkerConnectIPCamCompleteMessageComplete(object sender, RunWorkerCompletedEventArgs e)
+        {
+            MessageBox.Show(((int)e.Result == 0) ? "Connected." : "The camera cannot be connected.");
+        }
+
+        private static unsafe void WorkerIPCamImageSetDefault(object sender, DoWorkEventArgs e)
+        {
+            IDeviceNode.m_pDeviceManager->SetSetting(IDeviceNode.m_sSelectedDeviceGUID, "DayNightMode" + IDeviceNode.m_iSelectCameraIndex, "");
+        }
+
+        private static void WorkerIPCamImageSetDefault_Complete(object sender, RunWorkerCompletedEventArgs e)
+        {
+            IDeviceNode.m_FormWaitForProcessing.Close();
+        }
+
+        private static unsafe void RefreshNetworkStatusTLB()
+        {
+            string sIP = IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, "IP");
+            string sPort = IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, "Port");
+            NetworkStatusGrid.BeginInvoke((MethodInvoker)delegate
+            {
+                NetworkStatusGrid.Rows.Clear();
+                NetworkStatusGrid.Rows.Add("IP", sIP);
+                NetworkStatusGrid.Rows.Add("Port", sPort);
+            });
         }
 
         private static void GetRecordScheduleSetupSetting(object sender, DoWorkEventArgs e)

@@ -7,11 +7,49 @@ using hunt.device.RFID;
 
 using System.IO.Ports;
 using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using hunt.NetControl;
 
 #endregion
 
 namespace hunt.DeviceTreeNode
 {
+    using DeviceTreeNode = hunt.NetControl.DeviceTreeNode;
+
+    abstract partial class IDeviceNode
+    {
+        public static string m_sSelectedDeviceGUID;
+        public static int m_iSelectCameraIndex;
+        public static FormWaitForProcessing m_FormWaitForProcessing;
+        public static DBLayoutPanel m_CurrentTLB;
+        public unsafe static DeviceManager* m_pDeviceManager;
+
+        public abstract DBLayoutPanel GetCurrentNodePage(DeviceTreeNode A_0);
+
+        public abstract Dictionary<string, DBLayoutPanel> GetPageCollection();
+
+        public abstract void UpdateUILanguage();
+
+        public abstract ConnectDeviceType GetDeviceType();
+
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+        }
+
+        // A device page laid out by SetTableLayoutPanel, its controls in rows of two (a label and its value).
+        protected static DBLayoutPanel NewPage(string sName, params System.Windows.Forms.Control[] Controls)
+        {
+            System.Windows.Forms.TableLayoutPanel Page = new DBLayoutPanel();
+            SetupAP.Module1.SetTableLayoutPanel(ref Page, sName, SetupAP.Module1.frs, SetupAP.Module1.fkn, 0);
+            for (int i = 0; i < Controls.Length; i++)
+            {
+                Controls[i].Dock = System.Windows.Forms.DockStyle.Fill;
+                Page.Controls.Add(Controls[i], i % 2, i / 2);
+            }
+            return (DBLayoutPanel)Page;
+        }
+    }
+
     static class AssignDevice
     {
         public static IDeviceNode SetupDevice(ConnectDeviceType In_DeviceType, string sDeviceGUID, DeviceAuth In_DeviceAuth)

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Net;
 using System.Windows.Forms;
 
-namespace CMS_Setup
+namespace hunt.NetControl
 {
 	// Sorts the items of a list view by the text of a column.
 	internal class ListViewItemComparer : IComparer

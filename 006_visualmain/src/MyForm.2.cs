@@ -89,6 +89,8 @@ namespace CMS_Setup
 			splitContainer_Mainpage.SplitterDistance = 200;
 
 			m_FormProcessingWaiting = new FormWaitForProcessing("Processing...", "Warning", "Stop the processing?");
+			IDeviceNode.m_FormWaitForProcessing = m_FormProcessingWaiting;
+			IDeviceNode.m_pDeviceManager = m_pDeviceManager;
 
 			InitializeServerPages();
 			InitializeUserPages();
@@ -507,6 +509,35 @@ namespace CMS_Setup
 			{
 				ShowFunction();
 			}
+			else if (e.Node is DeviceTreeNode && ((DeviceTreeNode)e.Node).NodeFunction != null)
+			{
+				ShowDeviceNodePage((DeviceTreeNode)e.Node);
+			}
+		}
+
+		// A page of a recorder or camera: its node gets it, with the device's settings, and the window shows it.
+		private void ShowDeviceNodePage(DeviceTreeNode Node)
+		{
+			DBLayoutPanel Page = DicDeviceTreeNode[Node.DeviceGUID].GetCurrentNodePage(Node);
+			if (Page.Parent != splitContainer_Mainpage.Panel2)
+			{
+				splitContainer_Mainpage.Panel2.Controls.Add(Page);
+			}
+			ShowCurrentTLB(Page);
+		}
+
+		// The device pages belong to the device nodes (one set for all windows): take them out before the window goes.
+		protected override void Dispose(bool disposing)
+		{
+			foreach (IDeviceNode Node in DicDeviceTreeNode.Values)
+			{
+				foreach (DBLayoutPanel Page in Node.GetPageCollection().Values)
+				{
+					Page.Visible = false;
+					splitContainer_Mainpage.Panel2.Controls.Remove(Page);
+				}
+			}
+			base.Dispose(disposing);
 		}
 
 		private void ShowDeviceInfoTLB()
@@ -625,6 +656,7 @@ namespace CMS_Setup
 			string sGUID = Guid.NewGuid().ToString();
 			ConnectDeviceType eType = (ConnectDeviceType)iType;
 			m_DicServerInfo.Add(sGUID, new string[] { sName, sIP, sPort, sUser, sPassword, iType.ToString() });
+			m_pDeviceManager->AddDevice(sGUID, sIP, sPort, sUser, sPassword);
 
 			GUIDListViewItem Item = new GUIDListViewItem(sName);
 			Item.GUID = sGUID;
@@ -647,7 +679,7 @@ namespace CMS_Setup
 
 		private unsafe IDeviceNode CreateServerNode(ConnectDeviceType* In_Ctype, std.eu* sName, std.ek* sGUID)
 		{
-			IDeviceNode Node = new DeviceDisconnectNode(Module1.StringToString(sGUID), (DeviceAuth)0);
+			IDeviceNode Node = AssignDevice.SetupDevice(*In_Ctype, Module1.StringToString(sGUID), (DeviceAuth)0);
 			Node.Text = Module1.WStringToString(sName);
 			return Node;
 		}

@@ -3,3 +3,6 @@ namespace hunt.UserCtrl { }
 namespace Hunt.Device { }
 namespace Hunt.UI { }
 namespace Common { }
+namespace Telnet { }
+namespace WindowsFormsApplication1 { }
+namespace FTD2 { }

@@ -1091,6 +1091,131 @@ namespace hunt.DeviceTreeNode
 
 		private static uint m_iSelectedScheduleDay = 0;
 
+		static DeviceQTNode()
+		{
+			m_DicFuncToTLB = new Dictionary<string, DBLayoutPanel>();
+			m_DicFuncToDelegateGetSetting = new Dictionary<string, DoWorkEventHandler>();
+			m_DicFuncToDelegateRefresh = new Dictionary<string, RunWorkerCompletedEventHandler>();
+			groupBoxDisplay_and_Language_Language = new GroupBox();
+			groupBoxDisplay_and_Language_OSD = new GroupBox();
+			treeNodeE_map_Settings_E_map = new DeviceTreeNode("E-map");
+			treeNodeE_map_Settings_Camera = new DeviceTreeNode("Camera");
+
+			radioButtonDHCP = new HuntRadioButton() { Text = "DHCP" };
+			radioButtonStatic_IP = new HuntRadioButton() { Text = "Static IP" };
+			labelIP_Address = new Label() { Text = "IP Address" };
+			textBoxIP_Address = new TextBox();
+			labelSubnet_Mask = new Label() { Text = "Subnet Mask" };
+			textBoxSubnet_Mask = new TextBox();
+			labelGateway = new Label() { Text = "Gateway" };
+			textBoxGateway = new TextBox();
+			labelDNS1 = new Label() { Text = "DNS1" };
+			textBoxDNS1 = new TextBox();
+			labelDNS2 = new Label() { Text = "DNS2" };
+			textBoxDNS2 = new TextBox();
+			labelNetwork_Setup_Http_Port = new Label() { Text = "HTTP Port" };
+			textBoxNetwork_Setup_Http_Port = new TextBox();
+			tableLayoutPanelNetwork_Setup = NewPage("tableLayoutPanelNetwork_Setup", radioButtonDHCP, radioButtonStatic_IP, labelIP_Address, textBoxIP_Address, labelSubnet_Mask, textBoxSubnet_Mask, labelGateway, textBoxGateway, labelDNS1, textBoxDNS1, labelDNS2, textBoxDNS2, labelNetwork_Setup_Http_Port, textBoxNetwork_Setup_Http_Port);
+			AddPage("Network Setup", tableLayoutPanelNetwork_Setup, GetNetworkSetupSetting, RefreshNetworkSetup);
+
+			labeltabPageVideo_Camera_Name = new Label() { Text = "Camera" };
+			labeltabPageVideo_Resolution = new Label() { Text = "Resolution" };
+			comboBoxtabPageVideo_Resolution = new HuntComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
+			comboBoxtabPageVideo_Resolution.Items.AddRange(new object[] { "1920x1080", "1280x720", "640x480" });
+			labeltabPageVideo_Frame_Rate = new Label() { Text = "Frame Rate" };
+			comboBoxtabPageVideo_Frame_Rate = new HuntComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
+			comboBoxtabPageVideo_Frame_Rate.Items.AddRange(new object[] { "30", "15", "5" });
+			tableLayoutPanelAudio_and_Video = NewPage("tableLayoutPanelAudio_and_Video", labeltabPageVideo_Camera_Name, new Label(), labeltabPageVideo_Resolution, comboBoxtabPageVideo_Resolution, labeltabPageVideo_Frame_Rate, comboBoxtabPageVideo_Frame_Rate);
+			AddPage("Audio and Video", tableLayoutPanelAudio_and_Video, GetCamAudioVideoSetupSetting, RefreshCameraVideoAndAudioTab);
+
+			m_ScheduleSettingPanel = new ScheduleSettingPanel();
+			buttonSchedule_Settings_Add_Edit_Schedule = new Button() { Text = "Add/Edit" };
+			buttonSchedule_Settings_Add_Edit_Schedule.Click += BtnAddSchedule_Clicked;
+			buttonSchedule_Settings_Delete_Schedule = new Button() { Text = "Delete" };
+			buttonSchedule_Settings_Delete_Schedule.Click += BtnDeleteSchedule_Clicked;
+			buttonSchedule_Settings_Always_Record = new Button() { Text = "Always Record" };
+			buttonSchedule_Settings_Always_Record.Click += BtnScheduleAlwaysRecording_Clicked;
+			buttonSchedule_Settings_Copy_Schedule = new Button() { Text = "Copy Schedule" };
+			buttonSchedule_Settings_Copy_Schedule.Click += BtnCopySchedule_Clicked;
+			tableLayoutPanelRecording_Schedule = NewPage("tableLayoutPanelRecording_Schedule", buttonSchedule_Settings_Add_Edit_Schedule, buttonSchedule_Settings_Delete_Schedule, buttonSchedule_Settings_Always_Record, buttonSchedule_Settings_Copy_Schedule);
+			m_ScheduleSettingPanel.Dock = DockStyle.Fill;
+			tableLayoutPanelRecording_Schedule.Controls.Add(m_ScheduleSettingPanel, 0, 2);
+			tableLayoutPanelRecording_Schedule.SetColumnSpan(m_ScheduleSettingPanel, 5);
+			tableLayoutPanelRecording_Schedule.SetRowSpan(m_ScheduleSettingPanel, 8);
+			m_DicFuncToTLB.Add("Recording Schedule", tableLayoutPanelRecording_Schedule);
+
+			labelCamera_Event_Settings_CH01_Event = new Label() { Text = "Event" };
+			labelCamera_Event_Settings_CH01_Event_Action = new Label() { Text = "Event Action" };
+			checkBoxCamera_Event_Settings_CH01_Connection_Lost = new HuntCheckBox() { Text = "Connection Lost" };
+			checkBoxCamera_Event_Settings_CH01_Buzzer = new HuntCheckBox() { Text = "Buzzer" };
+			checkBoxCamera_Event_Settings_CH01_Motion_Detected = new HuntCheckBox() { Text = "Motion Detected" };
+			checkBoxCamera_Event_Settings_CH01_E_Map = new HuntCheckBox() { Text = "E-Map" };
+			checkBoxCamera_Event_Settings_CH01_Digital_Input = new HuntCheckBox() { Text = "Digital Input" };
+			checkBoxCamera_Event_Settings_CH01_E_Mail = new HuntCheckBox() { Text = "E-Mail" };
+			tableLayoutPanelEvent_Settings = NewPage("tableLayoutPanelEvent_Settings", labelCamera_Event_Settings_CH01_Event, labelCamera_Event_Settings_CH01_Event_Action, checkBoxCamera_Event_Settings_CH01_Connection_Lost, checkBoxCamera_Event_Settings_CH01_Buzzer, checkBoxCamera_Event_Settings_CH01_Motion_Detected, checkBoxCamera_Event_Settings_CH01_E_Map, checkBoxCamera_Event_Settings_CH01_Digital_Input, checkBoxCamera_Event_Settings_CH01_E_Mail);
+			m_DicFuncToTLB.Add("Event Settings", tableLayoutPanelEvent_Settings);
+
+			labelUser_Account_User_Name = new Label() { Text = "User Name" };
+			listBoxUser_Account_User_Name = new ListBox();
+			tableLayoutPanelUser_Account = NewPage("tableLayoutPanelUser_Account", labelUser_Account_User_Name, listBoxUser_Account_User_Name);
+			AddPage("User Account", tableLayoutPanelUser_Account, GetUserAccountSetting, RefreshUserAccount);
+
+			labelTime_and_Date_Date = new Label() { Text = "Date" };
+			textBoxTime_and_Date_Date = new TextBox();
+			labelTime_and_Date_Time = new Label() { Text = "Time" };
+			comboBoxTime_and_Date_Time_Hour = new HuntComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
+			comboBoxTime_and_Date_Time_Min = new HuntComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
+			comboBoxTime_and_Date_Time_Sec = new HuntComboBox() { DropDownStyle = ComboBoxStyle.DropDownList };
+			for (int i = 0; i < 60; i++)
+			{
+				if (i < 24)
+				{
+					comboBoxTime_and_Date_Time_Hour.Items.Add(i.ToString("00"));
+				}
+				comboBoxTime_and_Date_Time_Min.Items.Add(i.ToString("00"));
+				comboBoxTime_and_Date_Time_Sec.Items.Add(i.ToString("00"));
+			}
+			tableLayoutPanelTime_and_Date = NewPage("tableLayoutPanelTime_and_Date", labelTime_and_Date_Date, textBoxTime_and_Date_Date, labelTime_and_Date_Time, comboBoxTime_and_Date_Time_Hour);
+			tableLayoutPanelTime_and_Date.Controls.Add(comboBoxTime_and_Date_Time_Min, 2, 1);
+			tableLayoutPanelTime_and_Date.Controls.Add(comboBoxTime_and_Date_Time_Sec, 3, 1);
+			AddPage("Time and Date", tableLayoutPanelTime_and_Date, GetTimeAndDateSetting, RefreshTimeAndDate);
+
+			labelFirmware_Information_Plug_in_Version = new Label() { Text = "Plug-in Version" };
+			labelFirmware_Information_Plug_in_Version_Value = new Label();
+			labelFirmware_Information_Current_NVR_Firmware_Version = new Label() { Text = "Firmware Version" };
+			labelFirmware_Information_Current_NVR_Firmware_Version_Value = new Label();
+			labelFirmware_Information_Firmware_Date = new Label() { Text = "Firmware Date" };
+			labelFirmware_Information_Firmware_Date_Value = new Label();
+			labelFirmware_Information_Current_NVR_Device_Pack = new Label() { Text = "Device Pack" };
+			labelFirmware_Information_Current_NVR_Device_Pack_Value = new Label();
+			labelFirmware_Information_Device_Pack_Date = new Label() { Text = "Device Pack Date" };
+			labelFirmware_Information_Device_Pack_Date_Value = new Label();
+			labelFirmware_Information_Firmware_Device_Pack_Path = new Label() { Text = "Device Pack Path" };
+			textBoxFirmware_Information_Path = new TextBox();
+			buttonFirmware_Information_Browse = new Button() { Text = "Browse" };
+			buttonFirmware_Information_Load = new Button() { Text = "Load" };
+			tableLayoutPanelFirmware_Upgrade = NewPage("tableLayoutPanelFirmware_Upgrade", labelFirmware_Information_Plug_in_Version, labelFirmware_Information_Plug_in_Version_Value, labelFirmware_Information_Current_NVR_Firmware_Version, labelFirmware_Information_Current_NVR_Firmware_Version_Value, labelFirmware_Information_Firmware_Date, labelFirmware_Information_Firmware_Date_Value, labelFirmware_Information_Current_NVR_Device_Pack, labelFirmware_Information_Current_NVR_Device_Pack_Value, labelFirmware_Information_Device_Pack_Date, labelFirmware_Information_Device_Pack_Date_Value, labelFirmware_Information_Firmware_Device_Pack_Path, textBoxFirmware_Information_Path, buttonFirmware_Information_Browse, buttonFirmware_Information_Load);
+			AddPage("Firmware Upgrade", tableLayoutPanelFirmware_Upgrade, GetFirmwareUpgradeSetting, RefreshFirmwareUpgrade);
+
+			labelSystem_Idle_time_Minutes = new Label() { Text = "Idle Time (Minutes)" };
+			textBoxSystem_Idle_time_Minutes = new TextBox();
+			radioButtonSystem_Buzzer_On = new HuntRadioButton() { Text = "Buzzer On" };
+			radioButtonSystem_Buzzer_Off = new HuntRadioButton() { Text = "Buzzer Off" };
+			labelSystem_Save_Configuration_Settings = new Label() { Text = "Backup Folder" };
+			textBoxSystem_Browse_Directory = new TextBox();
+			buttonSystem_Browse = new Button() { Text = "Browse" };
+			buttonSystem_Browse.Click += BtnSystemBrowse_Clicked;
+			tableLayoutPanelSystem = NewPage("tableLayoutPanelSystem", labelSystem_Idle_time_Minutes, textBoxSystem_Idle_time_Minutes, radioButtonSystem_Buzzer_On, radioButtonSystem_Buzzer_Off, labelSystem_Save_Configuration_Settings, textBoxSystem_Browse_Directory, buttonSystem_Browse);
+			AddPage("System", tableLayoutPanelSystem, GetSystemSetting, RefreshSystem);
+		}
+
+		private static void AddPage(string sFunction, DBLayoutPanel Page, DoWorkEventHandler GetSetting, RunWorkerCompletedEventHandler Refresh)
+		{
+			m_DicFuncToTLB.Add(sFunction, Page);
+			m_DicFuncToDelegateGetSetting.Add(sFunction, GetSetting);
+			m_DicFuncToDelegateRefresh.Add(sFunction, Refresh);
+		}
+
 		public DeviceQTNode(string sDeviceGUID, DeviceAuth In_DeviceAuth)
 			: base(sDeviceGUID, In_DeviceAuth)
 		{
@@ -1148,7 +1273,8 @@ namespace hunt.DeviceTreeNode
 				deviceTreeNode14.DeviceGUID = sDeviceGUID;
 				deviceTreeNode14.NodeFunction = "Logs";
 				DeviceTreeNode[] a5 = new DeviceTreeNode[4] { deviceTreeNode11, deviceTreeNode12, deviceTreeNode13, deviceTreeNode14 };
-				new DeviceTreeNode("Event", a5).DeviceGUID = sDeviceGUID;
+				DeviceTreeNode deviceTreeNode22 = new DeviceTreeNode("Event", a5);
+				deviceTreeNode22.DeviceGUID = sDeviceGUID;
 				DeviceTreeNode deviceTreeNode15 = new DeviceTreeNode("Display and Language");
 				deviceTreeNode15.NodeFunction = "Display and Language";
 				deviceTreeNode15.DeviceGUID = sDeviceGUID;
@@ -1176,7 +1302,7 @@ namespace hunt.DeviceTreeNode
 				treeNodeE_map_Settings_Camera.DeviceGUID = sDeviceGUID;
 				base.Name = "QTNode";
 				base.Text = "QTNode";
-				base.Nodes.Add(deviceTreeNode);
+				base.Nodes.AddRange(new TreeNode[] { deviceTreeNode, deviceTreeNode6, deviceTreeNode8, deviceTreeNode10, deviceTreeNode22, deviceTreeNode21 });
 				base.ImageIndex = 12;
 				base.SelectedImageIndex = 13;
 				m_iSelectedScheduleDay = 0u;
@@ -1247,8 +1373,155 @@ namespace hunt.DeviceTreeNode
 		{
 		}
 
-		private static void GetCamAudioVideoSetupSetting(object sender, DoWorkEventArgs e)
+		private static unsafe void GetCamAudioVideoSetupSetting(object sender, DoWorkEventArgs e)
 		{
+			string sChannel = Convert.ToString(IDeviceNode.m_iSelectCameraIndex);
+			e.Result = new List<object> { "CH" + (IDeviceNode.m_iSelectCameraIndex + 1), IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, "Resolution" + sChannel), IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, "FrameRate" + sChannel) };
+		}
+
+		private static void RefreshCameraVideoAndAudioTab(object sender, RunWorkerCompletedEventArgs e)
+		{
+			List<object> list = (List<object>)e.Result;
+			labeltabPageVideo_Camera_Name.Text = "Camera " + (string)list[0];
+			comboBoxtabPageVideo_Resolution.SelectedIndex = Math.Max(0, comboBoxtabPageVideo_Resolution.Items.IndexOf(list[1]));
+			comboBoxtabPageVideo_Frame_Rate.SelectedIndex = Math.Max(0, comboBoxtabPageVideo_Frame_Rate.Items.IndexOf(list[2]));
+		}
+
+		private static unsafe void GetNetworkSetupSetting(object sender, DoWorkEventArgs e)
+		{
+			List<object> list = new List<object>();
+			foreach (string sKey in new string[] { "IP", "SubnetMask", "Gateway", "DNS1", "DNS2", "Port", "DHCP" })
+			{
+				list.Add(IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, sKey));
+			}
+			e.Result = list;
+		}
+
+		private static void RefreshNetworkSetup(object sender, RunWorkerCompletedEventArgs e)
+		{
+			List<object> list = (List<object>)e.Result;
+			textBoxIP_Address.Text = (string)list[0];
+			textBoxSubnet_Mask.Text = (string)list[1];
+			textBoxGateway.Text = (string)list[2];
+			textBoxDNS1.Text = (string)list[3];
+			textBoxDNS2.Text = (string)list[4];
+			textBoxNetwork_Setup_Http_Port.Text = (string)list[5];
+			radioButtonDHCP.Checked = (string)list[6] == "1";
+			radioButtonStatic_IP.Checked = !radioButtonDHCP.Checked;
+		}
+
+		private static unsafe void GetUserAccountSetting(object sender, DoWorkEventArgs e)
+		{
+			e.Result = IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, "User");
+		}
+
+		private static void RefreshUserAccount(object sender, RunWorkerCompletedEventArgs e)
+		{
+			listBoxUser_Account_User_Name.Items.Clear();
+			listBoxUser_Account_User_Name.Items.Add(e.Result);
+		}
+
+		private static void GetTimeAndDateSetting(object sender, DoWorkEventArgs e)
+		{
+			e.Result = DateTime.Now;
+		}
+
+		private static void RefreshTimeAndDate(object sender, RunWorkerCompletedEventArgs e)
+		{
+			DateTime Now = (DateTime)e.Result;
+			textBoxTime_and_Date_Date.Text = Now.ToString("yyyy/MM/dd");
+			comboBoxTime_and_Date_Time_Hour.SelectedIndex = Now.Hour;
+			comboBoxTime_and_Date_Time_Min.SelectedIndex = Now.Minute;
+			comboBoxTime_and_Date_Time_Sec.SelectedIndex = Now.Second;
+		}
+
+		private static unsafe void GetFirmwareUpgradeSetting(object sender, DoWorkEventArgs e)
+		{
+			e.Result = new List<object> { Application.ProductVersion, IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, "Firmware"), IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, "DevicePack") };
+		}
+
+		private static unsafe void GetSystemSetting(object sender, DoWorkEventArgs e)
+		{
+			string sIdleTime = IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, "IdleTime");
+			e.Result = new List<object> { (sIdleTime.Length == 0) ? 0 : int.Parse(sIdleTime), IDeviceNode.m_pDeviceManager->GetSetting(IDeviceNode.m_sSelectedDeviceGUID, "Buzzer") == "1" };
+		}
+
+		private static unsafe void BtnSystemBrowse_Clicked(object sender, EventArgs e)
+		{
+			ChooseDirectory.SetSelectedGUID(IDeviceNode.m_sSelectedDeviceGUID);
+			ChooseDirectory ChooseDirForm = new ChooseDirectory(IDeviceNode.m_pDeviceManager, ref IDeviceNode.m_FormWaitForProcessing);
+			if (ChooseDirForm.ShowDialog() == DialogResult.OK)
+			{
+				string sDirectory = ChooseDirForm.GetChoosenDirectory();
+				textBoxSystem_Browse_Directory.Text = sDirectory.Substring(sDirectory.IndexOf('\\') + 1);
+			}
+			ChooseDirForm.Dispose();
+		}
+
+		private static unsafe void BtnCopySchedule_Clicked(object sender, EventArgs e)
+		{
+			if (m_ScheduleCopyForm == null)
+			{
+				m_ScheduleCopyForm = new SchduleCopyForm();
+			}
+			int iMaxCh = 1;
+			m_ScheduleCopyForm.SetMaxChannel(&iMaxCh);
+			if (m_ScheduleSettingPanel.SelectedSchedule >= 0)
+			{
+				m_iSelectedScheduleDay = m_ScheduleSettingPanel.Schedules[m_ScheduleSettingPanel.SelectedSchedule][0];
+			}
+			if (m_ScheduleCopyForm.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			List<uint[]> vDaySchedule = m_ScheduleSettingPanel.Schedules.FindAll(x => x[0] == m_iSelectedScheduleDay);
+			for (uint iDay = 0; iDay < 7; iDay++)
+			{
+				CheckBox CheckDay = m_ScheduleCopyForm.arrayCheckWeekday[iDay];
+				if (iDay != m_iSelectedScheduleDay && CheckDay.Checked && CheckDay.Enabled)
+				{
+					m_ScheduleSettingPanel.Schedules.RemoveAll(x => x[0] == iDay);
+					foreach (uint[] Schedule in vDaySchedule)
+					{
+						m_ScheduleSettingPanel.SetSchedule(iDay, Schedule[1], Schedule[2], Schedule[3]);
+					}
+				}
+			}
+		}
+
+		private static void cb_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			dgvListCamera.CommitEdit(DataGridViewDataErrorContexts.Commit);
+		}
+
+		private static void BackgroundGetIPCamSDCardFileList(object sender, DoWorkEventArgs e)
+		{
+			e.Result = e.Argument;
+		}
+
+		private static void BgkFinishGetIPCamSDCardFileList(object sender, RunWorkerCompletedEventArgs e)
+		{
+			IDeviceNode.m_FormWaitForProcessing.Close();
+		}
+
+		private static void BackgroundBackupIPCamSDCard(object sender, DoWorkEventArgs e)
+		{
+			e.Result = e.Argument;
+		}
+
+		private static unsafe void GetSerachList(object sender, DoWorkEventArgs e)
+		{
+			e.Result = IDeviceNode.m_pDeviceManager->SearchDevice();
+		}
+
+		private static void RefreshSerachList(object sender, RunWorkerCompletedEventArgs e)
+		{
+			IDeviceNode.m_FormWaitForProcessing.FinishOneJob();
+			ListSearchDevice.Items.Clear();
+			foreach (string[] Device in (List<string[]>)e.Result)
+			{
+				ListSearchDevice.Items.Add(new ListViewItem(Device));
+			}
 		}
 
 		private static void GetCamAudioVideoSetupTabSetting(object sender, DoWorkEventArgs e)

@@ -106,6 +106,22 @@ namespace hunt
                 }
                 return ret_node;
             }
+            private static void treeView_Directory_AfterExpand(object sender, TreeViewEventArgs e)
+            {
+                string sPath = (e.Node.Parent == null) ? "" : e.Node.FullPath.Substring(e.Node.FullPath.IndexOf('\\') + 1);
+                BackgroundWorker WorkerGetDirectory = new BackgroundWorker();
+                WorkerGetDirectory.DoWork += GetSubDirectory;
+                WorkerGetDirectory.RunWorkerCompleted += RefreshDirectory;
+                m_FormWaitForProcessing.ResetJobs();
+                m_FormWaitForProcessing.AddJobToDo();
+                WorkerGetDirectory.RunWorkerAsync(new List<Object> { e.Node, sPath });
+                m_FormWaitForProcessing.ShowDialog();
+            }
+            private static unsafe void GetSubDirectory(object sender, DoWorkEventArgs e)
+            {
+                List<Object> argument_list = (List<Object>)e.Argument;
+                e.Result = new List<Object> { argument_list[0], m_pDeviceManager->GetSubDirectory(DeviceGUID, (string)argument_list[1]) };
+            }
             private static void RefreshDirectory(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
             {
                 System.Collections.Generic.List<System.Object> result_list = (System.Collections.Generic.List<System.Object>)e.Result;

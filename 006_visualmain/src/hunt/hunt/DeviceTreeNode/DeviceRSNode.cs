@@ -26,6 +26,11 @@ namespace hunt
             }
 
             delegate void MainThreadUpdateSDcardStatus(object updateInfo);
+
+            public DeviceRSNode(string sDeviceGUID, DeviceAuth In_DeviceAuth)
+                : base(sDeviceGUID, In_DeviceAuth)
+            {
+            }
             #region Timer 更新 SD Card 的狀態
 
             unsafe private void SDCardStatusCallback(int iCh, BackupInfo* pBackup_In)
@@ -39,6 +44,13 @@ namespace hunt
                 update_dev_info.Add((uint)(*(Int32*)((Int32*)pBackup_In + 3)));//Status
                 MainThreadUpdateDeviceUI(update_dev_info);
             }
+            // Shows the SD card backup of a channel (Ch, OwnSec, OwnTotalSec, ExSec, ExTotalSec, Status) on the node.
+            void MainThreadUpdateSDcardBackupStatus(object updateInfo)
+            {
+                List<Object> update_dev_info = (List<Object>)updateInfo;
+                ToolTipText = "CH" + update_dev_info[0] + ": " + update_dev_info[1] + "/" + update_dev_info[2];
+            }
+
             void MainThreadUpdateDeviceUI(object @object)
             {
                 UpdateSDCardDelegate = new MainThreadUpdateSDcardStatus(MainThreadUpdateSDcardBackupStatus);

@@ -9,6 +9,11 @@ namespace hunt.DeviceTreeNode
         public CheckBox[] arrayCheckChannel;
         private int m_iMaxCh;
 
+        public SchduleCopyForm()
+        {
+            InitializeComponent();
+        }
+
         unsafe public void SetMaxChannel(int *In_iCh)
         {
             m_iMaxCh = *In_iCh;
