@@ -154,7 +154,13 @@ internal struct DeviceManager
     public List<Tuple<string, bool>> GetSubDirectory(string sGUID, string sPath)
     {
         List<Tuple<string, bool>> vDirs = new List<Tuple<string, bool>>();
-        string[] vNames = (sPath.Length == 0) ? Directory.GetLogicalDrives() : Directory.GetDirectories(sPath.Replace('\\', Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar);
+        string[] vNames = Directory.GetLogicalDrives();
+        if (sPath.Length > 0)
+        {
+            // The drive, then the names under it.
+            string[] vParts = sPath.Split(new char[] { '\\' }, StringSplitOptions.RemoveEmptyEntries);
+            vNames = Directory.GetDirectories(vParts[0].TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar + string.Join(Path.DirectorySeparatorChar.ToString(), vParts, 1, vParts.Length - 1));
+        }
         foreach (string sDir in vNames)
         {
             bool bHasSub;

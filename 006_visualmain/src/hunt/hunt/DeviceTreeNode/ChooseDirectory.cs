@@ -52,6 +52,7 @@ namespace hunt
                 treeView_Directory.Size = new System.Drawing.Size(232, 260);
                 treeView_Directory.TabIndex = 2;
                 treeView_Directory.AfterExpand += new System.Windows.Forms.TreeViewEventHandler(treeView_Directory_AfterExpand);
+                treeView_Directory.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(treeView_Directory_AfterSelect);
                 ChooseDirectory.AddNodeToTree("SubDir", treeView_Directory.TopNode);
                 // 
                 // FolderBrowserDialog
@@ -80,13 +81,14 @@ namespace hunt
             {
                 m_pDeviceManager = In_pDeviceManager;
                 m_FormWaitForProcessing = process_form;
+                m_ChoosenNode = null;
                 InitializeComponent();
             }
 
             public string GetChoosenDirectory()
             {
-                if(treeView_Directory.SelectedNode != null)
-                    return treeView_Directory.SelectedNode.FullPath+@"\";
+                if(m_ChoosenNode != null)
+                    return m_ChoosenNode.FullPath+@"\";
                 return "";
             }
             public static void SetSelectedGUID(string In_SelectedGUID)
@@ -105,6 +107,12 @@ namespace hunt
                     treeView_Directory.Nodes[0].Nodes.Add(ret_node);
                 }
                 return ret_node;
+            }
+            // Mono drops a tree view's selection when its dialog closes: the node chosen is kept here.
+            private static System.Windows.Forms.TreeNode m_ChoosenNode;
+            private static void treeView_Directory_AfterSelect(object sender, TreeViewEventArgs e)
+            {
+                m_ChoosenNode = e.Node;
             }
             private static void treeView_Directory_AfterExpand(object sender, TreeViewEventArgs e)
             {
