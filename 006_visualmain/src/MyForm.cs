@@ -611,14 +611,20 @@ private ToolTip ttTip = new ToolTip();
 		private void ListServer_DrawItem(Object sender, DrawListViewItemEventArgs e)
 		{
 			e.DrawDefault = true;
+			Color ItemBackColor;
 
 			if (e.ItemIndex % 2 == 0)
 			{
-				e.Item.BackColor = GlobalDefines.GetDefaultBoxBackColor();
+				ItemBackColor = GlobalDefines.GetDefaultBoxBackColor();
 			}
 			else
 			{
-				e.Item.BackColor = GlobalDefines.GetDefaultForeColor();
+				ItemBackColor = GlobalDefines.GetDefaultForeColor();
+			}
+			// Mono repaints an item each time its colour is set, even to the same colour: set it only when it changes.
+			if (e.Item.BackColor != ItemBackColor)
+			{
+				e.Item.BackColor = ItemBackColor;
 			}
 		}
 

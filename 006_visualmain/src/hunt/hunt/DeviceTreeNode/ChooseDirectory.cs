@@ -149,6 +149,8 @@ namespace hunt
                             if (dir_info.Item2)
                                 ChooseDirectory.AddNodeToTree("SubDir", new_node);
                         }
+                        // Mono paints a node expanded while its children change from stale rows: paint the tree again once the expansion is done.
+                        treeView_Directory.BeginInvoke((MethodInvoker)treeView_Directory.Invalidate);
 
                     }
                     else
