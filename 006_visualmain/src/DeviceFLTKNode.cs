@@ -33,6 +33,15 @@ namespace hunt.DeviceTreeNode
             m_DicFuncToDelegateGetSetting.Add("Record Setup", GetRecordSetupSetting);
             m_DicFuncToDelegateRefresh.Add("Record Setup", RefreshRecordSetupTLB);
 
+            NetworkStatusGrid = new DataGridView() { ColumnCount = 2, AllowUserToAddRows = false, ReadOnly = true };
+            NetworkStatusGrid.CellPainting += NetworkStatusGridView_CellPainting;
+            tlbNetworkStatus = NewPage("tlbNetworkStatus", NetworkStatusGrid);
+            tlbNetworkStatus.SetColumnSpan(NetworkStatusGrid, 4);
+            tlbNetworkStatus.VisibleChanged += NetStatus_VisibleChanged;
+            m_TimerUpdateNetStatus = new System.Timers.Timer(1000);
+            m_TimerUpdateNetStatus.Elapsed += TimerUpdateNetStatus_Tick;
+            m_DicFuncToTLB.Add("Network Status", tlbNetworkStatus);
+
             SetHDD_SmartTLB();
             m_DicFuncToTLB.Add("HDD S.M.A.R.T.", tlbHDDsmart);
             m_DicFuncToDelegateGetSetting.Add("HDD S.M.A.R.T.", GetHDDSmartSetting);
@@ -45,11 +54,14 @@ namespace hunt.DeviceTreeNode
             hunt.NetControl.DeviceTreeNode NodeRecordSetup = new hunt.NetControl.DeviceTreeNode("Record Setup");
             NodeRecordSetup.NodeFunction = "Record Setup";
             NodeRecordSetup.DeviceGUID = sDeviceGUID;
+            hunt.NetControl.DeviceTreeNode NodeNetworkStatus = new hunt.NetControl.DeviceTreeNode("Network Status");
+            NodeNetworkStatus.NodeFunction = "Network Status";
+            NodeNetworkStatus.DeviceGUID = sDeviceGUID;
             hunt.NetControl.DeviceTreeNode NodeHDDsmart = new hunt.NetControl.DeviceTreeNode("HDD S.M.A.R.T.");
             NodeHDDsmart.NodeFunction = "HDD S.M.A.R.T.";
             NodeHDDsmart.DeviceGUID = sDeviceGUID;
             base.Name = "FLTKNode";
-            base.Nodes.AddRange(new TreeNode[] { NodeRecordSetup, NodeHDDsmart });
+            base.Nodes.AddRange(new TreeNode[] { NodeRecordSetup, NodeNetworkStatus, NodeHDDsmart });
             m_DicGUIDtoDeviceNode[sDeviceGUID] = this;
         }
 

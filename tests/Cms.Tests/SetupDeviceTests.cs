@@ -83,6 +83,15 @@ namespace Cms.Tests
             Assert.Equal("1.4.2", Page<Label>(camera, "labelFirmware_Information_Current_NVR_Firmware_Version_Value").Text);
 
             var recorder = AddDevice("NVR-Local", "80", 1);
+            var status = Page<DataGridView>(recorder, "NetworkStatusGrid");
+            Open(recorder, "Network Status");
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (status.Rows.Count == 0 && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Equal("127.0.0.1", status.Rows[0].Cells[1].Value);
             Open(recorder, "HDD S.M.A.R.T.");
             Assert.Contains(Page<DataGridView>(recorder, "SmartGrid").Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[0].Value == "/");
         }
