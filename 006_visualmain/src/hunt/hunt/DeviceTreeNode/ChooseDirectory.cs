@@ -52,6 +52,7 @@ namespace hunt
                 treeView_Directory.Size = new System.Drawing.Size(232, 260);
                 treeView_Directory.TabIndex = 2;
                 treeView_Directory.AfterExpand += new System.Windows.Forms.TreeViewEventHandler(treeView_Directory_AfterExpand);
+                treeView_Directory.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(treeView_Directory_AfterSelect);
                 ChooseDirectory.AddNodeToTree("SubDir", treeView_Directory.TopNode);
                 // 
                 // FolderBrowserDialog
@@ -80,13 +81,14 @@ namespace hunt
             {
                 m_pDeviceManager = In_pDeviceManager;
                 m_FormWaitForProcessing = process_form;
+                m_ChoosenNode = null;
                 InitializeComponent();
             }
 
             public string GetChoosenDirectory()
             {
-                if(treeView_Directory.SelectedNode != null)
-                    return treeView_Directory.SelectedNode.FullPath+@"\";
+                if(m_ChoosenNode != null)
+                    return m_ChoosenNode.FullPath+@"\";
                 return "";
             }
             public static void SetSelectedGUID(string In_SelectedGUID)
@@ -105,6 +107,28 @@ namespace hunt
                     treeView_Directory.Nodes[0].Nodes.Add(ret_node);
                 }
                 return ret_node;
+            }
+            // Mono drops a tree view's selection when its dialog closes: the node chosen is kept here.
+            private static System.Windows.Forms.TreeNode m_ChoosenNode;
+            private static void treeView_Directory_AfterSelect(object sender, TreeViewEventArgs e)
+            {
+                m_ChoosenNode = e.Node;
+            }
+            private static void treeView_Directory_AfterExpand(object sender, TreeViewEventArgs e)
+            {
+                string sPath = (e.Node.Parent == null) ? "" : e.Node.FullPath.Substring(e.Node.FullPath.IndexOf('\\') + 1);
+                BackgroundWorker WorkerGetDirectory = new BackgroundWorker();
+                WorkerGetDirectory.DoWork += GetSubDirectory;
+                WorkerGetDirectory.RunWorkerCompleted += RefreshDirectory;
+                m_FormWaitForProcessing.ResetJobs();
+                m_FormWaitForProcessing.AddJobToDo();
+                WorkerGetDirectory.RunWorkerAsync(new List<Object> { e.Node, sPath });
+                m_FormWaitForProcessing.ShowDialog();
+            }
+            private static unsafe void GetSubDirectory(object sender, DoWorkEventArgs e)
+            {
+                List<Object> argument_list = (List<Object>)e.Argument;
+                e.Result = new List<Object> { argument_list[0], m_pDeviceManager->GetSubDirectory(DeviceGUID, (string)argument_list[1]) };
             }
             private static void RefreshDirectory(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
             {
@@ -125,6 +149,8 @@ namespace hunt
                             if (dir_info.Item2)
                                 ChooseDirectory.AddNodeToTree("SubDir", new_node);
                         }
+                        // Mono paints a node expanded while its children change from stale rows: paint the tree again once the expansion is done.
+                        treeView_Directory.BeginInvoke((MethodInvoker)treeView_Directory.Invalidate);
 
                     }
                     else
