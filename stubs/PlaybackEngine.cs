@@ -67,13 +67,6 @@ internal partial class Module1
         return new DateTime(p[0], p[1], p[3], p[4], p[5], p[6], p[7]);
     }
 
-    private static unsafe string FromWString(std.ce* s)
-    {
-        int size = *(int*)((byte*)s + 16);
-        int capacity = *(int*)((byte*)s + 20);
-        return new string(capacity >= 8 ? (char*)*(int*)s : (char*)s, 0, size);
-    }
-
     private static unsafe Point FromPoint(tagPOINT* p)
     {
         return p == null ? Point.Empty : new Point(*(int*)p, *((int*)p + 1));
@@ -341,7 +334,7 @@ internal partial class Module1
     internal static unsafe CoreDefine.err playback_save_image_to_file(uint handle, std.ce* filename, bool* auto_ext)
     {
         PlaybackEngine e = m_playbackEngines[handle];
-        e.LastSavedFile = FromWString(filename);
+        e.LastSavedFile = WStringToString(filename);
         Control c = Control.FromHandle(e.Window);
         using (Bitmap frame = new Bitmap(c != null && c.Width > 0 ? c.Width : 640, c != null && c.Height > 0 ? c.Height : 480))
         {
