@@ -8,6 +8,7 @@
 // keeps them: a string is a 16-byte buffer (or a 32-bit pointer in its first slot once the capacity
 // reaches it), its size at +16 and capacity at +20; a vector is three 32-bit pointers (first, last,
 // end). Memory comes from Module1.@new.
+using System;
 using System.Collections.Generic;
 
 internal partial class Module1
@@ -157,83 +158,41 @@ internal partial class Module1
 
     private static readonly Dictionary<long, long> m_ListOfType = new Dictionary<long, long>();
 
-    private unsafe static char* WStringChars(std.eu* _Str)
-    {
-        return (*(uint*)((byte*)_Str + 20) < 8u) ? (char*)_Str : (char*)*(uint*)_Str;
-    }
-
     internal unsafe static std.eu* NewWString(string sText)
     {
-        std.eu* _Str = (std.eu*)@new(24u);
-        *(int*)((byte*)_Str + 16) = 0;
-        *(int*)((byte*)_Str + 20) = 7;
+        std.ce* _Str = ConstructEmptyWString((std.ce*)@new(24u));
         fixed (char* pText = sText)
         {
-            WStringAssign(_Str, pText, sText.Length);
+            bwp(_Str, pText, (uint)sText.Length);
         }
-        return _Str;
+        return (std.eu*)_Str;
     }
 
     internal unsafe static string WStringToString(std.eu* _Str)
     {
-        return new string(WStringChars(_Str), 0, *(int*)((byte*)_Str + 16));
+        return WStringToString((std.ce*)_Str);
     }
 
     internal unsafe static void DeleteWString(std.eu* _Str)
     {
-        if (*(uint*)((byte*)_Str + 20) >= 8u)
-        {
-            delete((void*)*(uint*)_Str);
-        }
+        bww((std.ce*)_Str, true, 0u);
         delete((void*)_Str);
     }
 
     internal unsafe static std.ek* NewString(string sText)
     {
-        std.ek* _Str = (std.ek*)@new(24u);
-        byte* pChars = (sText.Length < 16) ? (byte*)_Str : (byte*)@new((uint)sText.Length + 1u);
-        for (int i = 0; i < sText.Length; i++)
+        byte* _Str = (byte*)@new(24u);
+        TidyString(_Str, 1u, false, 0u);
+        fixed (byte* pChars = Array.ConvertAll(sText.ToCharArray(), c => (byte)c))
         {
-            pChars[i] = (byte)sText[i];
+            AssignString(_Str, 1u, pChars, (uint)sText.Length);
         }
-        pChars[sText.Length] = 0;
-        if (sText.Length >= 16)
-        {
-            *(int*)_Str = (int)pChars;
-        }
-        *(int*)((byte*)_Str + 16) = sText.Length;
-        *(int*)((byte*)_Str + 20) = (sText.Length < 16) ? 15 : sText.Length;
-        return _Str;
+        return (std.ek*)_Str;
     }
 
     internal unsafe static string StringToString(std.ek* _Str)
     {
-        sbyte* pChars = (*(uint*)((byte*)_Str + 20) < 16u) ? (sbyte*)_Str : (sbyte*)*(uint*)_Str;
-        return new string(pChars, 0, *(int*)((byte*)_Str + 16));
-    }
-
-    private unsafe static void WStringAssign(std.eu* _This, char* _Ptr, int _Count)
-    {
-        char* pChars = (char*)_This;
-        if (*(uint*)((byte*)_This + 20) >= 8u)
-        {
-            delete((void*)*(uint*)_This);
-        }
-        if (_Count >= 8)
-        {
-            pChars = (char*)@new((uint)(_Count + 1) * 2u);
-        }
-        for (int i = 0; i < _Count; i++)
-        {
-            pChars[i] = _Ptr[i];
-        }
-        pChars[_Count] = '\0';
-        if (_Count >= 8)
-        {
-            *(int*)_This = (int)pChars;
-        }
-        *(int*)((byte*)_This + 16) = _Count;
-        *(int*)((byte*)_This + 20) = (_Count < 8) ? 7 : _Count;
+        return new string((sbyte*)StringData((byte*)_Str, 1u), 0, *(int*)((byte*)_Str + 16));
     }
 
     internal unsafe static bool oad(std.eu* _First, std.eu* _Val)
@@ -243,11 +202,7 @@ internal partial class Module1
 
     internal unsafe static void zqc(std.eu* @this, std.eu* A_0)
     {
-        string sText = WStringToString(A_0);
-        fixed (char* pText = sText)
-        {
-            WStringAssign(@this, pText, sText.Length);
-        }
+        bwp((std.ce*)@this, (std.ce*)A_0, 0u, uint.MaxValue);
     }
 
     internal unsafe static std.apk* sae(std.aoc* @this, hunt.user.ListType* In_Type)
