@@ -830,11 +830,7 @@ internal partial class Module1
             *pInfo = camera.Info;
             std.ek* sGUID = NewString(camera.GUID);
             LiveCallback(s_mapLivePassiveInfoCallback, handle, (IntPtr)sGUID, camera.Ch, (IntPtr)pInfo);
-            if (*(uint*)((byte*)sGUID + 20) >= 16u)
-            {
-                delete((void*)*(uint*)sGUID);
-            }
-            delete(sGUID);
+            DeleteString(sGUID);
             if (pInfo->battery <= 1)
             {
                 LiveRaiseEvent(handle, camera.GUID, camera.Name, camera.Ch, "Low Battery");

@@ -190,6 +190,12 @@ internal partial class Module1
         return (std.ek*)_Str;
     }
 
+    internal unsafe static void DeleteString(std.ek* _Str)
+    {
+        bgy((std.br*)_Str, true, 0u);
+        delete((void*)_Str);
+    }
+
     internal unsafe static string StringToString(std.ek* _Str)
     {
         return new string((sbyte*)StringData((byte*)_Str, 1u), 0, *(int*)((byte*)_Str + 16));
