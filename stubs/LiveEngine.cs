@@ -80,15 +80,25 @@ internal partial class Module1
     private static readonly Dictionary<uint, LiveAPStatus> s_mapLiveSavedStatus = new Dictionary<uint, LiveAPStatus>();
     private static int s_iLiveInitCount;
 
+    // the value under the key, made by In_fnNew and added when there is none yet
+    private static TValue LiveGetOrAdd<TKey, TValue>(Dictionary<TKey, TValue> In_map, TKey In_key, Func<TValue> In_fnNew)
+    {
+        if (!In_map.TryGetValue(In_key, out TValue value))
+        {
+            value = In_fnNew();
+            In_map.Add(In_key, value);
+        }
+        return value;
+    }
+
     private static LiveEngineState LiveGetState(uint handle)
     {
-        if (!s_mapLiveState.TryGetValue(handle, out LiveEngineState state))
+        return LiveGetOrAdd(s_mapLiveState, handle, () =>
         {
-            state = new LiveEngineState();
-            s_mapLiveState.Add(handle, state);
+            LiveEngineState state = new LiveEngineState();
             LiveSetPage(state, 0);
-        }
-        return state;
+            return state;
+        });
     }
 
     private static void LiveSetPage(LiveEngineState state, int iPage)
@@ -522,12 +532,7 @@ internal partial class Module1
 
     private static int[] LiveFocusEptz(LiveEngineState state)
     {
-        if (!state.Eptz.TryGetValue(state.FocusCh, out int[] arrEptz))
-        {
-            arrEptz = new int[3];
-            state.Eptz.Add(state.FocusCh, arrEptz);
-        }
-        return arrEptz;
+        return LiveGetOrAdd(state.Eptz, state.FocusCh, () => new int[3]);
     }
 
     internal static void live_focus_channel_eptz_resize(uint handle, bool In_bGrow)
@@ -558,12 +563,7 @@ internal partial class Module1
 
     private static int[] LiveFocusPtzPosition(LiveEngineState state)
     {
-        if (!state.PtzPosition.TryGetValue(state.FocusCh, out int[] arrPosition))
-        {
-            arrPosition = new int[4];
-            state.PtzPosition.Add(state.FocusCh, arrPosition);
-        }
-        return arrPosition;
+        return LiveGetOrAdd(state.PtzPosition, state.FocusCh, () => new int[4]);
     }
 
     // a command to the focused camera: up, up-right, ... up-left (0-7) move it by the speed, home (8) centres it,
@@ -597,11 +597,7 @@ internal partial class Module1
     {
         LiveEngineState state = LiveGetState(handle);
         int[] arrPosition = LiveFocusPtzPosition(state);
-        if (!state.PtzPreset.TryGetValue(state.FocusCh, out Dictionary<int, int[]> mapPreset))
-        {
-            mapPreset = new Dictionary<int, int[]>();
-            state.PtzPreset.Add(state.FocusCh, mapPreset);
-        }
+        Dictionary<int, int[]> mapPreset = LiveGetOrAdd(state.PtzPreset, state.FocusCh, () => new Dictionary<int, int[]>());
         if (In_iPresetCmd == 0 && mapPreset.TryGetValue(In_iPreset, out int[] arrPreset))
         {
             arrPreset.CopyTo(arrPosition, 0);
@@ -621,11 +617,7 @@ internal partial class Module1
     {
         LiveEngineState state = LiveGetState(handle);
         string sDeviceGUID = s_arrLiveSplitPage[state.Page].GUID;
-        if (!state.Relay.TryGetValue(sDeviceGUID, out bool[] arrRelay))
-        {
-            arrRelay = new bool[s_iLIVE_RELAY_NUM];
-            state.Relay.Add(sDeviceGUID, arrRelay);
-        }
+        bool[] arrRelay = LiveGetOrAdd(state.Relay, sDeviceGUID, () => new bool[s_iLIVE_RELAY_NUM]);
         List<int> listNode = new List<int>();
         for (int i = 0; i < arrRelay.Length; i++)
         {
@@ -707,13 +699,7 @@ internal partial class Module1
 
     private static LiveFisheyeState LiveFocusFisheye(uint handle)
     {
-        var key = (handle, LiveGetState(handle).FocusCh);
-        if (!s_mapLiveFisheye.TryGetValue(key, out LiveFisheyeState fisheye))
-        {
-            fisheye = new LiveFisheyeState();
-            s_mapLiveFisheye.Add(key, fisheye);
-        }
-        return fisheye;
+        return LiveGetOrAdd(s_mapLiveFisheye, (handle, LiveGetState(handle).FocusCh), () => new LiveFisheyeState());
     }
 
     private static void LiveRedrawAlign(uint handle)
