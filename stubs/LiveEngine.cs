@@ -101,13 +101,20 @@ internal partial class Module1
         });
     }
 
-    private static void LiveSetPage(LiveEngineState state, int iPage)
+    // the channels in a row of the smallest square split that holds In_iChannelNum channels
+    private static int LiveSplitSide(int In_iChannelNum)
     {
         int num = 1;
-        while (num * num < s_arrLiveSplitPage[iPage].ChannelNum)
+        while (num * num < In_iChannelNum)
         {
             num++;
         }
+        return num;
+    }
+
+    private static void LiveSetPage(LiveEngineState state, int iPage)
+    {
+        int num = LiveSplitSide(s_arrLiveSplitPage[iPage].ChannelNum);
         state.Page = iPage;
         state.SplitMode = num * num;
         state.FocusCh = 0;
@@ -120,11 +127,7 @@ internal partial class Module1
         {
             return state.AloneCh;
         }
-        int num = 1;
-        while (num * num < state.SplitMode)
-        {
-            num++;
-        }
+        int num = LiveSplitSide(state.SplitMode);
         return In_pos->y * num / s_iLIVE_DISPLAY_HEIGHT * num + In_pos->x * num / s_iLIVE_DISPLAY_WIDTH;
     }
 
