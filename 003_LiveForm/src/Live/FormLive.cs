@@ -818,10 +818,7 @@ namespace Live
             {
                 if (!Visible)
                 {
-                    notifyIcon.Visible = false;
-                    Show();
-                    Module1.FormMaximize(m_hLiveHandle);
-                    SetMinizeFalse();
+                    notifyIcon_MouseDoubleClick(notifyIcon, null);
                 }
                 int iCh = *(int*)((byte*)In_iAddress + 78);
                 Module1.MouseDoubleClickByTreeview(m_hLiveHandle, &iCh);
