@@ -171,11 +171,7 @@ namespace Live
 		private unsafe void loopTimer_Tick(object sender, EventArgs e)
 		{
 			Module1.Loop(m_hLiveHandle);
-			byte* wsSplitPageGUID = stackalloc byte[24];
-			Module1.AssignWideString((std.bu*)wsSplitPageGUID, "");
-			Module1.GetCurrSplitPageGuid(m_hLiveHandle, (std.bu*)wsSplitPageGUID);
-			comboBoxSplitPage.SelectedIndex = FindComboBoxItem(comboBoxSplitPage, Module1.ToManagedString((std.bu*)wsSplitPageGUID));
-			Module1.FreeWideString((std.bu*)wsSplitPageGUID);
+			comboBoxSplitPage.SelectedIndex = FindComboBoxItem(comboBoxSplitPage, GetCurrSplitPageGUID());
 		}
 
 		private unsafe void buttonAudioOut_MouseDown(object sender, MouseEventArgs e)

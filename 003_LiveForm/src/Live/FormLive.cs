@@ -463,11 +463,18 @@ namespace Live
                 }
             }
 
+            treeViewSplitPage.SelectedNode = treeViewSplitPage.Nodes[GetCurrSplitPageGUID()];
+        }
+
+        // the GUID of the split page the engine shows
+        private unsafe string GetCurrSplitPageGUID()
+        {
             byte* wsSplitPageGUID = stackalloc byte[24];
             Module1.AssignWideString((bu*)wsSplitPageGUID, "");
             Module1.GetCurrSplitPageGuid(m_hLiveHandle, (bu*)wsSplitPageGUID);
-            treeViewSplitPage.SelectedNode = treeViewSplitPage.Nodes[Module1.ToManagedString((bu*)wsSplitPageGUID)];
+            string sSplitPageGUID = Module1.ToManagedString((bu*)wsSplitPageGUID);
             Module1.FreeWideString((bu*)wsSplitPageGUID);
+            return sSplitPageGUID;
         }
 
         private unsafe void comboBoxSplitPage_SelectedIndexChanged(object sender, EventArgs e)
