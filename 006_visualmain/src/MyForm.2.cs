@@ -511,6 +511,10 @@ namespace CMS_Setup
 			{
 				ShowDeviceNodePage((DeviceTreeNode)e.Node);
 			}
+			else if (e.Node is MapTreeNode)
+			{
+				ShowMapTreeNodeTLB();
+			}
 		}
 
 		// A page of a recorder or camera: its node gets it, with the device's settings, and the window shows it.

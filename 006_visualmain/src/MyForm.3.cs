@@ -129,7 +129,6 @@ namespace CMS_Setup
 			Node.MapNode = pMapNode;
 			Nodes.Add(Node);
 			m_DicMapTreeNode[Node.Text] = Node;
-			m_DicNodeToShowFunc.Add(Node, this.ShowMapTreeNodeTLB);
 			for (int i = 0; i < ICmsEmapManager.GetMapNodeCount(pMapNode, enumMapNode.MAP); i++)
 			{
 				AddMapTreeNode(Node.Nodes, (MapData*)ICmsEmapManager.GetMapNode(pMapNode, enumMapNode.MAP, i));
@@ -205,14 +204,6 @@ namespace CMS_Setup
 				AddMethod = new AddSensorNode(TreeNodeMap, null, m_pDeviceManager, this.AddNodeOnEmap);
 			}
 			AddMethod.AddNode(&pLocation, MapIcon.Size);
-
-			foreach (TreeNode Node in TreeNodeMap.Nodes)
-			{
-				if (!m_DicNodeToShowFunc.ContainsKey(Node))
-				{
-					m_DicNodeToShowFunc.Add(Node, this.ShowMapTreeNodeTLB);
-				}
-			}
 		}
 
 		// The map pictures as a native vector of wstrings.
