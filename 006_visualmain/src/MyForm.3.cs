@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -116,22 +117,23 @@ namespace CMS_Setup
 		// The menu tree's e-map nodes: the root map with its sub maps, and the Google map.
 		private unsafe void InitializeEmapTree()
 		{
-			m_NodeEmapRoot = AddMapTreeNode(m_EmapNode.Nodes, m_CmsEmapManager->GetMapRoot());
+			m_NodeEmapRoot = AddMapTreeNode(m_EmapNode.Nodes, m_CmsEmapManager->GetMapRoot(), m_DicMapTreeNode);
 			m_NodeEmapGoogleMap = new GMapTreeNode("Google Map");
 			m_NodeEmapGoogleMap.MapNode = m_CmsEmapManager->GetGMapRoot();
 			m_EmapNode.Nodes.Add(m_NodeEmapGoogleMap);
 			m_DicNodeToShowFunc.Add(m_NodeEmapGoogleMap, this.ShowGoogleEmapSetupTLB);
 		}
 
-		private unsafe MapTreeNode AddMapTreeNode(TreeNodeCollection Nodes, MapData* pMapNode)
+		// A map's node in the menu tree, named in the map dictionary, with the nodes of its sub maps.
+		private static unsafe MapTreeNode AddMapTreeNode(TreeNodeCollection Nodes, MapData* pMapNode, Dictionary<string, MapTreeNode> DicMapTreeNode)
 		{
 			MapTreeNode Node = new MapTreeNode(Module1.WStringToString((std.ce*)((byte*)pMapNode + 8)));
 			Node.MapNode = pMapNode;
 			Nodes.Add(Node);
-			m_DicMapTreeNode[Node.Text] = Node;
+			DicMapTreeNode[Node.Text] = Node;
 			for (int i = 0; i < ICmsEmapManager.GetMapNodeCount(pMapNode, enumMapNode.MAP); i++)
 			{
-				AddMapTreeNode(Node.Nodes, (MapData*)ICmsEmapManager.GetMapNode(pMapNode, enumMapNode.MAP, i));
+				AddMapTreeNode(Node.Nodes, (MapData*)ICmsEmapManager.GetMapNode(pMapNode, enumMapNode.MAP, i), DicMapTreeNode);
 			}
 			return Node;
 		}
@@ -330,10 +332,7 @@ namespace CMS_Setup
 				{
 					MapData* pMap = (MapData*)ICmsEmapManager.AddMapNode(m_TreeNodeMap.MapNode, enumMapNode.MAP, TextMapName.Text, sNodeSize.Width, sNodeSize.Height, pLocation->X, pLocation->Y);
 					ICmsEmapManager.SetWString((std.ce*)((byte*)pMap + 68), (string)ComboMapFile.SelectedItem);
-					MapTreeNode NewNode = new MapTreeNode(TextMapName.Text);
-					NewNode.MapNode = pMap;
-					m_TreeNodeMap.Nodes.Add(NewNode);
-					m_DicMapToTreeNode[TextMapName.Text] = NewNode;
+					AddMapTreeNode(m_TreeNodeMap.Nodes, pMap, m_DicMapToTreeNode);
 					m_AddNodeOnEmap(m_TreeNodeMap.Nodes.Count - 1, TextMapName.Text, sNodeSize, *pLocation, enumMapNode.MAP);
 				}
 				FormSetMap.Dispose();
