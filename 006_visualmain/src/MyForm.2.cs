@@ -152,13 +152,20 @@ namespace CMS_Setup
 			return NewControl;
 		}
 
-		private static ImageButton NewImageButton(string sName, string sText, EventHandler Clicked)
+		// A button with the Setup AP's button pictures (the split setting dialog's too).
+		internal static ImageButton NewImageButton(string sName, string sText)
 		{
 			ImageButton Btn = new ImageButton();
 			Btn.SetImages("Resource/Form/SetupAP/button_normal100x30.png", "Resource/Form/SetupAP/button_press100x30.png", "Resource/Form/SetupAP/button_slip100x30.png");
 			Btn.Name = sName;
 			Btn.Text = sText;
 			Btn.Size = new Size(100, 30);
+			return Btn;
+		}
+
+		private static ImageButton NewImageButton(string sName, string sText, EventHandler Clicked)
+		{
+			ImageButton Btn = NewImageButton(sName, sText);
 			Btn.ForeColor = GlobalDefines.GetDefaultForeColor();
 			Btn.Click += Clicked;
 			return Btn;

@@ -267,11 +267,11 @@ internal class FormCmsSplitSetting : Form
         this.m_tlbBottomBar.Dock = DockStyle.Bottom;
         this.m_tlbBottomBar.Height = 40;
         this.m_tlbBottomBar.ColumnCount = 4;
-        this.m_BtnCreateGroup = NewImageButton("m_BtnCreateGroup", "New Group");
+        this.m_BtnCreateGroup = CMS_Setup.MyForm.NewImageButton("m_BtnCreateGroup", "New Group");
         this.m_BtnCreateGroup.Click += new EventHandler(this.m_BtnCreateGroupClick);
-        this.m_BtnCreateSplit = NewImageButton("m_BtnCreateSplit", "New Split");
+        this.m_BtnCreateSplit = CMS_Setup.MyForm.NewImageButton("m_BtnCreateSplit", "New Split");
         this.m_BtnCreateSplit.Click += new EventHandler(this.m_BtnCreateSplitClick);
-        this.m_BtnExit = NewImageButton("m_BtnExit", "Exit");
+        this.m_BtnExit = CMS_Setup.MyForm.NewImageButton("m_BtnExit", "Exit");
         this.m_BtnExit.Click += new EventHandler(this.m_BtnExitClick);
         this.m_tlbBottomBar.Controls.Add(this.m_BtnCreateGroup, 0, 0);
         this.m_tlbBottomBar.Controls.Add(this.m_BtnCreateSplit, 1, 0);
@@ -285,16 +285,6 @@ internal class FormCmsSplitSetting : Form
         this.StartPosition = FormStartPosition.CenterParent;
         this.Controls.Add(this.m_tlbForm);
         this.Controls.Add(this.m_tlbBottomBar);
-    }
-
-    private static ImageButton NewImageButton(string sName, string sText)
-    {
-        ImageButton Btn = new ImageButton();
-        Btn.SetImages("Resource/Form/SetupAP/button_normal100x30.png", "Resource/Form/SetupAP/button_press100x30.png", "Resource/Form/SetupAP/button_slip100x30.png");
-        Btn.Name = sName;
-        Btn.Text = sText;
-        Btn.Size = new Size(100, 30);
-        return Btn;
     }
 
     private void m_BtnCreateGroupClick(object sender, EventArgs e)
