@@ -17,23 +17,24 @@ namespace hunt.NetControl
 			m_Order = Order;
 		}
 
+		// The order of two texts of the column, ascending.
+		protected virtual int CompareText(string sX, string sY)
+		{
+			return String.Compare(sX, sY);
+		}
+
 		public int Compare(object x, object y)
 		{
-			int iResult = String.Compare(((ListViewItem)x).SubItems[m_iColumn].Text, ((ListViewItem)y).SubItems[m_iColumn].Text);
+			int iResult = CompareText(((ListViewItem)x).SubItems[m_iColumn].Text, ((ListViewItem)y).SubItems[m_iColumn].Text);
 			return (m_Order == SortOrder.Descending) ? -iResult : iResult;
 		}
 	}
 
 	// Sorts the items of a list view by the IPv4 address in a column.
-	internal class ListViewItemIPComparer : IComparer
+	internal class ListViewItemIPComparer : ListViewItemComparer
 	{
-		private int m_iColumn;
-		private SortOrder m_Order;
-
-		public ListViewItemIPComparer(int iColumn, SortOrder Order)
+		public ListViewItemIPComparer(int iColumn, SortOrder Order) : base(iColumn, Order)
 		{
-			m_iColumn = iColumn;
-			m_Order = Order;
 		}
 
 		private static long IPValue(string sIP)
@@ -47,10 +48,9 @@ namespace hunt.NetControl
 			return ((long)Bytes[0] << 24) | ((long)Bytes[1] << 16) | ((long)Bytes[2] << 8) | Bytes[3];
 		}
 
-		public int Compare(object x, object y)
+		protected override int CompareText(string sX, string sY)
 		{
-			int iResult = IPValue(((ListViewItem)x).SubItems[m_iColumn].Text).CompareTo(IPValue(((ListViewItem)y).SubItems[m_iColumn].Text));
-			return (m_Order == SortOrder.Descending) ? -iResult : iResult;
+			return IPValue(sX).CompareTo(IPValue(sY));
 		}
 	}
 }
