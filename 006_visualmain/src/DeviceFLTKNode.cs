@@ -494,18 +494,12 @@ namespace hunt.DeviceTreeNode
 
         private static void WorkerSearchCamera_Complete(object sender, RunWorkerCompletedEventArgs e)
         {
-            IDeviceNode.m_FormWaitForProcessing.FinishOneJob();
-            ListIPCam.Items.Clear();
-            foreach (string[] Camera in (List<string[]>)e.Result)
-                ListIPCam.Items.Add(new ListViewItem(Camera));
+            ShowSearchResult(ListIPCam, e);
         }
 
         private static void WorkerQuickSearchCamera_Complete(object sender, RunWorkerCompletedEventArgs e)
         {
-            IDeviceNode.m_FormWaitForProcessing.FinishOneJob();
-            ListSearchDevice.Items.Clear();
-            foreach (string[] Camera in (List<string[]>)e.Result)
-                ListSearchDevice.Items.Add(new ListViewItem(Camera));
+            ShowSearchResult(ListSearchDevice, e);
         }
 
         private static void WorkerConnectIPCamCompleteMessageComplete(object sender, RunWorkerCompletedEventArgs e)

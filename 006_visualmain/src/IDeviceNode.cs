@@ -48,6 +48,17 @@ namespace hunt.DeviceTreeNode
             }
             return (DBLayoutPanel)Page;
         }
+
+        // Ends a device search's job and shows what it found (List<string[]>, a row a device) in the list.
+        protected static void ShowSearchResult(System.Windows.Forms.ListView In_ListView, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            m_FormWaitForProcessing.FinishOneJob();
+            In_ListView.Items.Clear();
+            foreach (string[] Device in (List<string[]>)e.Result)
+            {
+                In_ListView.Items.Add(new System.Windows.Forms.ListViewItem(Device));
+            }
+        }
     }
 
     static class AssignDevice

@@ -1516,12 +1516,7 @@ namespace hunt.DeviceTreeNode
 
 		private static void RefreshSerachList(object sender, RunWorkerCompletedEventArgs e)
 		{
-			IDeviceNode.m_FormWaitForProcessing.FinishOneJob();
-			ListSearchDevice.Items.Clear();
-			foreach (string[] Device in (List<string[]>)e.Result)
-			{
-				ListSearchDevice.Items.Add(new ListViewItem(Device));
-			}
+			ShowSearchResult(ListSearchDevice, e);
 		}
 
 		private static void GetCamAudioVideoSetupTabSetting(object sender, DoWorkEventArgs e)
