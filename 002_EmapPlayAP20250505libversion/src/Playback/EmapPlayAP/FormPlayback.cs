@@ -2731,21 +2731,10 @@ namespace Playback
         {
             string sImageName = System.DateTime.Now.ToString("yyyyMMdd_HHmmss_fff");
             string sPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), sImageName + ".jpg");
-            // std::wstring: buffer pointer (capacity >= 8), size at +16, capacity at +20
-            std.ce* wsPath = (std.ce*)Module1.@new(24);
-            char* buffer = (char*)Module1.@new((uint)(sPath.Length + 8) * 2);
-            for (int i = 0; i < sPath.Length; i++)
-            {
-                buffer[i] = sPath[i];
-            }
-            buffer[sPath.Length] = '\0';
-            *(int*)wsPath = (int)buffer;
-            *(int*)((byte*)wsPath + 16) = sPath.Length;
-            *(int*)((byte*)wsPath + 20) = sPath.Length + 7;
+            std.eu* wsPath = Module1.NewWString(sPath);
             bool bAutoExt = false;
-            Module1.playback_save_image_to_file((uint)*(int*)((byte*)m_hPlaybackHandle + 4), wsPath, &bAutoExt);
-            Module1.delete(buffer);
-            Module1.delete(wsPath);
+            Module1.playback_save_image_to_file((uint)*(int*)((byte*)m_hPlaybackHandle + 4), (std.ce*)wsPath, &bAutoExt);
+            Module1.DeleteWString(wsPath);
             m_sLastSaveJPGPath = sPath;
             using (SaveJPGTool.FormSaveJPGTool formSaveJPGTool = new SaveJPGTool.FormSaveJPGTool(sPath, sImageName, m_pMultiLanguage))
             {
