@@ -133,6 +133,8 @@ internal partial class Module1
 
     internal static unsafe string WStringToString(std.ce* str)
     {
-        return WStringToString((std.eu*)str);
+        uint size = *(uint*)((byte*)str + 16);
+        char* data = *(uint*)((byte*)str + 20) < 8u ? (char*)str : (char*)*(int*)str;
+        return new string(data, 0, (int)size);
     }
 }
