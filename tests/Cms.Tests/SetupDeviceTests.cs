@@ -47,27 +47,6 @@ namespace Cms.Tests
 
         private static T Page<T>(IDeviceNode device, string name) { return UiHelpers.Field<T>(device, name); }
 
-        // Runs action; the first modal dialog of type T it opens is answered by answer.
-        private static void OnDialog<T>(Action<T> answer, Action action) where T : Form
-        {
-            bool bAnswered = false;
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                    if (form != null && !bAnswered)
-                    {
-                        bAnswered = true;
-                        answer(form);
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            Assert.True(bAnswered);
-        }
-
         [Fact]
         public void OpenThePagesOfACameraAndARecorder()
         {
@@ -118,12 +97,12 @@ namespace Cms.Tests
             Open(camera, "Recording Schedule");
             var schedules = Page<ScheduleSettingPanel>(camera, "m_ScheduleSettingPanel");
             schedules.SetSchedule(1, 480, 600, 1);
-            OnDialog<SchduleCopyForm>(f =>
+            Assert.Equal(1, UiHelpers.AnswerDialogs<SchduleCopyForm>(() => UiHelpers.Call(camera, "BtnCopySchedule_Clicked", null, EventArgs.Empty), f =>
             {
                 f.arrayCheckWeekday[3].Checked = true;
                 f.arrayCheckWeekday[5].Checked = true;
                 ((Button)f.AcceptButton).PerformClick();
-            }, () => UiHelpers.Call(camera, "BtnCopySchedule_Clicked", null, EventArgs.Empty));
+            }));
             Assert.Equal(new[] { "1 480 600", "3 480 600", "5 480 600" }, schedules.Schedules.Select(x => x[0] + " " + x[1] + " " + x[2]).OrderBy(x => x));
         }
 
@@ -132,7 +111,7 @@ namespace Cms.Tests
         {
             var camera = AddDevice("Cam-Local", "8080", 2);
             Open(camera, "System");
-            OnDialog<ChooseDirectory>(f =>
+            Assert.Equal(1, UiHelpers.AnswerDialogs<ChooseDirectory>(() => UiHelpers.Call(camera, "BtnSystemBrowse_Clicked", null, EventArgs.Empty), f =>
             {
                 var tree = f.Controls.OfType<TreeView>().Single();
                 tree.Nodes[0].Expand();
@@ -140,7 +119,7 @@ namespace Cms.Tests
                 root.Expand();
                 tree.SelectedNode = root.Nodes.Cast<TreeNode>().Single(n => n.Text == "tmp");
                 ((Button)f.Controls.OfType<Button>().Single(b => b.Text == "OK")).PerformClick();
-            }, () => UiHelpers.Call(camera, "BtnSystemBrowse_Clicked", null, EventArgs.Empty));
+            }));
             Assert.Equal("/\\tmp\\", Page<TextBox>(camera, "textBoxSystem_Browse_Directory").Text);
         }
     }

@@ -39,26 +39,6 @@ namespace Cms.Tests
 
         private object Call(string method, params object[] args) { return UiHelpers.Call(m_Form, method, args); }
 
-        // Runs action; the first modal dialog it opens is answered.
-        private static void Modal(Action action, Action<Form> answer)
-        {
-            bool bAnswered = false;
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
-                    if (dialog != null && !bAnswered)
-                    {
-                        bAnswered = true;
-                        answer(dialog);
-                    }
-                };
-                timer.Start();
-                action();
-            }
-        }
-
         private static Action<Form> Name(string name)
         {
             return f =>
@@ -82,7 +62,7 @@ namespace Cms.Tests
             EmapPicBox icon = F<Panel>("m_PanelMapIcon").Controls.OfType<EmapPicBox>().Single(b => b.NodeType == type);
             Point screen = Picture.PointToScreen(at);
             var drop = new DragEventArgs(new DataObject(icon), 0, screen.X, screen.Y, DragDropEffects.Move, DragDropEffects.Move);
-            Modal(() => Call("PictureEmap_DragDrop", Picture, drop), answer);
+            UiHelpers.AnswerDialogs<Form>(() => Call("PictureEmap_DragDrop", Picture, drop), answer);
         }
 
         // The e-map window opened after the window saved.
@@ -208,7 +188,7 @@ namespace Cms.Tests
         {
             Rectangle area = Rectangle.Empty;
             string split = null;
-            Modal(() => Call("BtnSplitSetting_Clicked", null, EventArgs.Empty), f =>
+            UiHelpers.AnswerDialogs<Form>(() => Call("BtnSplitSetting_Clicked", null, EventArgs.Empty), f =>
             {
                 var groups = UiHelpers.Field<Hunt.HuntTreeView>(f, "m_TreeGroupList");
                 UiHelpers.Call(f, "m_BtnCreateGroupClick", null, EventArgs.Empty);

@@ -35,27 +35,6 @@ namespace Cms.Tests
 
         private object Call(string method, params object[] args) { return UiHelpers.Call(m_Form, method, args); }
 
-        // Runs action; each modal dialog it opens is answered by the next answer, in order.
-        private static void Answer(Action action, params Action<Form>[] answers)
-        {
-            var queue = new Queue<Action<Form>>(answers);
-            var answered = new HashSet<Form>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                        if (f.Modal && f.Visible && !answered.Contains(f) && queue.Count > 0)
-                        {
-                            answered.Add(f);
-                            queue.Dequeue()(f);
-                        }
-                };
-                timer.Start();
-                action();
-            }
-        }
-
         private static Action<Form> Type(params string[] texts)
         {
             return f =>
@@ -108,7 +87,7 @@ namespace Cms.Tests
             found.Items[0].Selected = true;
 
             var types = F<ComboBox[]>("arrayComboDeviceType");
-            Answer(() => Call("BtnAddServer_Clicked", null, EventArgs.Empty), f =>
+            UiHelpers.AnswerDialogs<Form>(() => Call("BtnAddServer_Clicked", null, EventArgs.Empty), f =>
             {
                 Call("BtnAutoSet_Clicked", null, EventArgs.Empty);
                 types[0].SelectedIndex = 2;
@@ -130,7 +109,7 @@ namespace Cms.Tests
 
         private void AddUser(string name, string password)
         {
-            Answer(() => Call("BtnAddCmsUser_Clicked", null, EventArgs.Empty), Type(name), Type(password, password));
+            UiHelpers.AnswerDialogs<Form>(() => Call("BtnAddCmsUser_Clicked", null, EventArgs.Empty), Type(name), Type(password, password));
         }
 
         // What the window has saved, read back by a new user manager.
@@ -145,7 +124,7 @@ namespace Cms.Tests
             var groups = F<TreeView>("CmsUserGroupTree");
             var users = F<TreeView>("CmsUserTree");
             AddUser("john", "pw");
-            Answer(() => Call("BtnAddCmsGroup_Clicked", null, EventArgs.Empty), Type("staff"));
+            UiHelpers.AnswerDialogs<Form>(() => Call("BtnAddCmsGroup_Clicked", null, EventArgs.Empty), Type("staff"));
             TreeNode john = users.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "john");
             TreeNode staff = groups.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "staff");
 
@@ -176,11 +155,11 @@ namespace Cms.Tests
             users.SelectedNode = users.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "mary");
             foreach (var attempt in new[] { new[] { "wrong", "new" }, new[] { "old", "" } })
             {
-                var said = UiHelpers.CloseMessageBoxes(() => Answer(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), Type(attempt[0]), Type(attempt[1], attempt[1])));
+                var said = UiHelpers.CloseMessageBoxes(() => UiHelpers.AnswerDialogs<Form>(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), Type(attempt[0]), Type(attempt[1], attempt[1])));
                 Assert.Equal(new[] { "The password cannot be changed." }, said);
                 Assert.True(Saved->CheckPassword("mary", "old"));
             }
-            var ok = UiHelpers.CloseMessageBoxes(() => Answer(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), Type("old"), Type("a long new password", "a long new password")));
+            var ok = UiHelpers.CloseMessageBoxes(() => UiHelpers.AnswerDialogs<Form>(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), Type("old"), Type("a long new password", "a long new password")));
             Assert.Empty(ok);
             Assert.True(Saved->CheckPassword("mary", "a long new password"));
         }
@@ -243,7 +222,7 @@ namespace Cms.Tests
             foreach (var panelAndButtons in new[] { new[] { "EventScheduleSettingPanel", "BtnAddEventSchedule_Clicked", "BtnDeleteEventSchedule_Clicked" }, new[] { "m_ScheduleSettingPanel", "BtnAddSchedule_Clicked", "BtnDeleteSchedule_Clicked" } })
             {
                 var panel = F<ScheduleSettingPanel>(panelAndButtons[0]);
-                Answer(() => Call(panelAndButtons[1], null, EventArgs.Empty), mondayEightToTen);
+                UiHelpers.AnswerDialogs<Form>(() => Call(panelAndButtons[1], null, EventArgs.Empty), mondayEightToTen);
                 Assert.Equal(new uint[] { 1, 480, 600, 1 }, panel.Schedules.Single());
                 Call(panelAndButtons[2], null, EventArgs.Empty);
                 Assert.Empty(panel.Schedules);

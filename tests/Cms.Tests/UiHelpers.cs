@@ -62,24 +62,37 @@ namespace Cms.Tests
             return texts;
         }
 
-        // Runs action; once a form of type T opens, look is called with it and the form is closed.
-        public static void WhileOpen<T>(Action<T> look, Action action) where T : Form
+        // Runs action; each modal dialog of type T it opens is answered by the next answer, in order.
+        // Returns how many dialogs were answered.
+        public static int AnswerDialogs<T>(Action action, params Action<T>[] answers) where T : Form
         {
+            var queue = new Queue<Action<T>>(answers);
+            var answered = new HashSet<Form>();
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    T form = Application.OpenForms.OfType<T>().FirstOrDefault();
-                    if (form != null && form.Visible)
-                    {
-                        timer.Stop();
-                        look(form);
-                        form.Close();
-                    }
+                    foreach (T f in Application.OpenForms.OfType<T>().ToList())
+                        if (f.Modal && f.Visible && !answered.Contains(f) && queue.Count > 0)
+                        {
+                            answered.Add(f);
+                            queue.Dequeue()(f);
+                        }
                 };
                 timer.Start();
                 action();
             }
+            return answered.Count;
+        }
+
+        // Runs action; once a dialog of type T opens, look is called with it and the dialog is closed.
+        public static void WhileOpen<T>(Action<T> look, Action action) where T : Form
+        {
+            AnswerDialogs<T>(action, form =>
+            {
+                look(form);
+                form.Close();
+            });
         }
 
         private static string MessageText(Form box)
