@@ -99,24 +99,14 @@ namespace Cms.Tests
                 UiHelpers.Call(form, "context_menu_on_click", ContextMenuItem(form, "SIF"), EventArgs.Empty);
                 Size size = Size.Empty;
                 string path = null;
-                using (var timer = new Timer { Interval = 50 })
+                UiHelpers.WhileOpen<SaveJPGTool.FormSaveJPGTool>(tool =>
                 {
-                    timer.Tick += (s, e) =>
+                    path = UiHelpers.Field<string>(tool, "m_sImagePath");
+                    using (Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(path))))
                     {
-                        Form tool = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is SaveJPGTool.FormSaveJPGTool);
-                        if (tool != null)
-                        {
-                            path = UiHelpers.Field<string>(tool, "m_sImagePath");
-                            using (Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(path))))
-                            {
-                                size = image.Size;
-                            }
-                            tool.Close();
-                        }
-                    };
-                    timer.Start();
-                    UiHelpers.Field<Button>(form, "buttonSaveJPG").PerformClick();
-                }
+                        size = image.Size;
+                    }
+                }, () => UiHelpers.Field<Button>(form, "buttonSaveJPG").PerformClick());
                 Assert.Equal(new Size(352, 240), size);
                 Assert.False(File.Exists(path));
             }
