@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using hunt.NetControl;
@@ -8,34 +7,20 @@ namespace Cms.Tests
 {
     public class DialogsTests
     {
-        private static void TypePasswords(PasswordInputDialogForm dialog, string password, string confirm)
-        {
-            UiHelpers.Field<TextBox>(dialog, "TextInput").Text = password;
-            UiHelpers.Field<TextBox>(dialog, "TextConfirm").Text = confirm;
-        }
-
-        private static Button OkButton(Form dialog)
-        {
-            return dialog.Controls.OfType<Button>().Single(b => b.Name == "BtnOK");
-        }
-
         [Fact]
         public void PasswordInputDialog_RefusesShortOrUnconfirmedPasswords()
         {
             using (var dialog = new PasswordInputDialogForm(4))
             {
-                TypePasswords(dialog, "abc", "abc");
-                var said = UiHelpers.CloseMessageBoxes(() => UiHelpers.Call(OkButton(dialog), "OnClick", System.EventArgs.Empty));
+                var said = UiHelpers.CloseMessageBoxes(() => UiHelpers.TypeAndOk("abc", "abc")(dialog));
                 Assert.Equal(new[] { "Length of password cannot be less than 4" }, said);
                 Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
 
-                TypePasswords(dialog, "abcd", "abce");
-                said = UiHelpers.CloseMessageBoxes(() => UiHelpers.Call(OkButton(dialog), "OnClick", System.EventArgs.Empty));
+                said = UiHelpers.CloseMessageBoxes(() => UiHelpers.TypeAndOk("abcd", "abce")(dialog));
                 Assert.Equal(new[] { "Passwords do not match." }, said);
                 Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
 
-                TypePasswords(dialog, "abcd", "abcd");
-                said = UiHelpers.CloseMessageBoxes(() => UiHelpers.Call(OkButton(dialog), "OnClick", System.EventArgs.Empty));
+                said = UiHelpers.CloseMessageBoxes(() => UiHelpers.TypeAndOk("abcd", "abcd")(dialog));
                 Assert.Empty(said);
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
                 Assert.Equal("abcd", dialog.GetInputText());

@@ -35,17 +35,6 @@ namespace Cms.Tests
 
         private object Call(string method, params object[] args) { return UiHelpers.Call(m_Form, method, args); }
 
-        private static Action<Form> Type(params string[] texts)
-        {
-            return f =>
-            {
-                string[] boxes = { "TextInput", "TextConfirm" };
-                for (int i = 0; i < texts.Length; i++)
-                    UiHelpers.Field<TextBox>(f, boxes[i]).Text = texts[i];
-                UiHelpers.Call(f.Controls.OfType<Button>().Single(b => b.Name == "BtnOK"), "OnClick", EventArgs.Empty);
-            };
-        }
-
         private static void Pump(Func<bool> until)
         {
             DateTime end = DateTime.Now.AddSeconds(10);
@@ -109,7 +98,7 @@ namespace Cms.Tests
 
         private void AddUser(string name, string password)
         {
-            UiHelpers.AnswerDialogs<Form>(() => Call("BtnAddCmsUser_Clicked", null, EventArgs.Empty), Type(name), Type(password, password));
+            UiHelpers.AnswerDialogs<Form>(() => Call("BtnAddCmsUser_Clicked", null, EventArgs.Empty), UiHelpers.TypeAndOk(name), UiHelpers.TypeAndOk(password, password));
         }
 
         // What the window has saved, read back by a new user manager.
@@ -124,7 +113,7 @@ namespace Cms.Tests
             var groups = F<TreeView>("CmsUserGroupTree");
             var users = F<TreeView>("CmsUserTree");
             AddUser("john", "pw");
-            UiHelpers.AnswerDialogs<Form>(() => Call("BtnAddCmsGroup_Clicked", null, EventArgs.Empty), Type("staff"));
+            UiHelpers.AnswerDialogs<Form>(() => Call("BtnAddCmsGroup_Clicked", null, EventArgs.Empty), UiHelpers.TypeAndOk("staff"));
             TreeNode john = users.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "john");
             TreeNode staff = groups.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "staff");
 
@@ -155,11 +144,11 @@ namespace Cms.Tests
             users.SelectedNode = users.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "mary");
             foreach (var attempt in new[] { new[] { "wrong", "new" }, new[] { "old", "" } })
             {
-                var said = UiHelpers.CloseMessageBoxes(() => UiHelpers.AnswerDialogs<Form>(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), Type(attempt[0]), Type(attempt[1], attempt[1])));
+                var said = UiHelpers.CloseMessageBoxes(() => UiHelpers.AnswerDialogs<Form>(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), UiHelpers.TypeAndOk(attempt[0]), UiHelpers.TypeAndOk(attempt[1], attempt[1])));
                 Assert.Equal(new[] { "The password cannot be changed." }, said);
                 Assert.True(Saved->CheckPassword("mary", "old"));
             }
-            var ok = UiHelpers.CloseMessageBoxes(() => UiHelpers.AnswerDialogs<Form>(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), Type("old"), Type("a long new password", "a long new password")));
+            var ok = UiHelpers.CloseMessageBoxes(() => UiHelpers.AnswerDialogs<Form>(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), UiHelpers.TypeAndOk("old"), UiHelpers.TypeAndOk("a long new password", "a long new password")));
             Assert.Empty(ok);
             Assert.True(Saved->CheckPassword("mary", "a long new password"));
         }

@@ -95,6 +95,18 @@ namespace Cms.Tests
             });
         }
 
+        // An answer for an input dialog: types texts into its boxes (TextInput, then TextConfirm) and clicks its OK button.
+        public static Action<Form> TypeAndOk(params string[] texts)
+        {
+            return f =>
+            {
+                string[] boxes = { "TextInput", "TextConfirm" };
+                for (int i = 0; i < texts.Length; i++)
+                    Field<TextBox>(f, boxes[i]).Text = texts[i];
+                Call(f.Controls.OfType<Button>().Single(b => b.Name == "BtnOK"), "OnClick", EventArgs.Empty);
+            };
+        }
+
         private static string MessageText(Form box)
         {
             FieldInfo f = box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
