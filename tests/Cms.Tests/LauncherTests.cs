@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -73,11 +72,7 @@ namespace Cms.Tests
             bar.FormClosed += (s, e) => apClosedFirst = liveAP.IsDisposed;
 
             UiHelpers.Call(bar, "CloseAllAP");
-            var clock = Stopwatch.StartNew();
-            while (!bar.IsDisposed && clock.ElapsedMilliseconds < 5000)
-            {
-                Application.DoEvents();
-            }
+            UiHelpers.Pump(() => bar.IsDisposed, 5);
 
             Assert.True(bar.IsDisposed);
             Assert.True(apClosedFirst);

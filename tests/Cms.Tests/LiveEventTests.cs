@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -60,12 +59,7 @@ namespace Cms.Tests
                 ShowHallPage(form);
                 DataGridViewRow row = UiHelpers.Field<DataGridView>(form, "m_pDataGridViewEventList").Rows[0];
                 Assert.Equal(new object[] { "Hall CH3", 3, "Low Battery" }, new[] { row.Cells["ColumnDeviceName"].Value, row.Cells["ColumnChannel"].Value, row.Cells["ColumnType"].Value });
-                Stopwatch watch = Stopwatch.StartNew();
-                while (!form.Visible && watch.ElapsedMilliseconds < 5000)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
+                UiHelpers.Pump(() => form.Visible, 5);
                 Assert.True(form.Visible);
                 int iCh;
                 Assert.True(Module1.live_is_display_alone(63u, &iCh));

@@ -64,12 +64,7 @@ namespace Cms.Tests
             var recorder = AddDevice("NVR-Local", "80", 1);
             var status = Page<DataGridView>(recorder, "NetworkStatusGrid");
             Open(recorder, "Network Status");
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (status.Rows.Count == 0 && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
+            UiHelpers.Pump(() => status.Rows.Count > 0, 5);
             Assert.Equal("127.0.0.1", status.Rows[0].Cells[1].Value);
             Open(recorder, "HDD S.M.A.R.T.");
             Assert.Contains(Page<DataGridView>(recorder, "SmartGrid").Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[0].Value == "/");

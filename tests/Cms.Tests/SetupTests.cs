@@ -35,16 +35,6 @@ namespace Cms.Tests
 
         private object Call(string method, params object[] args) { return UiHelpers.Call(m_Form, method, args); }
 
-        private static void Pump(Func<bool> until)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!until() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
         private TreeNode MenuNode(string text)
         {
             return F<Hunt.HuntTreeView>("m_treeCMSmenu").Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).First(n => n.Text == text);
@@ -71,7 +61,7 @@ namespace Cms.Tests
         {
             var found = F<ListView>("ListSearchDevice");
             Call("BtnSearchServer_Clicked", null, EventArgs.Empty);
-            Pump(() => found.Items.Count > 0);
+            UiHelpers.Pump(() => found.Items.Count > 0, 10);
             Assert.Equal(new[] { "NVR-Local", "127.0.0.1", "80" }, found.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text));
             found.Items[0].Selected = true;
 
@@ -81,7 +71,7 @@ namespace Cms.Tests
                 Call("BtnAutoSet_Clicked", null, EventArgs.Empty);
                 types[0].SelectedIndex = 2;
                 Call("BtnAutoDetectAllAddedDeviceClicked", null, EventArgs.Empty);
-                Pump(() => types[0].SelectedIndex == 0);
+                UiHelpers.Pump(() => types[0].SelectedIndex == 0, 10);
                 f.DialogResult = DialogResult.OK;
             });
             Assert.Equal("admin", F<TextBox[]>("TxtNVRConnectUser")[1].Text);
@@ -225,9 +215,8 @@ namespace Cms.Tests
             var said = UiHelpers.CloseMessageBoxes(() =>
             {
                 Call("BtnSave_Clicked", null, EventArgs.Empty);
-                Pump(() => File.Exists(Store) && File.ReadAllLines(Store).Contains("Account=kim:secret"));
-                DateTime end = DateTime.Now.AddSeconds(1);
-                Pump(() => DateTime.Now > end);
+                UiHelpers.Pump(() => File.Exists(Store) && File.ReadAllLines(Store).Contains("Account=kim:secret"), 10);
+                UiHelpers.Pump(() => false, 1);
             });
             Assert.Equal(new[] { "Saved." }, said);
             Assert.Equal(hunt.net.CmsServer.LoginResult.OK, hunt.net.CmsServer.Login("127.0.0.1", "5000", "kim", "secret"));

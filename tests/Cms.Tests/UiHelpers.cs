@@ -107,6 +107,17 @@ namespace Cms.Tests
             };
         }
 
+        // Handles window messages until until() holds or the given seconds have passed.
+        public static void Pump(Func<bool> until, double seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!until() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         private static string MessageText(Form box)
         {
             FieldInfo f = box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
