@@ -9,23 +9,8 @@ using Xunit;
 
 namespace Cms.Tests
 {
-    public class SetupDeviceTests : IDisposable
+    public class SetupDeviceTests : SetupWindowTest
     {
-        private readonly MyForm m_Form;
-
-        public SetupDeviceTests()
-        {
-            m_Form = new MyForm();
-            m_Form.Show();
-        }
-
-        public void Dispose()
-        {
-            m_Form.Dispose();
-        }
-
-        private T F<T>(string name) { return UiHelpers.Field<T>(m_Form, name); }
-
         // A recorder or camera of DeviceManager.devices, added to the server list as the Add button does.
         private IDeviceNode AddDevice(string sName, string sPort, int iType)
         {

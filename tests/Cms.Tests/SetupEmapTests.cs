@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -14,30 +13,11 @@ namespace Cms.Tests
 {
     // The e-map setting pages and the split layout dialog of the setup window. The window saves into the
     // output folder's e-map file and account store: both are put back after each test.
-    public class SetupEmapTests : IDisposable
+    public class SetupEmapTests : SetupWindowTest
     {
-        private static readonly string[] Saved = { "Resource/Emap/Emap.xml", "CmsServer.accounts" };
-        private readonly byte[][] m_SavedFiles;
-        private readonly MyForm m_Form;
-
-        public SetupEmapTests()
+        public SetupEmapTests() : base("Resource/Emap/Emap.xml", "CmsServer.accounts")
         {
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-            m_SavedFiles = Saved.Select(File.ReadAllBytes).ToArray();
-            m_Form = new MyForm();
-            m_Form.Show();
         }
-
-        public void Dispose()
-        {
-            m_Form.Dispose();
-            for (int i = 0; i < Saved.Length; i++)
-                File.WriteAllBytes(Saved[i], m_SavedFiles[i]);
-        }
-
-        private T F<T>(string name) { return UiHelpers.Field<T>(m_Form, name); }
-
-        private object Call(string method, params object[] args) { return UiHelpers.Call(m_Form, method, args); }
 
         private static Action<Form> Name(string name)
         {

@@ -9,31 +9,13 @@ using Xunit;
 
 namespace Cms.Tests
 {
-    public class SetupTests : IDisposable
+    public class SetupTests : SetupWindowTest
     {
         private static readonly string Store = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CmsServer.accounts");
-        private readonly string[] m_StoreLines;
-        private readonly MyForm m_Form;
 
-        public SetupTests()
+        public SetupTests() : base(Store)
         {
-            m_StoreLines = File.Exists(Store) ? File.ReadAllLines(Store) : null;
-            m_Form = new MyForm();
-            m_Form.Show();
         }
-
-        public void Dispose()
-        {
-            m_Form.Dispose();
-            if (m_StoreLines != null)
-                File.WriteAllLines(Store, m_StoreLines);
-            else
-                File.Delete(Store);
-        }
-
-        private T F<T>(string name) { return UiHelpers.Field<T>(m_Form, name); }
-
-        private object Call(string method, params object[] args) { return UiHelpers.Call(m_Form, method, args); }
 
         private TreeNode MenuNode(string text)
         {

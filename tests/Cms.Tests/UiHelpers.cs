@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using CMS_Setup;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -124,5 +126,39 @@ namespace Cms.Tests
                 .FirstOrDefault(x => x.FieldType == typeof(string) && x.Name.Contains("text"));
             return f != null ? (string)f.GetValue(box) : box.Text;
         }
+    }
+
+    // The setup window, shown for each test. It reads and saves in the output folder: the files named are put back
+    // (or deleted, if there were none) after the test.
+    public abstract class SetupWindowTest : IDisposable
+    {
+        private readonly string[] m_Files;
+        private readonly byte[][] m_SavedFiles;
+        protected readonly MyForm m_Form;
+
+        protected SetupWindowTest(params string[] files)
+        {
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            m_Files = files;
+            m_SavedFiles = files.Select(f => File.Exists(f) ? File.ReadAllBytes(f) : null).ToArray();
+            m_Form = new MyForm();
+            m_Form.Show();
+        }
+
+        public void Dispose()
+        {
+            m_Form.Dispose();
+            for (int i = 0; i < m_Files.Length; i++)
+            {
+                if (m_SavedFiles[i] != null)
+                    File.WriteAllBytes(m_Files[i], m_SavedFiles[i]);
+                else
+                    File.Delete(m_Files[i]);
+            }
+        }
+
+        protected T F<T>(string name) { return UiHelpers.Field<T>(m_Form, name); }
+
+        protected object Call(string method, params object[] args) { return UiHelpers.Call(m_Form, method, args); }
     }
 }
