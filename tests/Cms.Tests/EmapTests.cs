@@ -44,11 +44,6 @@ namespace Cms.Tests
             }
         }
 
-        private static List<FlashEmapPicBox> Markers(FormEmap form)
-        {
-            return UiHelpers.Field<List<FlashEmapPicBox>>(form, "m_listMapNode");
-        }
-
         // Mono's FieldInfo.GetValue gives a null Pointer for pointer fields: read the field with IL.
         private static IntPtr PointerField(object target, string name)
         {
@@ -73,12 +68,12 @@ namespace Cms.Tests
             using (form)
             {
                 Assert.Empty(messages);
-                FlashEmapPicBox camera = Markers(form).Single();
+                FlashEmapPicBox camera = UiHelpers.EmapMarkers(form).Single();
                 Assert.Equal(enumMapNode.CAMERA, camera.NodeType);
                 Assert.Equal(new Rectangle(200, 300, 40, 30), camera.Bounds);
 
                 UiHelpers.Field<System.Windows.Forms.ListBox>(form, "m_listBoxMap").SelectedIndex = 1;
-                FlashEmapPicBox sensor = Markers(form).Single();
+                FlashEmapPicBox sensor = UiHelpers.EmapMarkers(form).Single();
                 Assert.Equal(enumMapNode.SENSOR, sensor.NodeType);
                 Assert.Equal(new Rectangle(400, 60, 24, 20), sensor.Bounds);
             }
@@ -97,8 +92,8 @@ namespace Cms.Tests
             {
                 Assert.Equal("E-Map data error: -10", sizeMessages.Single());
                 Assert.Equal("E-Map data error: -9", directionMessages.Single());
-                Assert.Empty(Markers(sizeForm));
-                Assert.Empty(Markers(directionForm));
+                Assert.Empty(UiHelpers.EmapMarkers(sizeForm));
+                Assert.Empty(UiHelpers.EmapMarkers(directionForm));
             }
         }
 
@@ -110,7 +105,7 @@ namespace Cms.Tests
                 "<Sensor Name=\"Door\" X=\"0.5\" Y=\"0.1\" Width=\"24\" Height=\"20\" /></Map></Emap>", out messages);
             using (form)
             {
-                FlashEmapPicBox sensor = Markers(form).Single();
+                FlashEmapPicBox sensor = UiHelpers.EmapMarkers(form).Single();
                 var manager = (CmsEmap.CmsEmapManager*)PointerField(form, "m_pEmapManager");
                 Module1.SetAlarm(manager, true);
                 UiHelpers.Call(form, "timerAlarm_Tick", null, EventArgs.Empty);

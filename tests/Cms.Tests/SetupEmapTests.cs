@@ -90,7 +90,7 @@ namespace Cms.Tests
 
             using (FormEmap emap = SaveAndOpenEmap())
             {
-                var markers = UiHelpers.Field<System.Collections.Generic.List<FlashEmapPicBox>>(emap, "m_listMapNode");
+                var markers = UiHelpers.EmapMarkers(emap);
                 var tips = UiHelpers.Field<ToolTip>(emap, "m_ToolTip");
                 Assert.Equal(new Rectangle(400, 300, 32, 32), markers.Single(m => tips.GetToolTip(m) == "CAM 09").Bounds);
                 Assert.Equal(new Rectangle(300, 120, 32, 32), markers.Single(m => tips.GetToolTip(m) == "Heat").Bounds);

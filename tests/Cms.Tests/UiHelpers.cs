@@ -5,6 +5,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CMS_Setup;
+using EmapDLL;
+using hunt.NetControl;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -107,6 +109,12 @@ namespace Cms.Tests
                     Field<TextBox>(f, boxes[i]).Text = texts[i];
                 Call(f.Controls.OfType<Button>().Single(b => b.Name == "BtnOK"), "OnClick", EventArgs.Empty);
             };
+        }
+
+        // The markers the e-map window shows on its current map.
+        public static List<FlashEmapPicBox> EmapMarkers(FormEmap form)
+        {
+            return Field<List<FlashEmapPicBox>>(form, "m_listMapNode");
         }
 
         // Handles window messages until until() holds or the given seconds have passed.
