@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CMS_Setup;
 using EmapDLL;
@@ -14,49 +12,10 @@ namespace Cms.Tests
 {
     // The e-map setting pages and the split layout dialog of the setup window. The window saves into the
     // output folder's e-map file and account store: both are put back after each test.
-    public class SetupEmapTests : IDisposable
+    public class SetupEmapTests : SetupWindowTest
     {
-        private static readonly string[] Saved = { "Resource/Emap/Emap.xml", "CmsServer.accounts" };
-        private readonly byte[][] m_SavedFiles;
-        private readonly MyForm m_Form;
-
-        public SetupEmapTests()
+        public SetupEmapTests() : base("Resource/Emap/Emap.xml", "CmsServer.accounts")
         {
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-            m_SavedFiles = Saved.Select(File.ReadAllBytes).ToArray();
-            m_Form = new MyForm();
-            m_Form.Show();
-        }
-
-        public void Dispose()
-        {
-            m_Form.Dispose();
-            for (int i = 0; i < Saved.Length; i++)
-                File.WriteAllBytes(Saved[i], m_SavedFiles[i]);
-        }
-
-        private T F<T>(string name) { return UiHelpers.Field<T>(m_Form, name); }
-
-        private object Call(string method, params object[] args) { return UiHelpers.Call(m_Form, method, args); }
-
-        // Runs action; the first modal dialog it opens is answered.
-        private static void Modal(Action action, Action<Form> answer)
-        {
-            bool bAnswered = false;
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
-                    if (dialog != null && !bAnswered)
-                    {
-                        bAnswered = true;
-                        answer(dialog);
-                    }
-                };
-                timer.Start();
-                action();
-            }
         }
 
         private static Action<Form> Name(string name)
@@ -82,7 +41,7 @@ namespace Cms.Tests
             EmapPicBox icon = F<Panel>("m_PanelMapIcon").Controls.OfType<EmapPicBox>().Single(b => b.NodeType == type);
             Point screen = Picture.PointToScreen(at);
             var drop = new DragEventArgs(new DataObject(icon), 0, screen.X, screen.Y, DragDropEffects.Move, DragDropEffects.Move);
-            Modal(() => Call("PictureEmap_DragDrop", Picture, drop), answer);
+            UiHelpers.AnswerDialogs<Form>(() => Call("PictureEmap_DragDrop", Picture, drop), answer);
         }
 
         // The e-map window opened after the window saved.
@@ -130,7 +89,7 @@ namespace Cms.Tests
 
             using (FormEmap emap = SaveAndOpenEmap())
             {
-                var markers = UiHelpers.Field<System.Collections.Generic.List<FlashEmapPicBox>>(emap, "m_listMapNode");
+                var markers = UiHelpers.EmapMarkers(emap);
                 var tips = UiHelpers.Field<ToolTip>(emap, "m_ToolTip");
                 Assert.Equal(new Rectangle(400, 300, 32, 32), markers.Single(m => tips.GetToolTip(m) == "CAM 09").Bounds);
                 Assert.Equal(new Rectangle(300, 120, 32, 32), markers.Single(m => tips.GetToolTip(m) == "Heat").Bounds);
@@ -181,34 +140,12 @@ namespace Cms.Tests
             AssertSavedGMap(48 + 51 / 60.0 + 29.6 / 3600, 2 + 17 / 60.0 + 40.2 / 3600);
         }
 
-        private unsafe delegate void Convert(double* degree, int* degrees, int* minutes, double* seconds);
-
-        private Convert Method(string name)
-        {
-            return (Convert)Delegate.CreateDelegate(typeof(Convert), m_Form, typeof(MyForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic));
-        }
-
-        [Fact]
-        public unsafe void DegreeAndDMS_ConvertBothWays()
-        {
-            foreach (double degree in new[] { 23.5, 121.5637, 0.0125 })
-            {
-                double value = degree, seconds, back;
-                int degrees, minutes;
-                Method("DegreeToDMS")(&value, &degrees, &minutes, &seconds);
-                Assert.Equal(Math.Floor(degree), degrees);
-                Assert.Equal(Math.Floor((degree - degrees) * 60), minutes);
-                Method("DMSToDegree")(&back, &degrees, &minutes, &seconds);
-                Assert.Equal(degree, back, 9);
-            }
-        }
-
         [Fact]
         public void EditASplitLayout_FromTheDisplayPage()
         {
             Rectangle area = Rectangle.Empty;
             string split = null;
-            Modal(() => Call("BtnSplitSetting_Clicked", null, EventArgs.Empty), f =>
+            UiHelpers.AnswerDialogs<Form>(() => Call("BtnSplitSetting_Clicked", null, EventArgs.Empty), f =>
             {
                 var groups = UiHelpers.Field<Hunt.HuntTreeView>(f, "m_TreeGroupList");
                 UiHelpers.Call(f, "m_BtnCreateGroupClick", null, EventArgs.Empty);

@@ -9,72 +9,12 @@ using Xunit;
 
 namespace Cms.Tests
 {
-    public class SetupTests : IDisposable
+    public class SetupTests : SetupWindowTest
     {
         private static readonly string Store = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CmsServer.accounts");
-        private readonly string[] m_StoreLines;
-        private readonly MyForm m_Form;
 
-        public SetupTests()
+        public SetupTests() : base(Store)
         {
-            m_StoreLines = File.Exists(Store) ? File.ReadAllLines(Store) : null;
-            m_Form = new MyForm();
-            m_Form.Show();
-        }
-
-        public void Dispose()
-        {
-            m_Form.Dispose();
-            if (m_StoreLines != null)
-                File.WriteAllLines(Store, m_StoreLines);
-            else
-                File.Delete(Store);
-        }
-
-        private T F<T>(string name) { return UiHelpers.Field<T>(m_Form, name); }
-
-        private object Call(string method, params object[] args) { return UiHelpers.Call(m_Form, method, args); }
-
-        // Runs action; each modal dialog it opens is answered by the next answer, in order.
-        private static void Answer(Action action, params Action<Form>[] answers)
-        {
-            var queue = new Queue<Action<Form>>(answers);
-            var answered = new HashSet<Form>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                        if (f.Modal && f.Visible && !answered.Contains(f) && queue.Count > 0)
-                        {
-                            answered.Add(f);
-                            queue.Dequeue()(f);
-                        }
-                };
-                timer.Start();
-                action();
-            }
-        }
-
-        private static Action<Form> Type(params string[] texts)
-        {
-            return f =>
-            {
-                string[] boxes = { "TextInput", "TextConfirm" };
-                for (int i = 0; i < texts.Length; i++)
-                    UiHelpers.Field<TextBox>(f, boxes[i]).Text = texts[i];
-                UiHelpers.Call(f.Controls.OfType<Button>().Single(b => b.Name == "BtnOK"), "OnClick", EventArgs.Empty);
-            };
-        }
-
-        private static void Pump(Func<bool> until)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!until() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
         }
 
         private TreeNode MenuNode(string text)
@@ -103,17 +43,17 @@ namespace Cms.Tests
         {
             var found = F<ListView>("ListSearchDevice");
             Call("BtnSearchServer_Clicked", null, EventArgs.Empty);
-            Pump(() => found.Items.Count > 0);
+            UiHelpers.Pump(() => found.Items.Count > 0, 10);
             Assert.Equal(new[] { "NVR-Local", "127.0.0.1", "80" }, found.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text));
             found.Items[0].Selected = true;
 
             var types = F<ComboBox[]>("arrayComboDeviceType");
-            Answer(() => Call("BtnAddServer_Clicked", null, EventArgs.Empty), f =>
+            UiHelpers.AnswerDialogs<Form>(() => Call("BtnAddServer_Clicked", null, EventArgs.Empty), f =>
             {
                 Call("BtnAutoSet_Clicked", null, EventArgs.Empty);
                 types[0].SelectedIndex = 2;
                 Call("BtnAutoDetectAllAddedDeviceClicked", null, EventArgs.Empty);
-                Pump(() => types[0].SelectedIndex == 0);
+                UiHelpers.Pump(() => types[0].SelectedIndex == 0, 10);
                 f.DialogResult = DialogResult.OK;
             });
             Assert.Equal("admin", F<TextBox[]>("TxtNVRConnectUser")[1].Text);
@@ -130,7 +70,7 @@ namespace Cms.Tests
 
         private void AddUser(string name, string password)
         {
-            Answer(() => Call("BtnAddCmsUser_Clicked", null, EventArgs.Empty), Type(name), Type(password, password));
+            UiHelpers.AnswerDialogs<Form>(() => Call("BtnAddCmsUser_Clicked", null, EventArgs.Empty), UiHelpers.TypeAndOk(name), UiHelpers.TypeAndOk(password, password));
         }
 
         // What the window has saved, read back by a new user manager.
@@ -145,7 +85,7 @@ namespace Cms.Tests
             var groups = F<TreeView>("CmsUserGroupTree");
             var users = F<TreeView>("CmsUserTree");
             AddUser("john", "pw");
-            Answer(() => Call("BtnAddCmsGroup_Clicked", null, EventArgs.Empty), Type("staff"));
+            UiHelpers.AnswerDialogs<Form>(() => Call("BtnAddCmsGroup_Clicked", null, EventArgs.Empty), UiHelpers.TypeAndOk("staff"));
             TreeNode john = users.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "john");
             TreeNode staff = groups.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "staff");
 
@@ -176,11 +116,11 @@ namespace Cms.Tests
             users.SelectedNode = users.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "mary");
             foreach (var attempt in new[] { new[] { "wrong", "new" }, new[] { "old", "" } })
             {
-                var said = UiHelpers.CloseMessageBoxes(() => Answer(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), Type(attempt[0]), Type(attempt[1], attempt[1])));
+                var said = UiHelpers.CloseMessageBoxes(() => UiHelpers.AnswerDialogs<Form>(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), UiHelpers.TypeAndOk(attempt[0]), UiHelpers.TypeAndOk(attempt[1], attempt[1])));
                 Assert.Equal(new[] { "The password cannot be changed." }, said);
                 Assert.True(Saved->CheckPassword("mary", "old"));
             }
-            var ok = UiHelpers.CloseMessageBoxes(() => Answer(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), Type("old"), Type("a long new password", "a long new password")));
+            var ok = UiHelpers.CloseMessageBoxes(() => UiHelpers.AnswerDialogs<Form>(() => Call("menuUserListEdit_Clicked", null, EventArgs.Empty), UiHelpers.TypeAndOk("old"), UiHelpers.TypeAndOk("a long new password", "a long new password")));
             Assert.Empty(ok);
             Assert.True(Saved->CheckPassword("mary", "a long new password"));
         }
@@ -243,7 +183,7 @@ namespace Cms.Tests
             foreach (var panelAndButtons in new[] { new[] { "EventScheduleSettingPanel", "BtnAddEventSchedule_Clicked", "BtnDeleteEventSchedule_Clicked" }, new[] { "m_ScheduleSettingPanel", "BtnAddSchedule_Clicked", "BtnDeleteSchedule_Clicked" } })
             {
                 var panel = F<ScheduleSettingPanel>(panelAndButtons[0]);
-                Answer(() => Call(panelAndButtons[1], null, EventArgs.Empty), mondayEightToTen);
+                UiHelpers.AnswerDialogs<Form>(() => Call(panelAndButtons[1], null, EventArgs.Empty), mondayEightToTen);
                 Assert.Equal(new uint[] { 1, 480, 600, 1 }, panel.Schedules.Single());
                 Call(panelAndButtons[2], null, EventArgs.Empty);
                 Assert.Empty(panel.Schedules);
@@ -257,9 +197,8 @@ namespace Cms.Tests
             var said = UiHelpers.CloseMessageBoxes(() =>
             {
                 Call("BtnSave_Clicked", null, EventArgs.Empty);
-                Pump(() => File.Exists(Store) && File.ReadAllLines(Store).Contains("Account=kim:secret"));
-                DateTime end = DateTime.Now.AddSeconds(1);
-                Pump(() => DateTime.Now > end);
+                UiHelpers.Pump(() => File.Exists(Store) && File.ReadAllLines(Store).Contains("Account=kim:secret"), 10);
+                UiHelpers.Pump(() => false, 1);
             });
             Assert.Equal(new[] { "Saved." }, said);
             Assert.Equal(hunt.net.CmsServer.LoginResult.OK, hunt.net.CmsServer.Login("127.0.0.1", "5000", "kim", "secret"));
