@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CMS_Setup;
 using EmapDLL;
@@ -138,6 +139,28 @@ namespace Cms.Tests
             Call("TxtGMapDMS_Leave", F<TextBox>("TxtGMapLongitudeSecond"), EventArgs.Empty);
             Assert.StartsWith("48.85822", F<TextBox>("TxtGMapLatitude").Text);
             AssertSavedGMap(48 + 51 / 60.0 + 29.6 / 3600, 2 + 17 / 60.0 + 40.2 / 3600);
+        }
+
+        private unsafe delegate void Convert(double* degree, int* degrees, int* minutes, double* seconds);
+
+        private Convert Method(string name)
+        {
+            return (Convert)Delegate.CreateDelegate(typeof(Convert), m_Form, typeof(MyForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic));
+        }
+
+        [Fact]
+        public unsafe void DegreeAndDMS_ConvertBothWays()
+        {
+            foreach (double degree in new[] { 23.5, 121.5637, 0.0125 })
+            {
+                double value = degree, seconds, back;
+                int degrees, minutes;
+                Method("DegreeToDMS")(&value, &degrees, &minutes, &seconds);
+                Assert.Equal(Math.Floor(degree), degrees);
+                Assert.Equal(Math.Floor((degree - degrees) * 60), minutes);
+                Method("DMSToDegree")(&back, &degrees, &minutes, &seconds);
+                Assert.Equal(degree, back, 9);
+            }
         }
 
         [Fact]
