@@ -678,7 +678,7 @@ namespace CMS_Setup
 			std.ek* pGUID = Module1.NewString(sGUID);
 			IDeviceNode Node = CreateServerNode(&eType, pName, pGUID);
 			Module1.DeleteWString(pName);
-			Module1.delete((void*)pGUID);
+			Module1.DeleteString(pGUID);
 			m_NodeServerList.Nodes.Add((TreeNode)Node);
 			m_DicNodeToShowFunc.Add((TreeNode)Node, this.ShowDeviceInfoTLB);
 			DicDeviceTreeNode.Add(sGUID, Node);
