@@ -1,44 +1,28 @@
 // The inline STL the live form reads and writes its engine's strings and maps with (msclr marshal_as and
-// std::map iteration, compiled into the image): std::wstring keeps 7 characters in place, longer ones behind a
-// pointer, the size at +16 and the capacity at +20; a std::map keeps its head node at +0 and its size at +4, and
-// a node its left, parent and right at +0, +4, +8, the nil flag at +13 and its value from +16.
+// std::map iteration, compiled into the image): the std::wstring is the one of the std library stand-in
+// (stubs/StdLib.cs) and Module1.WStringToString; a std::map keeps its head node at +0 and its size at +4,
+// and a node its left, parent and right at +0, +4, +8, the nil flag at +13 and its value from +16.
 
 internal partial class Module1
 {
 	internal static unsafe std.bu* AssignWideString(std.bu* self, string In_sText)
 	{
-		int num = In_sText.Length;
-		char* ptr = (char*)self;
-		*(int*)((byte*)self + 20) = 7;
-		if (num > 7)
+		ConstructEmptyWString((std.ce*)self);
+		fixed (char* ptr = In_sText)
 		{
-			ptr = (char*)@new((uint)(num + 1) * 2U);
-			*(int*)self = (int)ptr;
-			*(int*)((byte*)self + 20) = num;
+			bwp((std.ce*)self, ptr, (uint)In_sText.Length);
 		}
-		for (int i = 0; i < num; i++)
-		{
-			ptr[i] = In_sText[i];
-		}
-		ptr[num] = '\0';
-		*(int*)((byte*)self + 16) = num;
 		return self;
 	}
 
 	internal static unsafe string ToManagedString(std.bu* self)
 	{
-		char* ptr = ((uint)(*(int*)((byte*)self + 20)) > 7U) ? (char*)(*(int*)self) : (char*)self;
-		return new string(ptr, 0, *(int*)((byte*)self + 16));
+		return WStringToString((std.ce*)self);
 	}
 
 	internal static unsafe void FreeWideString(std.bu* self)
 	{
-		if ((uint)(*(int*)((byte*)self + 20)) > 7U)
-		{
-			delete((void*)(*(int*)self));
-		}
-		*(int*)((byte*)self + 20) = 7;
-		*(int*)((byte*)self + 16) = 0;
+		bww((std.ce*)self, true, 0u);
 	}
 
 	internal static unsafe byte* GetMapFirstNode(void* In_pMap)
