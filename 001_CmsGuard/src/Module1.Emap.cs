@@ -11,6 +11,9 @@ using System.Xml;
 internal partial class Module1
 {
     internal const int EMAP_ALARM_LEVELS = 3;
+    internal const string EMAP_FILE = "Resource/Emap/Emap.xml";
+    // GMapData: MapData, +176 latitude, +184 longitude, +192 zoom.
+    private const int GMAPDATA_SIZE = 200;
 
     internal static unsafe int LoadEmap(CmsEmap.CmsEmapManager* manager, string sEmapFile)
     {
@@ -33,6 +36,20 @@ internal partial class Module1
         int ctRet = 1;
         List<string> vsMapList = new List<string>();
         *(int*)(self + 88) = (int)LoadMapData((XmlElement)root.SelectSingleNode("Map"), vsMapList, &ctRet);
+
+        byte* pGMap = (byte*)ConstructMapData((CmsEmap.MapData*)@new(GMAPDATA_SIZE));
+        for (int i = 176; i < GMAPDATA_SIZE; i++)
+        {
+            pGMap[i] = 0;
+        }
+        XmlElement GMap = (XmlElement)root.SelectSingleNode("GMap");
+        if (GMap != null)
+        {
+            *(double*)(pGMap + 176) = double.Parse(GMap.GetAttribute("Latitude"), CultureInfo.InvariantCulture);
+            *(double*)(pGMap + 184) = double.Parse(GMap.GetAttribute("Longitude"), CultureInfo.InvariantCulture);
+            SetGMapZoom((hunt.CmsEmap.GMapData*)pGMap, double.Parse(GMap.GetAttribute("Zoom"), CultureInfo.InvariantCulture));
+        }
+        *(int*)(self + 92) = (int)pGMap;
 
         int* maps = (int*)(self + 96);
         maps[0] = (int)@new((uint)(vsMapList.Count * 24));
@@ -112,7 +129,7 @@ internal partial class Module1
         return map;
     }
 
-    private static unsafe void AssignWString(std.ce* str, string value)
+    internal static unsafe void AssignWString(std.ce* str, string value)
     {
         fixed (char* chars = value)
         {
@@ -120,7 +137,7 @@ internal partial class Module1
         }
     }
 
-    private static unsafe void SetPointerVector(int* vector, List<int> vPointers)
+    internal static unsafe void SetPointerVector(int* vector, List<int> vPointers)
     {
         vector[0] = (int)@new((uint)(vPointers.Count * 4));
         for (int i = 0; i < vPointers.Count; i++)

@@ -527,7 +527,7 @@ internal partial class Module1
     internal static unsafe int GetMapRoot(CmsEmap.CmsEmapManager* manager, CmsEmap.MapData* MapRoot)
     {
         int result = 1;
-        CmsEmap.MapData* root = *(CmsEmap.MapData**)((byte*)manager + 88);
+        CmsEmap.MapData* root = (CmsEmap.MapData*)*(int*)((byte*)manager + 88);
         if (root != null)
         {
             CopyMapData(MapRoot, root);
@@ -571,7 +571,7 @@ internal partial class Module1
     internal static unsafe int SetMapRoot(CmsEmap.CmsEmapManager* manager, CmsEmap.MapData* MapRoot)
     {
         int result = 1;
-        CmsEmap.MapData* root = *(CmsEmap.MapData**)((byte*)manager + 88);
+        CmsEmap.MapData* root = (CmsEmap.MapData*)*(int*)((byte*)manager + 88);
         if (root != null)
         {
             CopyMapData(root, MapRoot);
@@ -586,7 +586,7 @@ internal partial class Module1
     internal static unsafe int GetGMapRoot(CmsEmap.CmsEmapManager* manager, CmsEmap.GMapData* m_GRoot)
     {
         int result = 1;
-        CmsEmap.GMapData* root = *(CmsEmap.GMapData**)((byte*)manager + 92);
+        CmsEmap.GMapData* root = (CmsEmap.GMapData*)*(int*)((byte*)manager + 92);
         if (root != null)
         {
             CopyMapData((CmsEmap.MapData*)m_GRoot, (CmsEmap.MapData*)root);
@@ -613,7 +613,7 @@ internal partial class Module1
     internal static unsafe int SetGMapRoot(CmsEmap.CmsEmapManager* manager, CmsEmap.GMapData* m_GRoot)
     {
         int result = 1;
-        CmsEmap.GMapData* root = *(CmsEmap.GMapData**)((byte*)manager + 92);
+        CmsEmap.GMapData* root = (CmsEmap.GMapData*)*(int*)((byte*)manager + 92);
         if (root != null)
         {
             CopyMapData((CmsEmap.MapData*)root, (CmsEmap.MapData*)m_GRoot);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Globalization;
 using System.Xml;
 
@@ -9,9 +10,6 @@ namespace hunt.CmsEmap
     // +184 longitude, +192 zoom.
     internal unsafe partial struct ICmsEmapManager
     {
-        private const string EMAP_FILE = "Resource/Emap/Emap.xml";
-        private const int GMAPDATA_SIZE = 200;
-
         // Offsets in MapData of the vectors of sub maps, cameras and sensors, by enumMapNode.
         private static readonly int[] NODE_VECTOR = { 116, 140, 128 };
         private static readonly uint[] NODE_SIZE = { 176u, 128u, 64u };
@@ -19,23 +17,7 @@ namespace hunt.CmsEmap
         public static ICmsEmapManager* Create()
         {
             global::CmsEmap.CmsEmapManager* pManager = (global::CmsEmap.CmsEmapManager*)Module1.@new(128u);
-            Module1.LoadEmap(pManager, EMAP_FILE);
-
-            byte* pGMap = (byte*)Module1.ConstructMapData((global::CmsEmap.MapData*)Module1.@new(GMAPDATA_SIZE));
-            for (int i = 176; i < GMAPDATA_SIZE; i++)
-            {
-                pGMap[i] = 0;
-            }
-            XmlDocument document = new XmlDocument();
-            document.Load(EMAP_FILE);
-            XmlElement GMap = (XmlElement)document.DocumentElement.SelectSingleNode("GMap");
-            if (GMap != null)
-            {
-                *(double*)(pGMap + 176) = double.Parse(GMap.GetAttribute("Latitude"), CultureInfo.InvariantCulture);
-                *(double*)(pGMap + 184) = double.Parse(GMap.GetAttribute("Longitude"), CultureInfo.InvariantCulture);
-                Module1.SetGMapZoom((GMapData*)pGMap, double.Parse(GMap.GetAttribute("Zoom"), CultureInfo.InvariantCulture));
-            }
-            *(int*)((byte*)pManager + 92) = (int)pGMap;
+            Module1.LoadEmap(pManager, Module1.EMAP_FILE);
             return (ICmsEmapManager*)pManager;
         }
 
@@ -118,30 +100,19 @@ namespace hunt.CmsEmap
             {
                 Module1.ConstructEmptyWString((std.ce*)(pNode + 8));
             }
-            SetWString((std.ce*)(pNode + 8), sName);
+            Module1.AssignWString((std.ce*)(pNode + 8), sName);
             Module1.SetEmapNodeSize((EmapDataNode*)pNode, iWidth, iHeight);
             Module1.SetEmapNodePosition((EmapDataNode*)pNode, dX, dY);
 
             int* vector = (int*)((byte*)pMapNode + NODE_VECTOR[(int)NodeType]);
-            int iCount = (vector[1] - vector[0]) / 4;
-            int* pNodes = (int*)Module1.@new((uint)((iCount + 1) * 4));
-            for (int i = 0; i < iCount; i++)
+            List<int> vNodes = new List<int>();
+            for (int* pOld = (int*)vector[0]; pOld < (int*)vector[1]; pOld++)
             {
-                pNodes[i] = ((int*)vector[0])[i];
+                vNodes.Add(*pOld);
             }
-            pNodes[iCount] = (int)pNode;
-            vector[0] = (int)pNodes;
-            vector[1] = vector[0] + (iCount + 1) * 4;
-            vector[2] = vector[1];
+            vNodes.Add((int)pNode);
+            Module1.SetPointerVector(vector, vNodes);
             return (EmapDataNode*)pNode;
-        }
-
-        public static void SetWString(std.ce* str, string value)
-        {
-            fixed (char* chars = value)
-            {
-                Module1.bwp(str, chars, (uint)value.Length);
-            }
         }
 
         public int Save()
@@ -169,7 +140,7 @@ namespace hunt.CmsEmap
                 GMap.SetAttribute("Longitude", dLongitude.ToString("R", CultureInfo.InvariantCulture));
                 GMap.SetAttribute("Zoom", dZoom.ToString("R", CultureInfo.InvariantCulture));
                 root.AppendChild(GMap);
-                document.Save(EMAP_FILE);
+                document.Save(Module1.EMAP_FILE);
                 return 1;
             }
         }

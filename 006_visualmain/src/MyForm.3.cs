@@ -219,7 +219,7 @@ namespace CMS_Setup
 			for (int i = 0; i < ListMapFile.Items.Count; i++)
 			{
 				std.ce* sFile = Module1.ConstructEmptyWString((std.ce*)(vsMapFileList[0] + i * 24));
-				ICmsEmapManager.SetWString(sFile, ListMapFile.Items[i].Text);
+				Module1.AssignWString(sFile, ListMapFile.Items[i].Text);
 			}
 			return (std.ui*)vsMapFileList;
 		}
@@ -331,7 +331,7 @@ namespace CMS_Setup
 				if (FormSetMap.ShowDialog() == DialogResult.OK && ComboMapFile.SelectedIndex >= 0 && TextMapName.Text.Length > 0)
 				{
 					MapData* pMap = (MapData*)ICmsEmapManager.AddMapNode(m_TreeNodeMap.MapNode, enumMapNode.MAP, TextMapName.Text, sNodeSize.Width, sNodeSize.Height, pLocation->X, pLocation->Y);
-					ICmsEmapManager.SetWString((std.ce*)((byte*)pMap + 68), (string)ComboMapFile.SelectedItem);
+					Module1.AssignWString((std.ce*)((byte*)pMap + 68), (string)ComboMapFile.SelectedItem);
 					AddMapTreeNode(m_TreeNodeMap.Nodes, pMap, m_DicMapToTreeNode);
 					m_AddNodeOnEmap(m_TreeNodeMap.Nodes.Count - 1, TextMapName.Text, sNodeSize, *pLocation, enumMapNode.MAP);
 				}

@@ -12,7 +12,6 @@ namespace EmapDLL
     internal class FormEmap : Form
     {
         #region Constants
-        private const string EMAP_FILE = "Resource/Emap/Emap.xml";
         private const string EMAP_PATH = "Resource/Emap/";
         private const string IMAGE_PATH = "Resource/Form/EmapAP/";
         private const uint FLASH_INTERVAL_MS = 500u;
@@ -40,7 +39,7 @@ namespace EmapDLL
             InitializeComponent();
 
             m_pEmapManager = (CmsEmap.CmsEmapManager*)Module1.@new(128u);
-            int ctRet = Module1.LoadEmap(m_pEmapManager, EMAP_FILE);
+            int ctRet = Module1.LoadEmap(m_pEmapManager, Module1.EMAP_FILE);
             if (ctRet != 1)
             {
                 MessageBox.Show("E-Map data error: " + ctRet, this.Text);
