@@ -13,7 +13,7 @@ namespace Cms.Tests
     {
         private static readonly string Store = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CmsServer.accounts");
 
-        public SetupTests() : base(Store)
+        public SetupTests() : base(Store, "Resource/Emap/Emap.xml")
         {
         }
 
