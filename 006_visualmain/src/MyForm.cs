@@ -1447,7 +1447,7 @@ private partial class FormSettingDevice : Form
 		private unsafe void DegreeToDMS(double* In_Degree, int* Out_iDegree, int* Out_dMinutes, double* Out_dSeconds)
 		{
 			double Degree = *In_Degree;
-			double dMinutes = (Degree - Math.Floor(*In_Degree)) * 60;
+			double dMinutes = (Math.Abs(Degree) - Math.Floor(Math.Abs(Degree))) * 60;
 			int iDegree;
 			if (Degree > 0)
 			{
@@ -1464,7 +1464,7 @@ private partial class FormSettingDevice : Form
 
 		private unsafe void DMSToDegree(double* Out_Degree, int* In_iDegree, int* In_dMinutes, double* In_dSeconds)
 		{
-			*Out_Degree = (*In_dMinutes / 60.0) + (*In_iDegree) + (*In_dSeconds / 3600);
+			*Out_Degree = (*In_iDegree < 0 ? -1 : 1) * ((*In_dMinutes / 60.0) + (*In_dSeconds / 3600)) + (*In_iDegree);
 		}
 
 		private partial class UserGroupDragContext

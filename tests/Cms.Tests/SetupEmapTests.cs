@@ -151,13 +151,13 @@ namespace Cms.Tests
         [Fact]
         public unsafe void DegreeAndDMS_ConvertBothWays()
         {
-            foreach (double degree in new[] { 23.5, 121.5637, 0.0125 })
+            foreach (double degree in new[] { 23.5, 121.5637, 0.0125, -23.25 })
             {
                 double value = degree, seconds, back;
                 int degrees, minutes;
                 Method("DegreeToDMS")(&value, &degrees, &minutes, &seconds);
-                Assert.Equal(Math.Floor(degree), degrees);
-                Assert.Equal(Math.Floor((degree - degrees) * 60), minutes);
+                Assert.Equal(Math.Truncate(degree), degrees);
+                Assert.Equal(Math.Floor(Math.Abs(degree - degrees) * 60), minutes);
                 Method("DMSToDegree")(&back, &degrees, &minutes, &seconds);
                 Assert.Equal(degree, back, 9);
             }
