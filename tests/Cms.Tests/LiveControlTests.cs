@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Cms.Tests
 {
-    // The live window's PTZ, audio, loop, e-PTZ, record, relay and e-map controls (issue 6, part 2)
+    // The live window's PTZ, audio, loop, e-PTZ, record, relay and e-map controls
     public class LiveControlTests
     {
         // the live engine's state of the live AP opened as number In_iLiveAPNum

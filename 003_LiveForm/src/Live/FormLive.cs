@@ -792,7 +792,7 @@ namespace Live
         }
         #endregion
 
-        #region Issue 6
+        #region Popup, Loop, Audio, Relay, EMAP, ePTZ, Record, Fisheye & PTZ
         private unsafe void PopupInfoProcess()
         {
             std.PopUpInfoQueue* pPopUpInfoQueue = (std.PopUpInfoQueue*)m_pPopupInfoProcess;

@@ -1,4 +1,4 @@
-// The e-map data of a live channel (issue 6): only the members tdvr_MobileClient/LiveForm.cs reads.
+// The e-map data of a live channel: only the members tdvr_MobileClient/LiveForm.cs reads.
 namespace Emap
 {
     internal class EMAP_GData
