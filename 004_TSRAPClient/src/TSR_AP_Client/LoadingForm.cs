@@ -9,12 +9,17 @@ namespace Sample
     {
         private Label labelInformation;
 
-        public LoadingForm(String In_pShowInformation, Int32 In_iWindowWidth, Int32 In_iWindowHeight)
+        public LoadingForm(String In_pShowInformation, Int32 In_iWindowWidth, Int32 In_iWindowHeight) : this(In_pShowInformation)
+        {
+            Location = new Point((In_iWindowWidth - Width) / 2, (In_iWindowHeight - Height) / 2);
+        }
+
+        // The waiting and AP loading forms: the same form with a fixed text, centred by the derived form.
+        protected LoadingForm(String In_pShowInformation)
         {
             InitializeComponent();
 
             labelInformation.Text = In_pShowInformation;
-            Location = new Point((In_iWindowWidth - Width) / 2, (In_iWindowHeight - Height) / 2);
         }
 
         private void InitializeComponent()
