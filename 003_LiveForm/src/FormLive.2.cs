@@ -95,7 +95,7 @@ namespace Live
 			Type buttonType = button.GetType();
 			button.FlatAppearance.BorderColor = Color.Blue;
 			button.FlatAppearance.BorderSize = 2;
-			if (sender.GetType() == buttonType)
+			if (e.Data != null && e.Data.GetDataPresent(buttonType))
 			{
 				e.Effect = DragDropEffects.Move;
 			}
