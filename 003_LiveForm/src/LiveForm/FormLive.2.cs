@@ -160,7 +160,6 @@ namespace Live
         unsafe void address_PopupTrigger(int address)
         {
             PopupTrigger(address);
-            Module1.eeInitializeCriticalSection((std.sr*)&m_pPopupInfoProcess->stInfoListCriticalSection);
         }
 
         unsafe void change_resolution(tagPOINT *In_pos, std.bu *In_wsResolution)
