@@ -1257,8 +1257,8 @@ namespace Playback
             tableLayoutPanelMainForm.Margin = new Padding(0);
             tableLayoutPanelMainForm.Name = "tableLayoutPanelMainForm";
             tableLayoutPanelMainForm.RowCount = 2;
-            tableLayoutPanelMainForm.RowStyles.Add(new ColumnStyle(SizeType.Percent, 930f));
-            tableLayoutPanelMainForm.RowStyles.Add(new ColumnStyle(SizeType.Percent, 150f));
+            tableLayoutPanelMainForm.RowStyles.Add(new RowStyle(SizeType.Percent, 930f));
+            tableLayoutPanelMainForm.RowStyles.Add(new RowStyle(SizeType.Percent, 150f));
             tableLayoutPanelMainForm.Size = new Size(1920, 1080);
             tableLayoutPanelMainForm.TabIndex = 11;
             tableLayoutPanelControlPanel.BackColor = Color.Transparent;
@@ -2157,7 +2157,7 @@ namespace Playback
         {
             if (!s_bTimeAxisFirstTickDone)
             {
-                timerUpdateTimeAxis.Enabled = false;
+                timerUpdateTimeAxis.Enabled = true;
                 s_bTimeAxisFirstTickDone = true;
             }
 
