@@ -73,8 +73,17 @@ namespace hunt.NetControl
 		private void ReloadImage()
 		{
 			Size size = this.Size;
-			Bitmap bitmap = new Bitmap(Image.FromFile(m_ImagePath), size);
+			Image oldImage = this.Image;
+			Bitmap bitmap;
+			using (Image source = Image.FromFile(m_ImagePath))
+			{
+				bitmap = new Bitmap(source, size);
+			}
 			this.Image = bitmap;
+			if (oldImage != null)
+			{
+				oldImage.Dispose();
+			}
 		}
 
 		
