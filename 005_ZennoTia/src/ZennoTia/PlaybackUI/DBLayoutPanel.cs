@@ -117,9 +117,15 @@ namespace hunt.NetControl
             {
                 if (this.Size.Width > 0 && this.Height > 0)
                 {
-                    Image image = new Bitmap(Image.FromFile(m_BackgroundImagePath), this.Size);
+                    Image previousImage = this.BackgroundImage;
+                    using (Image source = Image.FromFile(m_BackgroundImagePath))
+                    {
+                        Image image = new Bitmap(source, this.Size);
 
-                    this.BackgroundImage = image;
+                        this.BackgroundImage = image;
+                    }
+                    if (previousImage != null)
+                        previousImage.Dispose();
                 }
             }
         }
