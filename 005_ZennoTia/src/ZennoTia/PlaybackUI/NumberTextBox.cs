@@ -30,7 +30,7 @@ namespace hunt.NetControl
 			m_iMin = min;
             m_iMax = max;
 
-			this.Text = min.ToString();
+			this.Value = min;
         }
 
         public NumberTextBox() : 
@@ -75,8 +75,10 @@ namespace hunt.NetControl
 
 
         // 文字改變時檢查數字
-        protected virtual void OnTextChanged(System.EventArgs e)
+        protected override void OnTextChanged(System.EventArgs e)
         {
+            base.OnTextChanged(e);
+
             if (this.Text == String.Empty)
                 return;
 
