@@ -118,8 +118,14 @@ namespace hunt.NetControl
                 if (this.Size.Width > 0 && this.Height > 0)
                 {
                     Size currentSize = this.Size;
-                    Image currentBackgroundImage = new Bitmap(Image.FromFile(m_BackgroundImagePath), currentSize);
-                    this.BackgroundImage = currentBackgroundImage;
+                    Image previousBackgroundImage = this.BackgroundImage;
+                    using (Image sourceImage = Image.FromFile(m_BackgroundImagePath))
+                    {
+                        Image currentBackgroundImage = new Bitmap(sourceImage, currentSize);
+                        this.BackgroundImage = currentBackgroundImage;
+                    }
+                    if (previousBackgroundImage != null)
+                        previousBackgroundImage.Dispose();
                 }
             }
         }
