@@ -35,7 +35,7 @@ namespace hunt.NetControl
                 {
                     m_iMin = min;
                     m_iMax = max;
-                    Text = min.ToString();
+                    Value = min;
                 }
             }
             catch (System.Exception ex)
@@ -83,8 +83,9 @@ namespace hunt.NetControl
 
         //验证当前输入的值
 
-        protected virtual void OnTextChanged(EventArgs e)
+        protected override void OnTextChanged(EventArgs e)
         {
+            base.OnTextChanged(e);
             //添加对空文本的处理
             if (this.Text != string.Empty)
             {
