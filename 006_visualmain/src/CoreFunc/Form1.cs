@@ -30,10 +30,14 @@ namespace WindowsFormsApplication1
         {
             //清除计时器
             m_bStopTimer = false;
-            clearTimer.Interval = 500; //初始停留0.5s,防止光标移过时显示
-            clearTimer.Start();
-            System.Threading.Thread.Sleep(1000);
+            clearTimer.Interval = duration; //按指定时长停留后关闭
+            DateTime showTime = DateTime.Now.AddMilliseconds(1000);
+            while (DateTime.Now < showTime)
+            {
+                System.Windows.Forms.Application.DoEvents();
+            }
             ttDispaly.Show(content, window);
+            clearTimer.Start();
             while (true)
             {
                 System.Windows.Forms.Application.DoEvents();
