@@ -961,17 +961,20 @@ namespace hunt.DeviceTreeNode
                 string stgVendor = m_DragItem.SubItems[4].Text;
                 string stgMode = m_DragItem.SubItems[5].Text;
                 string stgPass = m_DragItem.SubItems[6].Text;
+                object objPassTag = m_DragItem.Tag;
 
                 m_DragItem.SubItems[2].Text = m_TargetItem.SubItems[2].Text;
                 m_DragItem.SubItems[3].Text = m_TargetItem.SubItems[3].Text;
                 m_DragItem.SubItems[4].Text = m_TargetItem.SubItems[4].Text;
                 m_DragItem.SubItems[5].Text = m_TargetItem.SubItems[5].Text;
                 m_DragItem.SubItems[6].Text = m_TargetItem.SubItems[6].Text;
+                m_DragItem.Tag = m_TargetItem.Tag;
                 m_TargetItem.SubItems[2].Text = stgCamIP;
                 m_TargetItem.SubItems[3].Text = stgType;
                 m_TargetItem.SubItems[4].Text = stgVendor;
                 m_TargetItem.SubItems[5].Text = stgMode;
                 m_TargetItem.SubItems[6].Text = stgPass;
+                m_TargetItem.Tag = objPassTag;
             }
 
             public void SetDragItemToTarget()
