@@ -139,6 +139,7 @@ namespace Hunt
                     tempGraphics = Graphics.FromImage(tempImage);
                     tempIntPtr = tempGraphics.GetHdc();
                     tempGraphics.ReleaseHdc(tempIntPtr);
+                    tempGraphics.Dispose();
                     e.Graphics.DrawImage(tempImage, tempPointTemp);
                 }
                 //绘制图标
@@ -165,6 +166,7 @@ namespace Hunt
                     tempGraphics = Graphics.FromImage(tempImage);
                     tempIntPtr = tempGraphics.GetHdc();
                     tempGraphics.ReleaseHdc(tempIntPtr);
+                    tempGraphics.Dispose();
                     e.Graphics.DrawImage(tempImage, tempPoint_2);
                 }
 
@@ -214,6 +216,8 @@ namespace Hunt
                 RectangleF tempRectangleTextF = (RectangleF)(Rectangle.Inflate(tempRectangleText, 0, 0));
 
                 e.Graphics.DrawString(e.Node.Text, tempFont, tempSolidBrush, tempRectangleTextF);
+                if (tempImage != null)
+                    tempImage.Dispose();
             }
 
         }
