@@ -161,7 +161,7 @@ namespace Hunt
                     {
                         currentNode.Checked = !currentNode.Checked;
                     }
-                    currentNode.StateImageIndex = currentNode.Checked ? 1 : currentNode.StateImageIndex;
+                    currentNode.StateImageIndex = currentNode.Checked ? 1 : 0;
                     // For normal checkboxes the NodeMouseClick method gets invoked after checkbox image has toggled
                     OnAfterCheck(new TreeViewEventArgs(currentNode, TreeViewAction.ByMouse));
 
@@ -172,6 +172,14 @@ namespace Hunt
                     {
                         currentNode = stkModified.Pop();
                         currentNode.Checked = e.Node.Checked;
+                        if (currentNode.ReadOnly)
+                        {
+                            currentNode.StateImageIndex = currentNode.Checked ? 3 : 2;
+                        }
+                        else
+                        {
+                            currentNode.StateImageIndex = currentNode.Checked ? 1 : 0;
+                        }
                         int index = 0;
                         if (0 < currentNode.Nodes.Count)
                         {
