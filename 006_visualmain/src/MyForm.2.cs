@@ -629,7 +629,7 @@ namespace CMS_Setup
 
 		private void BtnAddServer_Clicked(object sender, EventArgs e)
 		{
-			int iCount = ListSearchDevice.SelectedItems.Count;
+			int iCount = Math.Min(ListSearchDevice.SelectedItems.Count, TxtNVRName.Length);
 			for (int i = 0; i < TxtNVRName.Length; i++)
 			{
 				bool bUsed = (i < iCount);
@@ -701,6 +701,14 @@ namespace CMS_Setup
 				if (Item.GUID == sGUID)
 				{
 					Item.Remove();
+				}
+			}
+			for (int i = ServerTree.Nodes[0].Nodes.Count - 1; i >= 0; i--)
+			{
+				DeviceTreeNode ServerNode = ServerTree.Nodes[0].Nodes[i] as DeviceTreeNode;
+				if (ServerNode != null && ServerNode.DeviceGUID == sGUID)
+				{
+					ServerTree.Nodes[0].Nodes.RemoveAt(i);
 				}
 			}
 			m_DicNodeToShowFunc.Remove(DicDeviceTreeNode[sGUID]);
