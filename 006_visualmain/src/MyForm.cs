@@ -1458,8 +1458,9 @@ private partial class FormSettingDevice : Form
 				iDegree = (int)Math.Ceiling(Degree);
 			}
 			*Out_iDegree = iDegree;
-			*Out_dSeconds = (dMinutes - Math.Floor(dMinutes)) * 60;
-			*Out_dMinutes = (int)Math.Floor(dMinutes);
+			int iSign = (iDegree == 0 && Degree < 0) ? -1 : 1;
+			*Out_dSeconds = iSign * (dMinutes - Math.Floor(dMinutes)) * 60;
+			*Out_dMinutes = iSign * (int)Math.Floor(dMinutes);
 		}
 
 		private unsafe void DMSToDegree(double* Out_Degree, int* In_iDegree, int* In_dMinutes, double* In_dSeconds)
