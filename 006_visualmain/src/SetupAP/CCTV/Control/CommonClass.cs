@@ -80,17 +80,18 @@ namespace Helper
 
                 if (this.m_direction != Direction.Horizontal)
                 {
+                    int offset = (this.m_control == this.m_container) ? 0 : this.m_control.Height;
                     if (e.Y < this.m_DragStart.Y)
                     {
                         int num = e.Y - this.m_DragStart.Y;
-                        this.m_container.Top = Math.Max(this.m_control.Height, (this.m_container.Top + num));
-                        this.m_control.Top = this.m_container.Top - this.m_control.Height;
+                        this.m_container.Top = Math.Max(offset, (this.m_container.Top + num));
+                        this.m_control.Top = this.m_container.Top - offset;
                     }
                     else
                     {
                         int num = (e.Y - this.m_DragStart.Y);
                         this.m_container.Top = Math.Min((this.m_container.Top + num), (this.m_container.Parent.Height - this.m_container.Height));
-                        this.m_control.Top = this.m_container.Top - this.m_control.Height;
+                        this.m_control.Top = this.m_container.Top - offset;
                     }
                 }
             }
