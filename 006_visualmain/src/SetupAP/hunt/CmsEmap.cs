@@ -415,9 +415,9 @@ internal partial class Module1
             }
             default:
             {
-                int level = (int)Math.Log(((double)((i + 1) / 3)), 2.0);
+                int level = (int)Math.Log(((double)(i / 3)), 2.0);
                 int period = (int)(Math.Pow(2, (level + 1)) * 3.0);
-                int numerator = (int)(((i + 1) % (period / 2)) * 2 - 1);
+                int numerator = (int)((i % (period / 2)) * 2 + 1);
                 dRandom = (numerator) / (double)period;
                 return dRandom;
             }
