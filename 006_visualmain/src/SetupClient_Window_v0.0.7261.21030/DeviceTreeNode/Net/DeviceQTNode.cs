@@ -1814,7 +1814,8 @@ namespace hunt.DeviceTreeNode
 				IDeviceNode.m_FormWaitForProcessing.ResetJobs();
 				IDeviceNode.m_FormWaitForProcessing.AddJobToDo();
 				BackgroundWorker backgroundWorker = new BackgroundWorker();
-				backgroundWorker.DoWork += GetCamAudioVideoSetupTabSetting;
+				backgroundWorker.DoWork += GetCamAudioVideoSetupSetting;
+				backgroundWorker.RunWorkerCompleted += BackgroundWorker_Complete;
 				backgroundWorker.RunWorkerCompleted += RefreshCameraVideoAndAudioTab;
 				backgroundWorker.RunWorkerAsync();
 				IDeviceNode.m_FormWaitForProcessing.ShowDialog();
