@@ -32,7 +32,12 @@ internal partial class Module1
 	internal unsafe static bool rvo(hunt.user.IPv4* _This, hunt.user.IPv4* ip)
 	{
 		bool result;
-		if (((int*)_This)[0] < ((int*)ip)[0] || ((int*)_This)[1] < ((int*)ip)[1] || ((int*)_This)[2] < ((int*)ip)[2] || ((int*)_This)[3] < ((int*)ip)[3])
+		int i = 0;
+		while (i < 3 && ((int*)_This)[i] == ((int*)ip)[i])
+		{
+			i++;
+		}
+		if (((int*)_This)[i] < ((int*)ip)[i])
 		{
 			result = false;
 		}
