@@ -132,6 +132,11 @@ namespace hunt
             }
             private static void RefreshDirectory(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
             {
+                if (e.Error != null)
+                {
+                    m_FormWaitForProcessing.FinishOneJob();
+                    return;
+                }
                 System.Collections.Generic.List<System.Object> result_list = (System.Collections.Generic.List<System.Object>)e.Result;
 
                 if (result_list.Count != 0)
