@@ -236,10 +236,10 @@ internal partial class Module1
 				}
 			}
 
-		int iHalf = (int)System.Math.Log ((*iIndex + 1) / 3, 2);
+		int iHalf = (int)System.Math.Log (*iIndex / 3, 2);
 		int iScope = (int)(System.Math.Pow (2, (iHalf + 1)) * 3);
 
-		return ((((*iIndex + 1) % (iScope / 2) * 2) - 1) / (double)iScope);
+		return (((*iIndex % (iScope / 2) * 2) + 1) / (double)iScope);
 		}
 
 
