@@ -112,11 +112,11 @@ namespace hunt.NetControl
                     bDarker = bDarker ? false : true;
                     if (bDarker)
                     {
-                        this.Image = m_NodeImage;
+                        SetImageFromWorker(m_NodeImage);
                     }
                     else
                     {
-                        this.Image = m_FlashImageList.Images[m_iAlarmLevelIndex];
+                        SetImageFromWorker(m_FlashImageList.Images[m_iAlarmLevelIndex]);
                     }
 
                     uiLoop = 0;
@@ -137,7 +137,7 @@ namespace hunt.NetControl
                         uiToggleCnt++;
                         if (uiToggleCnt >= ullooptimes)
                         {
-                            this.Image = m_NodeImage;
+                            SetImageFromWorker(m_NodeImage);
                             break;
                         }
                     }
@@ -146,6 +146,24 @@ namespace hunt.NetControl
 
             m_bFinish = true;
             return;
+        }
+
+        private void SetImageFromWorker(Image img)
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(() =>
+                {
+                    if (!m_bTerminated && !this.IsDisposed)
+                    {
+                        this.Image = img;
+                    }
+                }));
+            }
+            else
+            {
+                this.Image = img;
+            }
         }
 
         private void Stop_bgworker()
