@@ -160,7 +160,10 @@ namespace hunt.NetControl
                     e.Cancel = true;
                 }
             }
-            m_ListThread.Clear();
+            if (!e.Cancel)
+            {
+                m_ListThread.Clear();
+            }
         }
 
         public void ShowDialogEx()
