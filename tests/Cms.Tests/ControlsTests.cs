@@ -18,6 +18,7 @@ namespace Cms.Tests
         {
             var box = new NumberTextBox(5, 50);
             Assert.Equal("5", box.Text);
+            Assert.Equal(5, box.Value);
             Assert.ThrowsAny<Exception>(() => new NumberTextBox(10, 5));
             box.Value = 42;
             Assert.Equal("42", box.Text);
@@ -38,6 +39,8 @@ namespace Cms.Tests
             box.Text = "99";
             UiHelpers.Call(box, "OnLeave", EventArgs.Empty);
             Assert.Equal("42", box.Text);
+            box.Text = "30";
+            Assert.Equal(30, box.Value);
         }
 
         private static string[] ThreeImages()
@@ -132,6 +135,7 @@ namespace Cms.Tests
                 UiHelpers.Call(tree, "OnNodeMouseClick", ClickOnCheckBox(parent));
                 Assert.True(parent.Checked);
                 Assert.True(child.Checked);
+                Assert.Equal(1, child.StateImageIndex);
 
                 UiHelpers.Call(tree, "OnNodeMouseClick", ClickOnCheckBox(locked));
                 Assert.False(locked.Checked);
@@ -139,6 +143,10 @@ namespace Cms.Tests
                 // A click on the text, not on the box, changes nothing.
                 UiHelpers.Call(tree, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(parent, MouseButtons.Left, 1, parent.Bounds.Right - 1, parent.Bounds.Top));
                 Assert.True(parent.Checked);
+
+                UiHelpers.Call(tree, "OnNodeMouseClick", ClickOnCheckBox(parent));
+                Assert.Equal(0, parent.StateImageIndex);
+                Assert.Equal(0, child.StateImageIndex);
             }
         }
 

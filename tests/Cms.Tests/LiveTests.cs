@@ -137,5 +137,21 @@ namespace Cms.Tests
                 Assert.Equal(0, UiHelpers.Field<ComboBox>(form, "comboBoxSplitGroup").SelectedIndex);
             }
         }
+
+        [Fact]
+        public void ToolCaptions_TakeTheDragOfAnotherCaptionOnly()
+        {
+            using (var form = new FormLive(56))
+            {
+                form.Show();
+                Button audio = UiHelpers.Field<Button>(form, "buttonAudioCaption");
+                var caption = new DragEventArgs(new DataObject(UiHelpers.Field<Button>(form, "buttonSplitCaption")), 0, 0, 0, DragDropEffects.Move, DragDropEffects.None);
+                UiHelpers.Call(form, "buttonCaption_DragEnter", audio, caption);
+                Assert.Equal(DragDropEffects.Move, caption.Effect);
+                var text = new DragEventArgs(new DataObject(DataFormats.Text, "a file name"), 0, 0, 0, DragDropEffects.Move, DragDropEffects.None);
+                UiHelpers.Call(form, "buttonCaption_DragEnter", audio, text);
+                Assert.Equal(DragDropEffects.None, text.Effect);
+            }
+        }
     }
 }

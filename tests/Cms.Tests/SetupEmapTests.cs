@@ -161,6 +161,12 @@ namespace Cms.Tests
                 Method("DMSToDegree")(&back, &degrees, &minutes, &seconds);
                 Assert.Equal(degree, back, 9);
             }
+            // A value between -1 and 0 keeps its sign on the minutes and seconds.
+            double small = -0.5, smallSeconds, smallBack;
+            int smallDegrees, smallMinutes;
+            Method("DegreeToDMS")(&small, &smallDegrees, &smallMinutes, &smallSeconds);
+            Method("DMSToDegree")(&smallBack, &smallDegrees, &smallMinutes, &smallSeconds);
+            Assert.Equal(small, smallBack, 9);
         }
 
         [Fact]

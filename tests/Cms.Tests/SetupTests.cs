@@ -168,6 +168,7 @@ namespace Cms.Tests
             Assert.Equal(1, Users->AddDomainRange("10.0.0.1", "10.0.0.9", (hunt.user.ListType)3));
             Assert.Equal(new[] { "10.0.0.1", "10.0.0.9" }, Users->GetDomainRanges((hunt.user.ListType)3).Single());
             Assert.Empty(Users->GetDomainRanges((hunt.user.ListType)2));
+            Assert.Equal(1, Users->AddDomainRange("10.0.0.250", "10.0.1.5", (hunt.user.ListType)2));
         }
 
         [Fact]
