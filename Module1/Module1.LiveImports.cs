@@ -1,4 +1,4 @@
-// Native functions of the program's own image that the 003 Module1 slices call.
+// Native functions of the program's own image that the live form's Module1 files call.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

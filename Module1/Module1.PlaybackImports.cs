@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 
-// Native functions of the program's image that the Module1 slices of 005_ZennoTia call and no slice declares.
+// Native functions of the program's image that the playback part's Module1 files call and no other file declares.
 internal partial class Module1
 {
     [MethodImpl(MethodImplOptions.Unmanaged)]

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 
-// Native functions of the program's image that the 006 Module1 slices call and no slice declares.
+// Native functions of the program's image that the setup window's Module1 files call and no other file declares.
 internal partial class Module1
 {
     [MethodImpl(MethodImplOptions.Unmanaged)]
