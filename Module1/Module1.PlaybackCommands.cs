@@ -725,25 +725,25 @@ internal partial class Module1 {
 
 	internal static unsafe int ddu(hunt.CommandQueue.SingleChannelDisplay* self)
 {
-	Module1.dxz((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (tagPOINT*)((byte*)self + 8));
+	Module1.PlaybackMouseDoubleClick((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (tagPOINT*)((byte*)self + 8));
 	return 1;
 }
 
 	internal static unsafe int dec(hunt.CommandQueue.Play* self)
 {
-	Module1.dwx((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (_SYSTEMTIME*)((byte*)self + 8));
+	Module1.PlaybackPlay((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (_SYSTEMTIME*)((byte*)self + 8));
 	return 1;
 }
 
 	internal static unsafe int deg(hunt.CommandQueue.Pause* self)
 {
-	Module1.dwy((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4));
+	Module1.PlaybackPause((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4));
 	return 1;
 }
 
 	internal static unsafe int dek(hunt.CommandQueue.Stop* self)
 {
-	Module1.dwz((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4));
+	Module1.PlaybackStop((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4));
 	return 1;
 }
 
@@ -927,25 +927,25 @@ internal partial class Module1 {
 
 	internal static unsafe int dez(hunt.CommandQueue.UpdatePlaybackTime* self)
 {
-	Module1.dxc((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (std.nh*)((byte*)self + 8));
+	Module1.PlaybackUpdateStartTime((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (std.nh*)((byte*)self + 8));
 	return 1;
 }
 
 	internal static unsafe int dft(hunt.CommandQueue.AudioIn* self)
 {
-	Module1.dyh((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (bool*)((byte*)self + 8));
+	Module1.PlaybackAudioIn((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (bool*)((byte*)self + 8));
 	return 1;
 }
 
 	internal static unsafe int dfx(hunt.CommandQueue.AudioOut* self)
 {
-	Module1.dyi((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (bool*)((byte*)self + 8));
+	Module1.PlaybackAudioOut((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (bool*)((byte*)self + 8));
 	return 1;
 }
 
 	internal static unsafe int dgb(hunt.CommandQueue.SetAudioOutVol* self)
 {
-	Module1.dyj((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (float*)((byte*)self + 8));
+	Module1.PlaybackSetAudioOutVol((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (float*)((byte*)self + 8));
 	return 1;
 }
 
@@ -957,25 +957,25 @@ internal partial class Module1 {
 
 	internal static unsafe int dgr(hunt.CommandQueue.Loop* self)
 {
-	Module1.dyq((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4));
+	Module1.PlaybackLoop((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4));
 	return 1;
 }
 
 	internal static unsafe int dgv(hunt.CommandQueue.FormMinimize* self)
 {
-	Module1.dyr((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4));
+	Module1.PlaybackFormMinimize((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4));
 	return 1;
 }
 
 	internal static unsafe int dgz(hunt.CommandQueue.FormMaximize* self)
 {
-	Module1.dys((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4));
+	Module1.PlaybackFormMaximize((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4));
 	return 1;
 }
 
 	internal static unsafe int dhd(hunt.CommandQueue.EmRecord* self)
 {
-	Module1.dyt((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (bool*)((byte*)self + 8));
+	Module1.PlaybackEmRecord((FormHandle.FormEmapPlayAPHandle*)*(int*)((byte*)self + 4), (bool*)((byte*)self + 8));
 	return 1;
 }
 

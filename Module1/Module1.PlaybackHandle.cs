@@ -296,7 +296,7 @@ internal partial class Module1
         global::Module1.playback_deinit();
     }
     
-    internal static unsafe void dwu(global::FormHandle.FormEmapPlayAPHandle* e, global::PlayChannelManager.DISPLAY_MODE In_eDisplayMode, global::_SYSTEMTIME* In_cStartTime)
+    internal static unsafe void PlaybackSwitchDisplayMode(global::FormHandle.FormEmapPlayAPHandle* e, global::PlayChannelManager.DISPLAY_MODE In_eDisplayMode, global::_SYSTEMTIME* In_cStartTime)
     {
         global::Module1.playback_switch_display_mode((uint)(*(int*)((nint)e + 4)), In_eDisplayMode, In_cStartTime);
     }
@@ -306,42 +306,42 @@ internal partial class Module1
         global::Module1.playback_get_server_connect_info((uint)(*(int*)((nint)e + 4)), Out_cServerConnectInfo);
     }
     
-    internal static unsafe void dww(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe void PlaybackResetWindowsSize(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         global::Module1.playback_reset_windows_size((uint)(*(int*)((nint)e + 4)));
     }
     
-    internal static unsafe void dwx(global::FormHandle.FormEmapPlayAPHandle* e, global::_SYSTEMTIME* In_stBeginTime)
+    internal static unsafe void PlaybackPlay(global::FormHandle.FormEmapPlayAPHandle* e, global::_SYSTEMTIME* In_stBeginTime)
     {
         global::Module1.playback_play((uint)(*(int*)((nint)e + 4)), In_stBeginTime);
     }
     
-    internal static unsafe void dwy(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe void PlaybackPause(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         global::Module1.playback_pause((uint)(*(int*)((nint)e + 4)));
     }
     
-    internal static unsafe void dwz(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe void PlaybackStop(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         global::Module1.playback_stop((uint)(*(int*)((nint)e + 4)));
     }
     
-    internal static unsafe void dxa(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe void PlaybackStepForward(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         global::Module1.playback_step_forward((uint)(*(int*)((nint)e + 4)));
     }
     
-    internal static unsafe void dxb(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe void PlaybackStepRewind(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         global::Module1.playback_step_rewind((uint)(*(int*)((nint)e + 4)));
     }
     
-    internal static unsafe void dxc(global::FormHandle.FormEmapPlayAPHandle* e, global::std.nh* In_mapChUpdateTime)
+    internal static unsafe void PlaybackUpdateStartTime(global::FormHandle.FormEmapPlayAPHandle* e, global::std.nh* In_mapChUpdateTime)
     {
         global::Module1.playback_update_start_time((uint)(*(int*)((nint)e + 4)), In_mapChUpdateTime);
     }
     
-    internal static unsafe void dxd(global::FormHandle.FormEmapPlayAPHandle* e, global::hunt.ui.split_mode In_enSplitMode, global::_SYSTEMTIME In_stBeginTime)
+    internal static unsafe void PlaybackSwitchSplit(global::FormHandle.FormEmapPlayAPHandle* e, global::hunt.ui.split_mode In_enSplitMode, global::_SYSTEMTIME In_stBeginTime)
     {
         global::Module1.playback_switch_split((uint)(*(int*)((nint)e + 4)), In_enSplitMode, In_stBeginTime);
     }
@@ -386,22 +386,22 @@ internal partial class Module1
         global::Module1.playback_get_launch_channel((uint)(*(int*)((nint)e + 4)), Out_vecLaunchChannel);
     }
     
-    internal static unsafe void dxm(global::FormHandle.FormEmapPlayAPHandle* e, global::tagPOINT* In_pos, [MarshalAs(UnmanagedType.U1)] bool In_bEnable)
+    internal static unsafe void PlaybackFlip(global::FormHandle.FormEmapPlayAPHandle* e, global::tagPOINT* In_pos, [MarshalAs(UnmanagedType.U1)] bool In_bEnable)
     {
         global::Module1.playback_flip((uint)(*(int*)((nint)e + 4)), In_pos, In_bEnable);
     }
     
-    internal static unsafe void dxn(global::FormHandle.FormEmapPlayAPHandle* e, global::tagPOINT* In_pos, [MarshalAs(UnmanagedType.U1)] bool In_bEnable)
+    internal static unsafe void PlaybackMirror(global::FormHandle.FormEmapPlayAPHandle* e, global::tagPOINT* In_pos, [MarshalAs(UnmanagedType.U1)] bool In_bEnable)
     {
         global::Module1.playback_mirror((uint)(*(int*)((nint)e + 4)), In_pos, In_bEnable);
     }
     
-    internal static unsafe void dxo(global::FormHandle.FormEmapPlayAPHandle* e, global::tagPOINT* In_pos, global::hunt.play.rotation In_enRotation)
+    internal static unsafe void PlaybackRotate(global::FormHandle.FormEmapPlayAPHandle* e, global::tagPOINT* In_pos, global::hunt.play.rotation In_enRotation)
     {
         global::Module1.playback_rotate((uint)(*(int*)((nint)e + 4)), In_pos, In_enRotation);
     }
     
-    internal static unsafe void dxp(global::FormHandle.FormEmapPlayAPHandle* e, global::tagPOINT* In_pos, global::hunt.play.stretch_mode In_enStretch)
+    internal static unsafe void PlaybackStretch(global::FormHandle.FormEmapPlayAPHandle* e, global::tagPOINT* In_pos, global::hunt.play.stretch_mode In_enStretch)
     {
         global::Module1.playback_stretch((uint)(*(int*)((nint)e + 4)), In_pos, In_enStretch);
     }
@@ -412,22 +412,22 @@ internal partial class Module1
         return ((int)global::Module1.playback_get_transform_info((uint)(*(int*)((nint)e + 4)), In_pos, Out_rTransform) == (int)global::CoreDefine.err.succeed);
     }
     
-    internal static unsafe void dxs(global::FormHandle.FormEmapPlayAPHandle* e, [MarshalAs(UnmanagedType.U1)] bool In_bGrow)
+    internal static unsafe void PlaybackFocusChannelEptzResize(global::FormHandle.FormEmapPlayAPHandle* e, [MarshalAs(UnmanagedType.U1)] bool In_bGrow)
     {
         global::Module1.playback_focus_channel_eptz_resize((uint)(*(int*)((nint)e + 4)), In_bGrow);
     }
     
-    internal static unsafe void dxt(global::FormHandle.FormEmapPlayAPHandle* e, int In_iMoveX, int In_iMoveY)
+    internal static unsafe void PlaybackFocusChannelEptzMove(global::FormHandle.FormEmapPlayAPHandle* e, int In_iMoveX, int In_iMoveY)
     {
         global::Module1.playback_focus_channel_eptz_move((uint)(*(int*)((nint)e + 4)), In_iMoveX, In_iMoveY);
     }
     
-    internal static unsafe void dxu(global::FormHandle.FormEmapPlayAPHandle* e, int In_iSpeed)
+    internal static unsafe void PlaybackFocusChannelSetSpeed(global::FormHandle.FormEmapPlayAPHandle* e, int In_iSpeed)
     {
         global::Module1.playback_focus_channel_set_speed((uint)(*(int*)((nint)e + 4)), In_iSpeed);
     }
     
-    internal static unsafe void dxv(global::FormHandle.FormEmapPlayAPHandle* e, int* Out_iSpeed)
+    internal static unsafe void PlaybackFocusChannelGetSpeed(global::FormHandle.FormEmapPlayAPHandle* e, int* Out_iSpeed)
     {
         global::Module1.playback_focus_channel_get_speed((uint)(*(int*)((nint)e + 4)), Out_iSpeed);
     }
@@ -447,7 +447,7 @@ internal partial class Module1
         global::Module1.playback_mouse_up((uint)(*(int*)((nint)e + 4)), In_pos);
     }
     
-    internal static unsafe void dxz(global::FormHandle.FormEmapPlayAPHandle* e, global::tagPOINT* In_pos)
+    internal static unsafe void PlaybackMouseDoubleClick(global::FormHandle.FormEmapPlayAPHandle* e, global::tagPOINT* In_pos)
     {
         global::Module1.playback_mouse_double_click((uint)(*(int*)((nint)e + 4)), In_pos);
     }
@@ -457,7 +457,7 @@ internal partial class Module1
         global::Module1.playback_get_curr_frame_time((uint)(*(int*)((nint)e + 4)), Out_mapChCurrFrameTime);
     }
     
-    internal static unsafe void dyc(global::FormHandle.FormEmapPlayAPHandle* e, [MarshalAs(UnmanagedType.U1)] bool In_bEnable)
+    internal static unsafe void PlaybackEnableEtpzOnScreen(global::FormHandle.FormEmapPlayAPHandle* e, [MarshalAs(UnmanagedType.U1)] bool In_bEnable)
     {
         global::Module1.playback_enable_etpz_on_screen((uint)(*(int*)((nint)e + 4)), In_bEnable);
     }
@@ -468,22 +468,22 @@ internal partial class Module1
         return ((int)global::Module1.playback_is_enable_etpz_on_screen((uint)(*(int*)((nint)e + 4)), Out_bEnable) == (int)global::CoreDefine.err.succeed);
     }
     
-    internal static unsafe void dye(global::FormHandle.FormEmapPlayAPHandle* e, global::HWND__* In_hWndMain)
+    internal static unsafe void PlaybackAviSave(global::FormHandle.FormEmapPlayAPHandle* e, global::HWND__* In_hWndMain)
     {
         global::Module1.playback_avi_save((uint)(*(int*)((nint)e + 4)), In_hWndMain);
     }
     
-    internal static unsafe void dyh(global::FormHandle.FormEmapPlayAPHandle* e, bool* In_bAudioInState)
+    internal static unsafe void PlaybackAudioIn(global::FormHandle.FormEmapPlayAPHandle* e, bool* In_bAudioInState)
     {
         global::Module1.playback_AudioIn((uint)(*(int*)((nint)e + 4)), In_bAudioInState);
     }
     
-    internal static unsafe void dyi(global::FormHandle.FormEmapPlayAPHandle* e, bool* In_bIsEnable)
+    internal static unsafe void PlaybackAudioOut(global::FormHandle.FormEmapPlayAPHandle* e, bool* In_bIsEnable)
     {
         global::Module1.playback_AudioOut((uint)(*(int*)((nint)e + 4)), In_bIsEnable);
     }
     
-    internal static unsafe void dyj(global::FormHandle.FormEmapPlayAPHandle* e, float* In_fAudioVol)
+    internal static unsafe void PlaybackSetAudioOutVol(global::FormHandle.FormEmapPlayAPHandle* e, float* In_fAudioVol)
     {
         global::Module1.playback_SetAudioOutVol((uint)(*(int*)((nint)e + 4)), In_fAudioVol);
     }
@@ -494,7 +494,7 @@ internal partial class Module1
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool dyl(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe bool PlaybackIsAudioOutWaitStop(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         return global::Module1.playback_get_audio_out_wait_stop((uint)(*(int*)((nint)e + 4)));
     }
@@ -505,7 +505,7 @@ internal partial class Module1
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool dyn(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe bool PlaybackIfUserDefinedSplit(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         return global::Module1.playback_if_user_defined_split((uint)(*(int*)((nint)e + 4)));
     }
@@ -520,27 +520,27 @@ internal partial class Module1
         global::Module1.playback_get_next_schedule_info((uint)(*(int*)((nint)e + 4)), Out_uiScheduleGroupIndex, Out_uiScheduleTimerMillisecond);
     }
     
-    internal static unsafe void dyq(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe void PlaybackLoop(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         global::Module1.playback_loop((uint)(*(int*)((nint)e + 4)));
     }
     
-    internal static unsafe void dyr(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe void PlaybackFormMinimize(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         global::Module1.playback_form_minimize((uint)(*(int*)((nint)e + 4)));
     }
     
-    internal static unsafe void dys(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe void PlaybackFormMaximize(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         global::Module1.playback_form_maximize((uint)(*(int*)((nint)e + 4)));
     }
     
-    internal static unsafe void dyt(global::FormHandle.FormEmapPlayAPHandle* e, bool* In_bEmRecordEnable)
+    internal static unsafe void PlaybackEmRecord(global::FormHandle.FormEmapPlayAPHandle* e, bool* In_bEmRecordEnable)
     {
         global::Module1.playback_EmRecord((uint)(*(int*)((nint)e + 4)), (*In_bEmRecordEnable != default));
     }
     
-    internal static unsafe void dyu(global::FormHandle.FormEmapPlayAPHandle* e)
+    internal static unsafe void PlaybackUpdateMotionMaskPos(global::FormHandle.FormEmapPlayAPHandle* e)
     {
         global::Module1.playback_update_motion_mask_pos((uint)(*(int*)((nint)e + 4)));
     }

@@ -242,7 +242,7 @@ namespace Playback
 
         void SwitchSplit(hunt.ui.split_mode In_eSplitMode)
         {
-            Module1.dxd(m_hPlaybackHandle, In_eSplitMode, GetSearchTime());
+            Module1.PlaybackSwitchSplit(m_hPlaybackHandle, In_eSplitMode, GetSearchTime());
         }
 
         void ResetToolContainerSize()
@@ -2395,7 +2395,7 @@ namespace Playback
             }
             *(_SYSTEMTIME*)((byte*)*(int*)(head + 4) + 20) = GetSearchTime();
             m_bUpdatePlaybackTime = true;
-            Module1.dxc(m_hPlaybackHandle, (std.nh*)m_pmapChUpdateTime);
+            Module1.PlaybackUpdateStartTime(m_hPlaybackHandle, (std.nh*)m_pmapChUpdateTime);
         }
 
         
@@ -2662,35 +2662,35 @@ namespace Playback
         void buttonPlayClick(object sender, System.EventArgs e)
         {
             _SYSTEMTIME stBeginTime = GetSearchTime();
-            Module1.dwx(m_hPlaybackHandle, m_bUpdatePlaybackTime ? &stBeginTime : null);
+            Module1.PlaybackPlay(m_hPlaybackHandle, m_bUpdatePlaybackTime ? &stBeginTime : null);
             m_bUpdatePlaybackTime = false;
         }
 
         void buttonPause_Click(object sender, System.EventArgs e)
         {
-            Module1.dwy(m_hPlaybackHandle);
+            Module1.PlaybackPause(m_hPlaybackHandle);
         }
 
         void buttonForwardClick(object sender, System.EventArgs e)
         {
             m_iCurrSpeed = Module1.dep(null, m_iCurrSpeed);
-            Module1.dxu(m_hPlaybackHandle, m_iCurrSpeed);
+            Module1.PlaybackFocusChannelSetSpeed(m_hPlaybackHandle, m_iCurrSpeed);
         }
 
         void buttonRewindClick(object sender, System.EventArgs e)
         {
             m_iCurrSpeed = Module1.deu(null, m_iCurrSpeed);
-            Module1.dxu(m_hPlaybackHandle, m_iCurrSpeed);
+            Module1.PlaybackFocusChannelSetSpeed(m_hPlaybackHandle, m_iCurrSpeed);
         }
 
         void buttonStepForwardClick(object sender, System.EventArgs e)
         {
-            Module1.dxa(m_hPlaybackHandle);
+            Module1.PlaybackStepForward(m_hPlaybackHandle);
         }
 
         void buttonStepRewindClick(object sender, System.EventArgs e)
         {
-            Module1.dxb(m_hPlaybackHandle);
+            Module1.PlaybackStepRewind(m_hPlaybackHandle);
         }
 
         void button1x1_Click(object sender, System.EventArgs e) { SwitchSplit((hunt.ui.split_mode)1); }
@@ -2704,7 +2704,7 @@ namespace Playback
         void buttonLiveMode_Click(object sender, System.EventArgs e)
         {
             _SYSTEMTIME stStartTime = GetSearchTime();
-            Module1.dwu(m_hPlaybackHandle, PlayChannelManager.DISPLAY_MODE.LIVE_DISPLAY_MODE, &stStartTime);
+            Module1.PlaybackSwitchDisplayMode(m_hPlaybackHandle, PlayChannelManager.DISPLAY_MODE.LIVE_DISPLAY_MODE, &stStartTime);
             SwitchToolPanel(PlayChannelManager.DISPLAY_MODE.LIVE_DISPLAY_MODE);
         }
 
@@ -2713,18 +2713,18 @@ namespace Playback
             m_bIsFullScreen = !m_bIsFullScreen;
             this.FormBorderStyle = m_bIsFullScreen ? System.Windows.Forms.FormBorderStyle.None : System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.WindowState = m_bIsFullScreen ? FormWindowState.Maximized : FormWindowState.Normal;
-            Module1.dww(m_hPlaybackHandle);
+            Module1.PlaybackResetWindowsSize(m_hPlaybackHandle);
         }
 
         void buttonEptz_Click(object sender, System.EventArgs e)
         {
             m_bEptzEnable = !m_bEptzEnable;
-            Module1.dyc(m_hPlaybackHandle, m_bEptzEnable);
+            Module1.PlaybackEnableEtpzOnScreen(m_hPlaybackHandle, m_bEptzEnable);
         }
 
         void buttonAviSave_Click(object sender, System.EventArgs e)
         {
-            Module1.dye(m_hPlaybackHandle, (HWND__*)this.Handle.ToPointer());
+            Module1.PlaybackAviSave(m_hPlaybackHandle, (HWND__*)this.Handle.ToPointer());
         }
 
         void buttonSaveJPG_Click(object sender, System.EventArgs e)
@@ -2746,14 +2746,14 @@ namespace Playback
         {
             m_bEmRecordEnable = !m_bEmRecordEnable;
             bool bEmRecordEnable = m_bEmRecordEnable;
-            Module1.dyt(m_hPlaybackHandle, &bEmRecordEnable);
+            Module1.PlaybackEmRecord(m_hPlaybackHandle, &bEmRecordEnable);
         }
 
         void buttonAudioIn_Click(object sender, System.EventArgs e)
         {
             m_bAudioInEnable = !m_bAudioInEnable;
             bool bAudioInState = m_bAudioInEnable;
-            Module1.dyh(m_hPlaybackHandle, &bAudioInState);
+            Module1.PlaybackAudioIn(m_hPlaybackHandle, &bAudioInState);
         }
 
         void buttonAudioOut_Click(object sender, System.EventArgs e)
@@ -2764,13 +2764,13 @@ namespace Playback
             }
             m_bAudioOutEnable = !m_bAudioOutEnable;
             bool bIsEnable = m_bAudioOutEnable;
-            Module1.dyi(m_hPlaybackHandle, &bIsEnable);
+            Module1.PlaybackAudioOut(m_hPlaybackHandle, &bIsEnable);
         }
 
         void VolumnBar_ValueChanged(object sender, System.EventArgs e)
         {
             float fAudioVol = AudioOutVolumnBar.Value;
-            Module1.dyj(m_hPlaybackHandle, &fAudioVol);
+            Module1.PlaybackSetAudioOutVol(m_hPlaybackHandle, &fAudioVol);
         }
 
         // the PTZ pad moves and zooms the e-PTZ window of the focused channel
@@ -2779,19 +2779,19 @@ namespace Playback
             return System.Math.Max(1, (int)numericUpDownPTZ_speed.Value);
         }
 
-        void buttonPTZ_up_Click(object sender, System.EventArgs e) { Module1.dxt(m_hPlaybackHandle, 0, -PTZStep()); }
-        void buttonPTZ_down_Click(object sender, System.EventArgs e) { Module1.dxt(m_hPlaybackHandle, 0, PTZStep()); }
-        void buttonPTZ_left_Click(object sender, System.EventArgs e) { Module1.dxt(m_hPlaybackHandle, -PTZStep(), 0); }
-        void buttonPTZ_right_Click(object sender, System.EventArgs e) { Module1.dxt(m_hPlaybackHandle, PTZStep(), 0); }
-        void buttonPTZ_zoomIn_Click(object sender, System.EventArgs e) { Module1.dxs(m_hPlaybackHandle, true); }
-        void buttonPTZ_zoomOut_Click(object sender, System.EventArgs e) { Module1.dxs(m_hPlaybackHandle, false); }
+        void buttonPTZ_up_Click(object sender, System.EventArgs e) { Module1.PlaybackFocusChannelEptzMove(m_hPlaybackHandle, 0, -PTZStep()); }
+        void buttonPTZ_down_Click(object sender, System.EventArgs e) { Module1.PlaybackFocusChannelEptzMove(m_hPlaybackHandle, 0, PTZStep()); }
+        void buttonPTZ_left_Click(object sender, System.EventArgs e) { Module1.PlaybackFocusChannelEptzMove(m_hPlaybackHandle, -PTZStep(), 0); }
+        void buttonPTZ_right_Click(object sender, System.EventArgs e) { Module1.PlaybackFocusChannelEptzMove(m_hPlaybackHandle, PTZStep(), 0); }
+        void buttonPTZ_zoomIn_Click(object sender, System.EventArgs e) { Module1.PlaybackFocusChannelEptzResize(m_hPlaybackHandle, true); }
+        void buttonPTZ_zoomOut_Click(object sender, System.EventArgs e) { Module1.PlaybackFocusChannelEptzResize(m_hPlaybackHandle, false); }
 
         void buttonPTZ_home_Click(object sender, System.EventArgs e)
         {
             int* pos = stackalloc int[2];
             pos[0] = groupBoxDisplay.Width / 2;
             pos[1] = groupBoxDisplay.Height / 2;
-            Module1.dxz(m_hPlaybackHandle, (tagPOINT*)pos);
+            Module1.PlaybackMouseDoubleClick(m_hPlaybackHandle, (tagPOINT*)pos);
         }
 
         void buttonPTZ_PresetGo_Click(object sender, System.EventArgs e)
@@ -2804,12 +2804,12 @@ namespace Playback
 
         void loopTimer_Tick(object sender, System.EventArgs e)
         {
-            Module1.dyq(m_hPlaybackHandle);
+            Module1.PlaybackLoop(m_hPlaybackHandle);
         }
 
         void buttonMin_Click(object sender, System.EventArgs e)
         {
-            Module1.dyr(m_hPlaybackHandle);
+            Module1.PlaybackFormMinimize(m_hPlaybackHandle);
             notifyIcon.Icon = this.Icon;
             notifyIcon.Visible = true;
             this.Hide();
@@ -2819,7 +2819,7 @@ namespace Playback
         {
             notifyIcon.Visible = false;
             this.Show();
-            Module1.dys(m_hPlaybackHandle);
+            Module1.PlaybackFormMaximize(m_hPlaybackHandle);
         }
 
         void buttonExit_Click(object sender, System.EventArgs e)
@@ -2836,17 +2836,17 @@ namespace Playback
             tagPOINT* In_pos = (tagPOINT*)pos;
             switch ((sender as System.Windows.Forms.MenuItem).Name)
             {
-                case m_sTEXT_CONTEXT_MENU_FLIP_DISABLE: Module1.dxm(m_hPlaybackHandle, In_pos, false); break;
-                case m_sTEXT_CONTEXT_MENU_FLIP_ENABLE: Module1.dxm(m_hPlaybackHandle, In_pos, true); break;
-                case m_sTEXT_CONTEXT_MENU_MIRROR_DISABLE: Module1.dxn(m_hPlaybackHandle, In_pos, false); break;
-                case m_sTEXT_CONTEXT_MENU_MIRROR_ENABLE: Module1.dxn(m_hPlaybackHandle, In_pos, true); break;
-                case m_sTEXT_CONTEXT_MENU_ROTATE_0: Module1.dxo(m_hPlaybackHandle, In_pos, (hunt.play.rotation)0); break;
-                case m_sTEXT_CONTEXT_MENU_ROTATE_90: Module1.dxo(m_hPlaybackHandle, In_pos, (hunt.play.rotation)90); break;
-                case m_sTEXT_CONTEXT_MENU_ROTATE_180: Module1.dxo(m_hPlaybackHandle, In_pos, (hunt.play.rotation)180); break;
-                case m_sTEXT_CONTEXT_MENU_ROTATE_270: Module1.dxo(m_hPlaybackHandle, In_pos, (hunt.play.rotation)270); break;
-                case m_sTEXT_CONTEXT_MENU_STRETCH_EXPAND: Module1.dxp(m_hPlaybackHandle, In_pos, (hunt.play.stretch_mode)0); break;
-                case m_sTEXT_CONTEXT_MENU_STRETCH_FIT: Module1.dxp(m_hPlaybackHandle, In_pos, (hunt.play.stretch_mode)1); break;
-                case m_sTEXT_CONTEXT_MENU_STRETCH_BEYOND: Module1.dxp(m_hPlaybackHandle, In_pos, (hunt.play.stretch_mode)2); break;
+                case m_sTEXT_CONTEXT_MENU_FLIP_DISABLE: Module1.PlaybackFlip(m_hPlaybackHandle, In_pos, false); break;
+                case m_sTEXT_CONTEXT_MENU_FLIP_ENABLE: Module1.PlaybackFlip(m_hPlaybackHandle, In_pos, true); break;
+                case m_sTEXT_CONTEXT_MENU_MIRROR_DISABLE: Module1.PlaybackMirror(m_hPlaybackHandle, In_pos, false); break;
+                case m_sTEXT_CONTEXT_MENU_MIRROR_ENABLE: Module1.PlaybackMirror(m_hPlaybackHandle, In_pos, true); break;
+                case m_sTEXT_CONTEXT_MENU_ROTATE_0: Module1.PlaybackRotate(m_hPlaybackHandle, In_pos, (hunt.play.rotation)0); break;
+                case m_sTEXT_CONTEXT_MENU_ROTATE_90: Module1.PlaybackRotate(m_hPlaybackHandle, In_pos, (hunt.play.rotation)90); break;
+                case m_sTEXT_CONTEXT_MENU_ROTATE_180: Module1.PlaybackRotate(m_hPlaybackHandle, In_pos, (hunt.play.rotation)180); break;
+                case m_sTEXT_CONTEXT_MENU_ROTATE_270: Module1.PlaybackRotate(m_hPlaybackHandle, In_pos, (hunt.play.rotation)270); break;
+                case m_sTEXT_CONTEXT_MENU_STRETCH_EXPAND: Module1.PlaybackStretch(m_hPlaybackHandle, In_pos, (hunt.play.stretch_mode)0); break;
+                case m_sTEXT_CONTEXT_MENU_STRETCH_FIT: Module1.PlaybackStretch(m_hPlaybackHandle, In_pos, (hunt.play.stretch_mode)1); break;
+                case m_sTEXT_CONTEXT_MENU_STRETCH_BEYOND: Module1.PlaybackStretch(m_hPlaybackHandle, In_pos, (hunt.play.stretch_mode)2); break;
                 case m_sTEXT_CONTEXT_MENU_SNAPSHOT: buttonSaveJPG_Click(sender, e); break;
             }
         }
@@ -2857,8 +2857,8 @@ namespace Playback
 
         public void GetIFrame()
         {
-            Module1.dwy(m_hPlaybackHandle);
-            Module1.dyu(m_hPlaybackHandle);
+            Module1.PlaybackPause(m_hPlaybackHandle);
+            Module1.PlaybackUpdateMotionMaskPos(m_hPlaybackHandle);
         }
 
         void ReleaseNativeResources()
@@ -2867,7 +2867,7 @@ namespace Playback
             {
                 return;
             }
-            Module1.dwz(m_hPlaybackHandle);
+            Module1.PlaybackStop(m_hPlaybackHandle);
             Module1.playback_destroy_object((uint)*(int*)((byte*)m_hPlaybackHandle + 4));
             Module1.ReleasePlayApi();
             Module1.delete(m_hPlaybackHandle);

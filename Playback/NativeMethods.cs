@@ -4,12 +4,12 @@ namespace Playback
     {
         internal static bool IsAudioOutUnavailable(FormHandle.FormEmapPlayAPHandle* In_hPlaybackHandle)
         {
-            return Module1.dyl(In_hPlaybackHandle);
+            return Module1.PlaybackIsAudioOutWaitStop(In_hPlaybackHandle);
         }
 
         internal static void SaveMotionMask(FormHandle.FormEmapPlayAPHandle* In_hPlaybackHandle)
         {
-            Module1.dyu(In_hPlaybackHandle);
+            Module1.PlaybackUpdateMotionMaskPos(In_hPlaybackHandle);
         }
     }
 }

@@ -54,7 +54,7 @@ namespace Cms.Tests
         {
             using (var form = new FormPlayback())
             {
-                Func<IntPtr, int> getSpeed = h => { int speed; Module1.dxv((FormHandle.FormEmapPlayAPHandle*)h, &speed); return speed; };
+                Func<IntPtr, int> getSpeed = h => { int speed; Module1.PlaybackFocusChannelGetSpeed((FormHandle.FormEmapPlayAPHandle*)h, &speed); return speed; };
                 UiHelpers.Call(form, "buttonForwardClick", null, EventArgs.Empty);
                 UiHelpers.Call(form, "buttonForwardClick", null, EventArgs.Empty);
                 Assert.Equal(400, WithHandle(form, getSpeed));
@@ -91,7 +91,7 @@ namespace Cms.Tests
             {
                 UiHelpers.Call(form, "button4x4_Click", null, EventArgs.Empty);
                 Assert.Equal((hunt.ui.split_mode)4, Engine(form).SplitMode);
-                Func<IntPtr, bool> userDefined = h => Module1.dyn((FormHandle.FormEmapPlayAPHandle*)h);
+                Func<IntPtr, bool> userDefined = h => Module1.PlaybackIfUserDefinedSplit((FormHandle.FormEmapPlayAPHandle*)h);
                 Assert.False(WithHandle(form, userDefined));
                 UiHelpers.Call(form, "buttonUserDefine_Click", null, EventArgs.Empty);
                 Assert.True(WithHandle(form, userDefined));
