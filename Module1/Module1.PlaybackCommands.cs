@@ -747,7 +747,7 @@ internal partial class Module1 {
 	return 1;
 }
 
-	internal static unsafe int dep(hunt.CommandQueue.SetPlaybackForward* self, int In_iCurrSpeed)
+	internal static unsafe int NextForwardSpeed(hunt.CommandQueue.SetPlaybackForward* self, int In_iCurrSpeed)
 {
 	int result = In_iCurrSpeed;
 	if (In_iCurrSpeed <= 50)
@@ -836,7 +836,7 @@ internal partial class Module1 {
 	return result;
 }
 
-	internal static unsafe int deu(hunt.CommandQueue.SetPlaybackRewind* self, int In_iCurrSpeed)
+	internal static unsafe int NextRewindSpeed(hunt.CommandQueue.SetPlaybackRewind* self, int In_iCurrSpeed)
 {
 	int result = In_iCurrSpeed;
 	if (In_iCurrSpeed <= 100)

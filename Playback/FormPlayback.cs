@@ -2673,13 +2673,13 @@ namespace Playback
 
         void buttonForwardClick(object sender, System.EventArgs e)
         {
-            m_iCurrSpeed = Module1.dep(null, m_iCurrSpeed);
+            m_iCurrSpeed = Module1.NextForwardSpeed(null, m_iCurrSpeed);
             Module1.PlaybackFocusChannelSetSpeed(m_hPlaybackHandle, m_iCurrSpeed);
         }
 
         void buttonRewindClick(object sender, System.EventArgs e)
         {
-            m_iCurrSpeed = Module1.deu(null, m_iCurrSpeed);
+            m_iCurrSpeed = Module1.NextRewindSpeed(null, m_iCurrSpeed);
             Module1.PlaybackFocusChannelSetSpeed(m_hPlaybackHandle, m_iCurrSpeed);
         }
 

@@ -11,12 +11,12 @@ namespace Cms.Tests
             int[] steps = { -25600, -12800, -6400, -3200, -1600, -800, -400, -200, 50, 100, 200, 400, 800, 1600, 3200, 6400, 12800, 25600 };
             for (int i = 0; i < steps.Length; i++)
             {
-                Assert.Equal(steps[System.Math.Min(i + 1, steps.Length - 1)], Module1.dep(null, steps[i]));
-                Assert.Equal(steps[System.Math.Max(i - 1, 0)], Module1.deu(null, steps[i]));
+                Assert.Equal(steps[System.Math.Min(i + 1, steps.Length - 1)], Module1.NextForwardSpeed(null, steps[i]));
+                Assert.Equal(steps[System.Math.Max(i - 1, 0)], Module1.NextRewindSpeed(null, steps[i]));
             }
             // A speed off the table stays as it is.
-            Assert.Equal(300, Module1.dep(null, 300));
-            Assert.Equal(300, Module1.deu(null, 300));
+            Assert.Equal(300, Module1.NextForwardSpeed(null, 300));
+            Assert.Equal(300, Module1.NextRewindSpeed(null, 300));
         }
 
         [Fact]
