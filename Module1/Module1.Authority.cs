@@ -117,22 +117,22 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool qcm(hunt.user.authority.AuthAdmin* self, std.wv* In_CmsFunction)
+    internal static unsafe bool AdminIsFunctionAuthorized(hunt.user.authority.AuthAdmin* self, std.wv* In_CmsFunction)
     {
         return true;
     }
 
-    internal static unsafe void qcn(hunt.user.authority.AuthAdmin* self, std.wv* In_CmsFunction, [MarshalAs(UnmanagedType.U1)] bool bAuthorized)
+    internal static unsafe void AdminSetFunctionAuthority(hunt.user.authority.AuthAdmin* self, std.wv* In_CmsFunction, [MarshalAs(UnmanagedType.U1)] bool bAuthorized)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool qco(hunt.user.authority.AuthAdmin* self, std.ek* In_GUID)
+    internal static unsafe bool AdminIsDeviceAuthorized(hunt.user.authority.AuthAdmin* self, std.ek* In_GUID)
     {
         return true;
     }
 
-    internal static unsafe void qcp(hunt.user.authority.AuthAdmin* self, std.ek* In_GUID, [MarshalAs(UnmanagedType.U1)] bool bAuthorized)
+    internal static unsafe void AdminSetDeviceAuthority(hunt.user.authority.AuthAdmin* self, std.ek* In_GUID, [MarshalAs(UnmanagedType.U1)] bool bAuthorized)
     {
     }
 
@@ -160,17 +160,17 @@ internal partial class Module1
         return hunt.user.AuthType.User;
     }
 
-    internal static unsafe void qdn(hunt.user.authority.AuthGuest* self, std.wv* In_CmsFunction, [MarshalAs(UnmanagedType.U1)] bool bAuthorized)
+    internal static unsafe void GuestSetFunctionAuthority(hunt.user.authority.AuthGuest* self, std.wv* In_CmsFunction, [MarshalAs(UnmanagedType.U1)] bool bAuthorized)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool qdo(hunt.user.authority.AuthGuest* self, std.ek* In_GUID)
+    internal static unsafe bool GuestIsDeviceAuthorized(hunt.user.authority.AuthGuest* self, std.ek* In_GUID)
     {
         return false;
     }
 
-    internal static unsafe void qdp(hunt.user.authority.AuthGuest* self, std.ek* In_GUID, [MarshalAs(UnmanagedType.U1)] bool bAuthorized)
+    internal static unsafe void GuestSetDeviceAuthority(hunt.user.authority.AuthGuest* self, std.ek* In_GUID, [MarshalAs(UnmanagedType.U1)] bool bAuthorized)
     {
     }
 

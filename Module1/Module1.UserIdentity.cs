@@ -1097,7 +1097,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool raz(UserImp* a, std.eu* In_OldPass, std.eu* In_sPass)
+	internal static unsafe bool ChangeUserPassword(UserImp* a, std.eu* In_OldPass, std.eu* In_sPass)
 	{
 		bool flag = *(int*)((void*)((ulong)((long)In_sPass) + 16UL)) == 0;
 		if (flag)

@@ -29,7 +29,7 @@ internal partial class Module1
 	}
 	
 	[return:MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool rvo(hunt.user.IPv4* _This, hunt.user.IPv4* ip)
+	internal unsafe static bool IPv4GreaterOrEqual(hunt.user.IPv4* _This, hunt.user.IPv4* ip)
 	{
 		bool result;
 		int i = 0;
@@ -53,7 +53,7 @@ internal partial class Module1
 	{
 		hunt.user.IPv4* _This2 = (hunt.user.IPv4*)((byte*)_This + 16);
 		hunt.user.IPv4* ip = (hunt.user.IPv4*)_This;
-		return rvo(_This2, ip);
+		return IPv4GreaterOrEqual(_This2, ip);
 	}
 	
 	internal unsafe static void rvz(hunt.UserManager.UserManagement* _This)
@@ -247,10 +247,10 @@ internal partial class Module1
 		return _This;
 	}
 	
-	internal unsafe static int rzc(hunt.UserManager.UserManagement* _This, hunt.user.DomainRange* Domain, hunt.user.ListType* In_Type)
+	internal unsafe static int AddDomainRangeToList(hunt.UserManager.UserManagement* _This, hunt.user.DomainRange* Domain, hunt.user.ListType* In_Type)
 	{
 		bool result = true;
-		if (!rvo((hunt.user.IPv4*)((byte*)Domain + 16), (hunt.user.IPv4*)Domain))
+		if (!IPv4GreaterOrEqual((hunt.user.IPv4*)((byte*)Domain + 16), (hunt.user.IPv4*)Domain))
 		{
 			result = false;
 		}
@@ -261,7 +261,7 @@ internal partial class Module1
 			{
 			case 2:
 			case 3:
-				sbw(sae((std.aoc*)((byte*)_This + 12), In_Type), Domain);
+				sbw(GetDomainRangeList((std.aoc*)((byte*)_This + 12), In_Type), Domain);
 				break;
 			default:
 				result = false;

@@ -1,6 +1,6 @@
 // Stands in for the MSVC C++ standard library code (std::string, std::wstring, std::vector of pointers and
 // of wstrings) that the e-map manager's getters call, and that the user manager calls (std::wstring == and
-// assign: oad, zqc; the map of allow/deny lists and its vector push_back: sae, sbw), the std::deque of
+// assign: oad, zqc; the map of allow/deny lists and its vector push_back: GetDomainRangeList, sbw), the std::deque of
 // popups the live window queues for its popup thread (InitPopUpInfoDeque, PushBackPopUpInfo,
 // PopFrontPopUpInfo: a map of one-element blocks at +4, map size at +8, offset at +12, size at +16),
 // with the marshalling
@@ -211,7 +211,7 @@ internal partial class Module1
         bwp((std.ce*)@this, (std.ce*)A_0, 0u, uint.MaxValue);
     }
 
-    internal unsafe static std.apk* sae(std.aoc* @this, hunt.user.ListType* In_Type)
+    internal unsafe static std.apk* GetDomainRangeList(std.aoc* @this, hunt.user.ListType* In_Type)
     {
         long lKey = ((long)@this << 8) | (long)*(int*)In_Type;
         long pList;

@@ -193,7 +193,7 @@ namespace hunt.UserManager
             return Item != null && Item.Type == IdentityType.Type_User && Item.Password == sPassword;
         }
 
-        // UserImp::ChangePassword (Module1.raz) on the user's password.
+        // UserImp::ChangePassword (Module1.ChangeUserPassword) on the user's password.
         public bool ChangePassword(string sName, string sOldPassword, string sNewPassword)
         {
             Identity Item = Find(sName);
@@ -202,7 +202,7 @@ namespace hunt.UserManager
             std.eu* pOld = Module1.NewWString(sOldPassword);
             std.eu* pNew = Module1.NewWString(sNewPassword);
             Module1.memmove(pUser, pPassword, 24u);
-            bool bChanged = Module1.raz((UserImp*)(pUser + 36), pOld, pNew);
+            bool bChanged = Module1.ChangeUserPassword((UserImp*)(pUser + 36), pOld, pNew);
             Item.Password = Module1.WStringToString((std.eu*)pUser);
             Module1.DeleteWString((std.eu*)pUser);
             Module1.delete((void*)pPassword);
@@ -216,7 +216,7 @@ namespace hunt.UserManager
             Identity Item = Find(sName);
             if (Item.Auth == AuthType.Admin)
             {
-                return Module1.qcm((AuthAdmin*)null, null);
+                return Module1.AdminIsFunctionAuthorized((AuthAdmin*)null, null);
             }
             return Item.Functions.Contains(iFunction);
         }
@@ -227,10 +227,10 @@ namespace hunt.UserManager
             switch (Item.Auth)
             {
                 case AuthType.Admin:
-                    Module1.qcn((AuthAdmin*)null, null, bAuthorized);
+                    Module1.AdminSetFunctionAuthority((AuthAdmin*)null, null, bAuthorized);
                     break;
                 case AuthType.Guest:
-                    Module1.qdn((AuthGuest*)null, null, bAuthorized);
+                    Module1.GuestSetFunctionAuthority((AuthGuest*)null, null, bAuthorized);
                     break;
                 default:
                     if (bAuthorized)
@@ -251,9 +251,9 @@ namespace hunt.UserManager
             switch (Item.Auth)
             {
                 case AuthType.Admin:
-                    return Module1.qco((AuthAdmin*)null, null);
+                    return Module1.AdminIsDeviceAuthorized((AuthAdmin*)null, null);
                 case AuthType.Guest:
-                    return Module1.qdo((AuthGuest*)null, null);
+                    return Module1.GuestIsDeviceAuthorized((AuthGuest*)null, null);
                 default:
                     return Item.Devices.Contains(sGUID);
             }
@@ -265,10 +265,10 @@ namespace hunt.UserManager
             switch (Item.Auth)
             {
                 case AuthType.Admin:
-                    Module1.qcp((AuthAdmin*)null, null, bAuthorized);
+                    Module1.AdminSetDeviceAuthority((AuthAdmin*)null, null, bAuthorized);
                     break;
                 case AuthType.Guest:
-                    Module1.qdp((AuthGuest*)null, null, bAuthorized);
+                    Module1.GuestSetDeviceAuthority((AuthGuest*)null, null, bAuthorized);
                     break;
                 default:
                     if (bAuthorized)
@@ -283,7 +283,7 @@ namespace hunt.UserManager
             }
         }
 
-        // UserManagement's allow/deny lists (Module1.rzc): a range from sStart to sEnd in the list of In_Type.
+        // UserManagement's allow/deny lists (Module1.AddDomainRangeToList): a range from sStart to sEnd in the list of In_Type.
         public int AddDomainRange(string sStart, string sEnd, ListType In_Type)
         {
             int* pDomain = stackalloc int[8];
@@ -296,7 +296,7 @@ namespace hunt.UserManager
             }
             fixed (ICmsUserManager* self = &this)
             {
-                return Module1.rzc((UserManagement*)self, (DomainRange*)pDomain, &In_Type);
+                return Module1.AddDomainRangeToList((UserManagement*)self, (DomainRange*)pDomain, &In_Type);
             }
         }
 
@@ -305,7 +305,7 @@ namespace hunt.UserManager
             List<string[]> vRanges = new List<string[]>();
             fixed (ICmsUserManager* self = &this)
             {
-                int* pList = (int*)Module1.sae((std.aoc*)((byte*)self + 12), &In_Type);
+                int* pList = (int*)Module1.GetDomainRangeList((std.aoc*)((byte*)self + 12), &In_Type);
                 for (int* pDomain = (int*)(long)pList[0]; pDomain < (int*)(long)pList[1]; pDomain += 8)
                 {
                     vRanges.Add(new string[] { pDomain[0] + "." + pDomain[1] + "." + pDomain[2] + "." + pDomain[3], pDomain[4] + "." + pDomain[5] + "." + pDomain[6] + "." + pDomain[7] });

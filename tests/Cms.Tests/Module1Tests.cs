@@ -64,8 +64,8 @@ namespace Cms.Tests
             int* end = stackalloc int[] { 192, 168, 1, 20 };
             var from = (hunt.user.IPv4*)start;
             var to = (hunt.user.IPv4*)end;
-            Assert.True(Module1.rvo(to, from));
-            Assert.False(Module1.rvo(from, to));
+            Assert.True(Module1.IPv4GreaterOrEqual(to, from));
+            Assert.False(Module1.IPv4GreaterOrEqual(from, to));
             Assert.True(Module1.IPv4Equals(from, from));
             Assert.False(Module1.IPv4Equals(from, to));
         }
