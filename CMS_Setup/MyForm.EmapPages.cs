@@ -157,7 +157,7 @@ namespace CMS_Setup
 				for (int i = 0; i < ICmsEmapManager.GetMapNodeCount(pMapNode, NodeType); i++)
 				{
 					EmapDataNode* pNode = ICmsEmapManager.GetMapNode(pMapNode, NodeType, i);
-					AddNodeOnEmap(i, Module1.WStringToString((std.ce*)((byte*)pNode + 8)), new Size(Module1.xqo(pNode), Module1.xqn(pNode)), new PointF((float)Module1.xqp(pNode), (float)Module1.xqq(pNode)), NodeType);
+					AddNodeOnEmap(i, Module1.WStringToString((std.ce*)((byte*)pNode + 8)), new Size(Module1.GetEmapNodeWidth(pNode), Module1.GetEmapNodeHeight(pNode)), new PointF((float)Module1.GetEmapNodePosX(pNode), (float)Module1.GetEmapNodePosY(pNode)), NodeType);
 				}
 			}
 			ShowCurrentTLB(tlbEmapSetup);

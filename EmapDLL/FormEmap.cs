@@ -113,8 +113,8 @@ namespace EmapDLL
         {
             double dPicHeight = m_pictureBoxMap.Height;
             double dPicWidth = m_pictureBoxMap.Width;
-            Point NodeLocation = new Point((int)(Module1.xqp(node) * dPicWidth), (int)(Module1.xqq(node) * dPicHeight));
-            Size sNodeSize = new Size(Module1.xqo(node), Module1.xqn(node));
+            Point NodeLocation = new Point((int)(Module1.GetEmapNodePosX(node) * dPicWidth), (int)(Module1.GetEmapNodePosY(node) * dPicHeight));
+            Size sNodeSize = new Size(Module1.GetEmapNodeWidth(node), Module1.GetEmapNodeHeight(node));
 
             FlashEmapPicBox MapNode = new FlashEmapPicBox(NodeType, iNodeIndex, NodeLocation, sNodeSize, m_EmapIconImageList.Images[(int)NodeType], m_ListFlashInterval, m_AlarmImageList);
             m_ToolTip.SetToolTip(MapNode, Module1.WStringToString((std.ce*)((byte*)node + 8)));

@@ -294,22 +294,22 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe int xqn(hunt.CmsEmap.EmapDataNode* self)
+    internal static unsafe int GetEmapNodeHeight(hunt.CmsEmap.EmapDataNode* self)
     {
         return *(int*)((ulong)self + 36uL);
     }
 
-    internal static unsafe int xqo(hunt.CmsEmap.EmapDataNode* self)
+    internal static unsafe int GetEmapNodeWidth(hunt.CmsEmap.EmapDataNode* self)
     {
         return *(int*)((ulong)self + 32uL);
     }
 
-    internal static unsafe double xqp(hunt.CmsEmap.EmapDataNode* self)
+    internal static unsafe double GetEmapNodePosX(hunt.CmsEmap.EmapDataNode* self)
     {
         return *(double*)((ulong)self + 40uL);
     }
 
-    internal static unsafe double xqq(hunt.CmsEmap.EmapDataNode* self)
+    internal static unsafe double GetEmapNodePosY(hunt.CmsEmap.EmapDataNode* self)
     {
         return *(double*)((ulong)self + 48uL);
     }

@@ -177,10 +177,10 @@ namespace hunt.CmsEmap
             Node.SetAttribute("Name", Module1.WStringToString((std.ce*)(pNode + 8)));
             if (bPlaced)
             {
-                Node.SetAttribute("X", Module1.xqp((EmapDataNode*)pNode).ToString("R", CultureInfo.InvariantCulture));
-                Node.SetAttribute("Y", Module1.xqq((EmapDataNode*)pNode).ToString("R", CultureInfo.InvariantCulture));
-                Node.SetAttribute("Width", Module1.xqo((EmapDataNode*)pNode).ToString());
-                Node.SetAttribute("Height", Module1.xqn((EmapDataNode*)pNode).ToString());
+                Node.SetAttribute("X", Module1.GetEmapNodePosX((EmapDataNode*)pNode).ToString("R", CultureInfo.InvariantCulture));
+                Node.SetAttribute("Y", Module1.GetEmapNodePosY((EmapDataNode*)pNode).ToString("R", CultureInfo.InvariantCulture));
+                Node.SetAttribute("Width", Module1.GetEmapNodeWidth((EmapDataNode*)pNode).ToString());
+                Node.SetAttribute("Height", Module1.GetEmapNodeHeight((EmapDataNode*)pNode).ToString());
             }
             return Node;
         }
