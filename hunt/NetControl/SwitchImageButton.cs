@@ -71,8 +71,16 @@ namespace hunt.NetControl
                 ChangeForeColor((int)ImageButtonMouseStatus.NORMAL);
 
                 Invalidate();
+            }
 
-                base.OnMouseUp(e);
+            base.OnMouseUp(e);
+
+            // 狀態已切: 基底會還原外觀，保持按下
+            if (m_bSwitchOn == true)
+            {
+                ImageIndex = 1;
+                ChangeForeColor((int)ImageButtonMouseStatus.PRESSED);
+                Invalidate();
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Hunt;
 using hunt.NetControl;
@@ -99,20 +100,24 @@ namespace Cms.Tests
             var button = new SwitchImageButton();
             button.SetImages(images[0], images[1], images[2]);
             button.SetForeColor(Color.White, Color.Black, Color.Orange);
-            int mouseUps = 0;
+            int mouseUps = 0, clicks = 0;
             button.MouseUp += (s, e) => mouseUps++;
+            button.Click += (s, e) => clicks++;
 
             button.ButtonSwitch(true);
-            UiHelpers.Call(button, "OnMouseDown", LeftButton);
-            UiHelpers.Call(button, "OnMouseUp", LeftButton);
+            // a left click as the window system sends it: button down, then up
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            wndProc.Invoke(button, new object[] { Message.Create(button.Handle, 0x201, (IntPtr)1, (IntPtr)0x10001) });
+            wndProc.Invoke(button, new object[] { Message.Create(button.Handle, 0x202, IntPtr.Zero, (IntPtr)0x10001) });
             UiHelpers.Call(button, "OnMouseLeave", EventArgs.Empty);
             Assert.Equal(1, button.ImageIndex);
             Assert.Equal(Color.Black, button.ForeColor);
-            Assert.Equal(0, mouseUps);
+            Assert.Equal(1, mouseUps);
+            Assert.Equal(1, clicks);
 
             button.ButtonSwitch();
             UiHelpers.Call(button, "OnMouseMove", NoButton);
-            Assert.Equal(0, mouseUps);
+            Assert.Equal(1, mouseUps);
             UiHelpers.Call(button, "OnMouseLeave", EventArgs.Empty);
             Assert.Equal(0, button.ImageIndex);
             Assert.Equal(Color.White, button.ForeColor);

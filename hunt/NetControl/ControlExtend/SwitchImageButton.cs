@@ -51,7 +51,13 @@ namespace hunt.NetControl
                 ImageIndex = 0;
                 ChangeForeColor(0);
                 Invalidate();
-                base.OnMouseUp(e);
+            }
+            base.OnMouseUp(e);
+            if (m_bSwitchOn)
+            {
+                ImageIndex = 1;
+                ChangeForeColor(1);
+                Invalidate();
             }
         }
 
