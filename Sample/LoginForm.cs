@@ -1,13 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 
 namespace Sample
 {
     public partial class LoginForm
     {
-        // The login's connection settings, one "Key=Value" a line; the password is kept only for Automatic Login.
+        // The login's connection settings, one "Key=Value" a line; the password is kept only for Automatic Login,
+        // protected for the user who logs in (ProtectedData), never as plain text.
         private const string g_szConnectSetting = "ConnectSetting.ini";
 
         internal unsafe LoginForm(std.ca* In_pLanguageName, MultiLanguage.MultiLanguage* In_pMultiLanguage, int In_iWindowWidth, int In_iWindowHeight)
@@ -45,7 +48,14 @@ namespace Sample
             textBoxIP.Text = setting["ServerIP"];
             textBoxPort.Text = setting["ServerPort"];
             textBoxUserName.Text = setting["UserName"];
-            textBoxPassword.Text = setting["Password"];
+            try
+            {
+                textBoxPassword.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(setting["Password"]), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception e) when (e is FormatException || e is CryptographicException)
+            {
+                // none kept, or not kept for this user: the password box stays empty
+            }
             checkBoxCmsPortSetting.Checked = bool.Parse(setting["CmsPortSetting"]);
             checkBoxCmsPortSetting_CheckedChanged(checkBoxCmsPortSetting, EventArgs.Empty);
             checkBoxAutomaticLogin.Checked = bool.Parse(setting["AutomaticLogin"]);
@@ -63,7 +73,7 @@ namespace Sample
                 "ServerPort=" + textBoxPort.Text,
                 "CmsPortSetting=" + checkBoxCmsPortSetting.Checked,
                 "UserName=" + textBoxUserName.Text,
-                "Password=" + (checkBoxAutomaticLogin.Checked ? textBoxPassword.Text : ""),
+                "Password=" + (checkBoxAutomaticLogin.Checked ? Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(textBoxPassword.Text), null, DataProtectionScope.CurrentUser)) : ""),
                 "AutomaticLogin=" + checkBoxAutomaticLogin.Checked
             });
         }

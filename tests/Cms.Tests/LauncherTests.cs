@@ -34,6 +34,7 @@ namespace Cms.Tests
                         UiHelpers.Call(login, "LoginForm_KeyPress", null, filtered);
                         Assert.True(filtered.Handled);
                         UiHelpers.Field<TextBox>(login, "textBoxPassword").Text = "admin";
+                        UiHelpers.Field<CheckBox>(login, "checkBoxAutomaticLogin").Checked = true;
                         UiHelpers.Call(login, "buttonLogin_Click", null, EventArgs.Empty);
                     },
                 });
@@ -56,6 +57,13 @@ namespace Cms.Tests
                 Assert.True(bar.Visible);
                 Assert.True(UiHelpers.Field<Button>(bar, "buttonPlaybackAP").Enabled);
                 Assert.True(UiHelpers.Field<Button>(bar, "buttonLiveAP").Enabled);
+
+                // the password kept for Automatic Login is not plain text, and the login reads it back
+                Assert.DoesNotContain("Password=admin", File.ReadAllLines("ConnectSetting.ini"));
+                LoginForm kept = UiHelpers.Field<LoginForm>(bar, "m_pLoginForm");
+                UiHelpers.Field<TextBox>(kept, "textBoxPassword").Text = "";
+                UiHelpers.Call(kept, "LoadConnectSetting");
+                Assert.Equal("admin", UiHelpers.Field<TextBox>(kept, "textBoxPassword").Text);
             }
         }
 
