@@ -66,6 +66,10 @@ namespace Cms.Tests
             Call("menuRenameNVR_Clicked", null, EventArgs.Empty);
             Call("treeCMSmenu_AfterLabelEdit", null, new NodeLabelEditEventArgs(node, "Lobby"));
             Assert.Equal("Lobby", item.Text);
+
+            Call("menuDeleteNVR_Clicked", null, EventArgs.Empty);
+            Assert.Empty(F<InterlaceListView>("ListServer").Items);
+            Assert.Empty(F<Hunt.HuntTreeView>("ServerTree").Nodes[0].Nodes);
         }
 
         private void AddUser(string name, string password)
