@@ -386,7 +386,7 @@ namespace Live
             cStatus.m_iRememberStatus = comboBoxRememberStatus.SelectedIndex;
             cStatus.m_iSplitGroupIndex = comboBoxSplitGroup.SelectedIndex;
             cStatus.m_iSplitPageIndex = comboBoxSplitPage.SelectedIndex;
-            cStatus.m_iSplitMode = 0;
+            cStatus.m_iSplitMode = 0; // the engine keeps the split mode, which also follows the page, and fills it in
             Module1.SaveLiveStatus(m_hLiveHandle, &cStatus);
             Module1.DeinitLive();
             Module1.delete((void*)m_hLiveHandle);
@@ -886,7 +886,7 @@ namespace Live
             m_bAudioInEnable = !m_bAudioInEnable;
             m_bAudioInStateEnable = m_bAudioInEnable;
             bool bAudioInState = m_bAudioInEnable;
-            Module1.GetAudioInState(m_hLiveHandle, &bAudioInState);
+            Module1.GetAudioInState(m_hLiveHandle, &bAudioInState); // hands the new state to the engine, which starts or stops the audio in
         }
 
         private unsafe void buttonAudioOut_Click(object sender, EventArgs e)
