@@ -48,13 +48,16 @@ namespace Sample
             textBoxIP.Text = setting["ServerIP"];
             textBoxPort.Text = setting["ServerPort"];
             textBoxUserName.Text = setting["UserName"];
-            try
+            if (setting["Password"].Length > 0)
             {
-                textBoxPassword.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(setting["Password"]), null, DataProtectionScope.CurrentUser));
-            }
-            catch (Exception e) when (e is FormatException || e is CryptographicException)
-            {
-                // none kept, or not kept for this user: the password box stays empty
+                try
+                {
+                    textBoxPassword.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(setting["Password"]), null, DataProtectionScope.CurrentUser));
+                }
+                catch (Exception e) when (e is FormatException || e is CryptographicException)
+                {
+                    // not kept protected for this user: the password box stays empty
+                }
             }
             checkBoxCmsPortSetting.Checked = bool.Parse(setting["CmsPortSetting"]);
             checkBoxCmsPortSetting_CheckedChanged(checkBoxCmsPortSetting, EventArgs.Empty);
